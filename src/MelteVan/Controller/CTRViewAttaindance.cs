@@ -1,0 +1,9 @@
+namespace MelteVan.Controller
+{
+    /// <summary>
+    /// This class has no members.
+    /// </summary>
+    class CTRViewAttaindance
+    {
+    }
+}
