@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Windows;
+using MessageBox = System.Windows.Forms.MessageBox;
 namespace MelteVan.Controller
 {
     /// <summary>

@@ -14,8 +14,7 @@ namespace MelteVan.Controller
         /// </summary>
         public MySqlConnection openConnection()
         {
-            string connectionstring=
-                "datasource=attendance-db.example;port=3306;username=admin;password=YOUR_PASSWORD;";
+            string connectionstring = MelteVan.Properties.Settings.Default.SmartAttendanceConnectionString;
             MySqlConnection connection = new MySqlConnection(connectionstring);
             if (connection != null)
             {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Windows;
+using MessageBox = System.Windows.Forms.MessageBox;
 using MySql.Data.MySqlClient;
 using System.Data;
 using System.Data.SQLite;
