@@ -15,6 +15,8 @@ namespace GarviLix._0._0._0
         public FrmMainMenu()
         {
             InitializeComponent();
+            AddScreen("btnMarkAttendance", "Mark Attendance", () => new FrmMarkAttendance());
+            AddScreen("btnHolidayMaster", "Holiday Master", () => new MelteVan.Forms.FrmHolidayMaster());
         }
 
         private void InitializeComponent()

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ExcelDataReader;
 using ExcelDataReader.Log;
-using Microsoft.Reporting.WinForms;
 
 #endregion
 

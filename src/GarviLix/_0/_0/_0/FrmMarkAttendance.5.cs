@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using GarviLix._0._0._0.ESS;
 
 namespace GarviLix._0._0._0
 {

@@ -9,55 +9,6 @@ namespace GarviLix._0._0._0
 {
     public partial class FrmMarkAttendance : Form
     {
-        SQLiteDataAdapter adapt;
-        private CheckBox checkBoxCreditLeaves;
-        private Label lblDesgAttendence;
-        private Label lblDeptAttendence;
-        private Label lblBranchAttendance;
-        private ComboBox comboBoxYear;
-        private ComboBox comboBoxMonth;
-        private Label lblmsg1;
-        private ComboBox ComboBoxAttendanceDay30;
-        private ComboBox ComboBoxAttendanceDay29;
-        private ComboBox ComboBoxAttendanceDay28;
-        private ComboBox ComboBoxAttendanceDay27;
-        private ComboBox ComboBoxAttendanceDay26;
-        private ComboBox ComboBoxAttendanceDay25;
-        private ComboBox ComboBoxAttendanceDay24;
-        private ComboBox ComboBoxAttendanceDay23;
-        private ComboBox ComboBoxAttendanceDay22;
-        private ComboBox ComboBoxAttendanceDay21;
-        private ComboBox ComboBoxAttendanceDay20;
-        private ComboBox ComboBoxAttendanceDay19;
-        private ComboBox ComboBoxAttendanceDay18;
-        private ComboBox ComboBoxAttendanceDay17;
-        private ComboBox ComboBoxAttendanceDay16;
-        private ComboBox ComboBoxAttendanceDay15;
-        private ComboBox ComboBoxAttendanceDay14;
-        private ComboBox ComboBoxAttendanceDay13;
-        private ComboBox ComboBoxAttendanceDay12;
-        private ComboBox ComboBoxAttendanceDay11;
-        private ComboBox ComboBoxAttendanceDay31;
-        private ComboBox ComboBoxAttendanceDay10;
-        private ComboBox ComboBoxAttendanceDay9;
-        private ComboBox ComboBoxAttendanceDay8;
-        private ComboBox ComboBoxAttendanceDay7;
-        private ComboBox ComboBoxAttendanceDay6;
-        private ComboBox ComboBoxAttendanceDay5;
-        private ComboBox ComboBoxAttendanceDay4;
-        private ComboBox ComboBoxAttendanceDay3;
-        private ComboBox ComboBoxAttendanceDay2;
-        private ComboBox ComboBoxAttendanceDay1;
-        private TextBox TxtBoxEmpIdAttendence;
-        private Label lblDateOfJoining;
-        private TextBox TxtBoxEmpNameAttendance;
-        SQLiteConnection sqlite_conn;
-        /// <summary>
-        /// These totals are fields, not locals. button3_Click adds to them while tallying the day
-        /// boxes and then writes them into the month's record.
-        /// </summary>
-        double TotalWorkingDay = 0, HalfDay = 0, LossOfPayDay = 0;
-        int CountWk = 0, countHoliday = 0, TotalAbsent = 0;
 
 
         private void button3_Click(object sender, EventArgs e)
@@ -421,6 +372,43 @@ namespace GarviLix._0._0._0
             this.Hide();
             FrmMainMenu frmMainMenu = new FrmMainMenu();
             frmMainMenu.Show();
+        }
+
+        /// <summary>
+        /// Looks the employee up by code or exact name, shows the details that Save stores, fills
+        /// the day lists and shows the chosen month for this employee.
+        /// </summary>
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            DataTable dtbls = new DataTable();
+            // An employee matches by code or by exact name. When several rows match, only the
+            // first is used.
+            adapt = new SQLiteDataAdapter("SELECT ad.AddEmpId,ad.AddEmpName,ad.AddEmpJoiningDate,ad.AddEmpBranch,ad.AddEmpDept,ad.AddEmpDesignation FROM AddEmployee ad WHERE  ad.AddEmpId=@EmpId or ad.AddEmpName=@EmpName", sqlite_conn);
+            adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtBoxEmpIdAttendence.Text);
+            adapt.SelectCommand.Parameters.AddWithValue("@EmpName", TxtBoxEmpNameAttendance.Text);
+            adapt.Fill(dtbls);
+            if (dtbls != null && dtbls.Rows.Count > 0)
+            {
+                TxtBoxEmpIdAttendence.Text = Convert.ToString(dtbls.Rows[0]["AddEmpId"]);
+                TxtBoxEmpNameAttendance.Text = Convert.ToString(dtbls.Rows[0]["AddEmpName"]);
+                lblDateOfJoining.Text = Convert.ToString(dtbls.Rows[0]["AddEmpJoiningDate"]);
+                lblBranchAttendance.Text = Convert.ToString(dtbls.Rows[0]["AddEmpBranch"]);
+                lblDeptAttendence.Text = Convert.ToString(dtbls.Rows[0]["AddEmpDept"]);
+                lblDesgAttendence.Text = Convert.ToString(dtbls.Rows[0]["AddEmpDesignation"]);
+                lblBranchAttendance.Visible = true;
+                lblDeptAttendence.Visible = true;
+                lblDesgAttendence.Visible = true;
+                AttendenceLeave();
+                comboBoxMonth_SelectedIndexChanged(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Credits the leave typed in the credit boxes to the employee and month on screen.
+        /// </summary>
+        private void btnSaveLeave_Click(object sender, EventArgs e)
+        {
+            LeaveCreadit();
         }
     }
 }

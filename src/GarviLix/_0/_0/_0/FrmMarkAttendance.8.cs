@@ -4,10 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using Bunifu.Framework.UI;
-using GarviLix._0._0._0.Popup;
-using MelteVan.MelteVan.Forms;
-using MelteVan.Forms.PopUpForms;
-using MelteVan.Forms.SubForms.EMP;
 
 namespace GarviLix._0._0._0
 {
@@ -161,6 +157,121 @@ namespace GarviLix._0._0._0
             }
         }
 
-        
+        /// <summary>
+        /// The day pickers of the chosen month, day 1 first, and the month's first day. While the
+        /// month list is still being bound its value is not a month number yet, and none is
+        /// returned.
+        /// </summary>
+        private ComboBox[] DaysOfChosenMonth(out DateTime firstDay)
+        {
+            int month = 0, year = 0;
+            firstDay = DateTime.MinValue;
+            if (!int.TryParse(Convert.ToString(comboBoxMonth.SelectedValue), out month) || !int.TryParse(comboBoxYear.Text, out year))
+            {
+                return new ComboBox[0];
+            }
+            firstDay = new DateTime(year, month, 1);
+            ComboBox[] days = { ComboBoxAttendanceDay1, ComboBoxAttendanceDay2, ComboBoxAttendanceDay3, ComboBoxAttendanceDay4, ComboBoxAttendanceDay5, ComboBoxAttendanceDay6, ComboBoxAttendanceDay7, ComboBoxAttendanceDay8, ComboBoxAttendanceDay9, ComboBoxAttendanceDay10, ComboBoxAttendanceDay11, ComboBoxAttendanceDay12, ComboBoxAttendanceDay13, ComboBoxAttendanceDay14, ComboBoxAttendanceDay15, ComboBoxAttendanceDay16, ComboBoxAttendanceDay17, ComboBoxAttendanceDay18, ComboBoxAttendanceDay19, ComboBoxAttendanceDay20, ComboBoxAttendanceDay21, ComboBoxAttendanceDay22, ComboBoxAttendanceDay23, ComboBoxAttendanceDay24, ComboBoxAttendanceDay25, ComboBoxAttendanceDay26, ComboBoxAttendanceDay27, ComboBoxAttendanceDay28, ComboBoxAttendanceDay29, ComboBoxAttendanceDay30, ComboBoxAttendanceDay31 };
+            return days.Take(DateTime.DaysInMonth(year, month)).ToArray();
+        }
+
+        /// <summary>
+        /// Marks the chosen month's days that are in HolidayMaster as "HOLIDAY" and clears the
+        /// others. Holiday dates are kept as dd-MM-yyyy text, so they are compared as text.
+        /// </summary>
+        private void Holiday()
+        {
+            DateTime firstDay;
+            ComboBox[] days = DaysOfChosenMonth(out firstDay);
+            DataTable dt = new DataTable();
+            adapt = new SQLiteDataAdapter("select HolidayDate from HolidayMaster ", sqlite_conn);
+            adapt.Fill(dt);
+            for (int d = 0; d < days.Length; d++)
+            {
+                string date = firstDay.AddDays(d).ToString("dd-MM-yyyy");
+                days[d].Text = "";
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (Convert.ToString(row["HolidayDate"]) == date)
+                    {
+                        days[d].Text = "HOLIDAY";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Marks the chosen month's days whose weekday name (for example "Sunday") is in WeekOff
+        /// as "WO".
+        /// </summary>
+        private void WeekOff()
+        {
+            DateTime firstDay;
+            ComboBox[] days = DaysOfChosenMonth(out firstDay);
+            DataTable dt = new DataTable();
+            adapt = new SQLiteDataAdapter("select Day from WeekOff ", sqlite_conn);
+            adapt.Fill(dt);
+            for (int d = 0; d < days.Length; d++)
+            {
+                string day = firstDay.AddDays(d).ToString("dddd");
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (Convert.ToString(row["Day"]) == day)
+                    {
+                        days[d].Text = "WO";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows the employee's leave types on the credit labels (LeaveCreadit stores them from
+        /// there) and the leave balance of the chosen month in the balance grid: the month's
+        /// closing balances, or the employee's running balances when the month has no row yet.
+        /// </summary>
+        private void LeaveCreBal()
+        {
+            DataTable dtEmp = new DataTable();
+            adapt = new SQLiteDataAdapter("select * from AddEmployee where AddEmpId=@EmpId", sqlite_conn);
+            adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtBoxEmpIdAttendence.Text);
+            adapt.Fill(dtEmp);
+            if (dtEmp != null && dtEmp.Rows.Count > 0)
+            {
+                DataTable dtBal = new DataTable();
+                adapt = new SQLiteDataAdapter("select * from EmplLeaveCalculation where EmpId=@EmpId and Month=@Month and Year=@Year", sqlite_conn);
+                adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtBoxEmpIdAttendence.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
+                adapt.Fill(dtBal);
+
+                Label[] leaveTypes = { lblLeaveType1, lblLeaveType2, lblLeaveType3, lblLeaveType4, lblLeaveType5, lblLeaveType6 };
+                DataTable balance = new DataTable();
+                balance.Columns.Add("Leave Type");
+                balance.Columns.Add("Balance");
+                for (int i = 1; i <= 6; i++)
+                {
+                    leaveTypes[i - 1].Text = Convert.ToString(dtEmp.Rows[0]["AddEmpLeave" + i]);
+                    object amount = dtBal.Rows.Count > 0 ? dtBal.Rows[0]["CountOfClosingBal" + i] : dtEmp.Rows[0]["AddEmpLeave" + i + "Amount"];
+                    if (leaveTypes[i - 1].Text != "")
+                    {
+                        balance.Rows.Add(leaveTypes[i - 1].Text, Convert.ToString(amount));
+                    }
+                }
+                dataGridView2.DataSource = balance;
+            }
+        }
+
+        /// <summary>
+        /// Reloads the month's attendance grid for the month and year in comboBox1 and comboBox2.
+        /// </summary>
+        private void EditAttendace()
+        {
+            DataTable dt = new DataTable();
+            adapt = new SQLiteDataAdapter("select * from MarkAttendenceLeaveTypeOne where AttendanceLeaveMonth=@Month and AttendenceLeaveYear=@Year", sqlite_conn);
+            adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
+            adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
+            adapt.Fill(dt);
+            dataGridViewEditAttendence.DataSource = dt;
+        }
     }
 }

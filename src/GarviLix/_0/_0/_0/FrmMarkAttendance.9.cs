@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using MelteVan.Controller;
-using MelteVan.Helper;
-using MelteVan.Date_of_Joining_Sheet;
 
 namespace GarviLix._0._0._0
 {
