@@ -53,6 +53,16 @@ namespace Payroll.Tests
             return texts;
         }
 
+        /// <summary>
+        /// A click on the content of a grid cell, as the grid raises it.
+        /// </summary>
+        public static void CellContentClick(Control form, string grid, int column, int row)
+        {
+            var view = Get<DataGridView>(form, grid);
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
         public static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

@@ -16,6 +16,7 @@ namespace GarviLix._0._0._0
         {
             InitializeComponent();
             AddScreen("btnMarkAttendance", "Mark Attendance", () => new FrmMarkAttendance());
+            AddScreen("btnOtherEarDed", "Other Earnings / Deductions", () => new Forms.FrmOtherEarDed());
             AddScreen("btnHolidayMaster", "Holiday Master", () => new MelteVan.Forms.FrmHolidayMaster());
         }
 

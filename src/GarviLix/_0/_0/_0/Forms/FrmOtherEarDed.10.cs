@@ -1,5 +1,4 @@
 using Bunifu.Framework.UI;
-using FoxLearn.License;
 using System;
 using System.Data;
 using System.Data.SQLite;

@@ -1,12 +1,8 @@
-using GarviLix._0._0._0.CommonClassFile;
-using GarviLix._0._0._0.AdminForms;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.Reporting.WinForms;
-using static GarviLix._0._0._0.Forms.FrmEmployeeImport;
 
 namespace GarviLix._0._0._0.Forms
 {
@@ -72,9 +68,9 @@ namespace GarviLix._0._0._0.Forms
                 for (int i = 0; i < DataGridViewEarnig.Rows.Count; i++)
                 {
                     Dldelete = DataGridViewEarnig.Rows[i];
-                    if (Convert.ToBoolean(Dldelete.Cells[i].Value) == true)
+                    if (Convert.ToBoolean(Dldelete.Cells["Select Rows to be deleted"].Value) == true)
                     {
-                        Int16 DId = Convert.ToInt16(Dldelete.Cells[i].Value);
+                        Int16 DId = Convert.ToInt16(Dldelete.Cells["Id"].Value);
                         DeleteRowFromGrid(DId);
                         foreach (DataGridViewCell cell in DataGridViewEarnig.SelectedCells)
                         {

@@ -1,4 +1,3 @@
-using FoxLearn.License;
 using System;
 using System.Data;
 
@@ -6,7 +5,6 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using ExcelDataReader;
-using Spire.Xls;
 
 namespace GarviLix._0._0._0.Forms
 {

@@ -1,7 +1,3 @@
-using Bunifu.UI.WinForms;
-using FoxLearn.License;
-using ReportWriter;
-using Spire.Xls;
 using System;
 using System.Data;
 using System.Data.SQLite;

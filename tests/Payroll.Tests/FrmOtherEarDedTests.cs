@@ -1,0 +1,139 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GarviLix._0._0._0.Forms;
+using Xunit;
+
+namespace Payroll.Tests
+{
+    public class FrmOtherEarDedTests : System.IDisposable
+    {
+        public FrmOtherEarDedTests()
+        {
+            Db.Reset();
+            Db.Employee(1, "Asha");
+            Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Staff', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
+            Db.Exec("insert into MarkAttendenceLeaveTypeOne (AttendenceLeaveEmpId, AttendenceLeaveEmpName, AttendanceLeaveMonth, AttendenceLeaveYear, AttendanceLeaveTotalDay, CountWeekOff, CountOfHoliday, TotalAbsent, TotalWorkingDay) values (1, 'Asha', 'March', '2026', 31, 0, 0, 0, 31)");
+            Db.Exec("insert into SalarySheetTemplete (SalaryDeatilsEmpCode, SalaryDetailsEmpName, Month, Year, SalaryDetilsEarning1, SalaryDetilsEarning2, SalaryDetailsGross, SalayDetailsNet, FinancialYear) values (1, 'Asha', 'March', 2026, 20000, 8000, 28000, 28000, '2025-2026')");
+            Db.Exec("insert into OtherEarningAndDedHeading (OtherEearningAndDedHeading) values ('Bonus'), ('Loan')");
+            Db.Company();
+        }
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        static Form Open()
+        {
+            var form = new FrmOtherEarDed();
+            form.Show();
+            Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
+            Ui.Click(form, "button1");
+            Ui.Get<ComboBox>(form, "comboBoxYear").SelectedItem = 2026;
+            Ui.Get<ComboBox>(form, "comboBoxMonth").Text = "March";
+            return form;
+        }
+
+        static void Enter(Form form, string type, string heading, string amount)
+        {
+            Ui.Get<ComboBox>(form, "comboBoxOtherEarnDed").Text = type;
+            Ui.Get<ComboBox>(form, "comboBoxSalOtherEarnDed").Text = heading;
+            Ui.Get<TextBox>(form, "TxtSal1Amount").Text = amount;
+            foreach (var name in new[] { "comBoxPF", "CmBxEsic", "CmBxTDS" })
+                Ui.Get<ComboBox>(form, name).Text = "No";
+        }
+
+        [Fact]
+        public void AddingAnEarningAndADeductionRebuildsTheSalaryAndYtdRows()
+        {
+            var form = Open();
+            Enter(form, "Earning", "Bonus", "1500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Enter(form, "Deduction", "Loan", "500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+
+            var sal = Db.Rows("select * from SalarySheetTemplete").Rows.Cast<DataRow>().Single();
+            Assert.Equal(1500.0, sal["SalaryDetailsOtherEarning"]);
+            Assert.Equal(500.0, sal["SalaryDetailsOtherDeduction"]);
+            Assert.Equal(29500.0, sal["SalaryDetailsGross"]);
+            Assert.Equal((double)sal["SalaryDetailsGross"] - (double)sal["TotalDedction"], sal["SalayDetailsNet"]);
+            var ytd = Db.Rows("select * from YTDSdbt").Rows.Cast<DataRow>().Single();
+            Assert.Equal(1500.0, ytd["YTDOtherEarning"]);
+            Assert.Equal(500.0, ytd["YTDOtherDeduction"]);
+            Assert.Equal(29500.0, ytd["YTDGrossPay"]);
+        }
+
+        [Fact]
+        public void UpdatingAnEntryChangesItsAmountAndTheSalaryRow()
+        {
+            var form = Open();
+            Enter(form, "Earning", "Bonus", "1500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Ui.CellContentClick(form, "DataGridViewEarnig", 1, 0);
+            Assert.Equal("Bonus", Ui.Get<ComboBox>(form, "comboBoxSalOtherEarnDed").Text);
+            Ui.Get<TextBox>(form, "TxtSal1Amount").Text = "2000";
+            Ui.Answering(() => Ui.Click(form, "btnUpdate"));
+
+            Assert.Equal(2000.0, Db.Rows("select EarningDedAmount from OtherEaringDedction").Rows[0][0]);
+            Assert.Equal(2000.0, Db.Rows("select SalaryDetailsOtherEarning from SalarySheetTemplete").Rows[0][0]);
+        }
+
+        [Fact]
+        public void DeletingACheckedEntryTakesItOutOfTheGridAndTheSalaryRow()
+        {
+            var form = Open();
+            Enter(form, "Earning", "Bonus", "1500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Ui.CellContentClick(form, "DataGridViewEarnig", 1, 0);
+            var grid = Ui.Get<DataGridView>(form, "DataGridViewEarnig");
+            grid.Rows[0].Cells["Select Rows to be deleted"].Value = true;
+            Ui.Answering(() => Ui.Click(form, "button3"));
+
+            Assert.Equal(0, Db.Rows("select * from OtherEaringDedction where EmpEarningDedType = 'Earning'").Rows.Count);
+            Assert.Equal(0.0, Db.Rows("select SalaryDetailsOtherEarning from SalarySheetTemplete").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AddingOverTimeStoresTheHoursAndTheirAmount()
+        {
+            Db.Exec("insert into EarMSdbt (numbers, status1) values (1, 'Active'), (2, 'Inactive')");
+            var form = new FrmOtherEarDed();
+            form.Show();
+            Ui.Get<TextBox>(form, "TxtEmpID").Text = "1";
+            Ui.Click(form, "btnSearchTime");
+            Ui.Get<ComboBox>(form, "CmBxYear").SelectedItem = 2026;
+            Ui.Get<ComboBox>(form, "CmBxMonth").Text = "March";
+            Ui.Get<ComboBox>(form, "ComBoxType").SelectedItem = "OverTime";
+            Ui.Get<ComboBox>(form, "comboBox1").Text = "No";
+            Ui.Get<ComboBox>(form, "comboBox2").Text = "No";
+            Ui.Get<TextBox>(form, "TxtHours").Text = "4";
+            string amount = Ui.Get<TextBox>(form, "TxtAmount").Text;
+            Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
+
+            var row = Db.Rows("select TimeHeading, TimeHours, TimeAmount from OtherEaringDedction").Rows.Cast<DataRow>().Single();
+            // Only the active component (basic 20000) counts: 20000 / 31 days = 645 a day, over 8
+            // working hours, for 4 hours at double rate.
+            Assert.Equal("645", amount);
+            Assert.Equal(new object[] { "OverTime", 4L, 645.0 }, row.ItemArray);
+            Assert.Equal(28645.0, Db.Rows("select SalaryDetailsGross from SalarySheetTemplete").Rows[0][0]);
+        }
+
+        [Fact]
+        public void SaveRefusesADuplicateHeadingAndAnEmptyAmount()
+        {
+            var form = Open();
+            Enter(form, "Earning", "Bonus", "");
+            Ui.Click(form, "button2");
+            Assert.Equal("Please Enter A Amount", Ui.Get<Label>(form, "lblMsg").Text);
+            Assert.Equal(0, Db.Rows("select * from OtherEaringDedction").Rows.Count);
+
+            Enter(form, "Earning", "Bonus", "1500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Enter(form, "Earning", "Bonus", "900");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Assert.Equal("Record Already Exist", Ui.Get<Label>(form, "lblMsg").Text);
+            Assert.Equal(1500.0, Db.Rows("select EarningDedAmount from OtherEaringDedction").Rows.Cast<DataRow>().Single()[0]);
+        }
+    }
+}
