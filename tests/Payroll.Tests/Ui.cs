@@ -23,7 +23,8 @@ namespace Payroll.Tests
 
         /// <summary>
         /// Runs the action and answers each message box it shows with the next of the given
-        /// buttons ("OK" when they run out); returns the texts of the boxes.
+        /// buttons ("OK", or "Yes" where there is no OK, when they run out); returns the texts of
+        /// the boxes.
         /// </summary>
         public static List<string> Answering(Action action, params string[] answers)
         {
@@ -36,7 +37,7 @@ namespace Payroll.Tests
                     var field = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(field == null ? box.Text : (string)field.GetValue(box));
                     string answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : "OK";
-                    box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer).PerformClick();
+                    box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer || (answer == "OK" && b.Text == "Yes")).PerformClick();
                 }
             };
             timer.Start();

@@ -17,6 +17,7 @@ namespace GarviLix._0._0._0
             InitializeComponent();
             AddScreen("btnMarkAttendance", "Mark Attendance", () => new FrmMarkAttendance());
             AddScreen("btnOtherEarDed", "Other Earnings / Deductions", () => new Forms.FrmOtherEarDed());
+            AddScreen("btnSalaryForAllEmp", "Monthly Salary", () => new Forms.FrmSalaryForAllEmp());
             AddScreen("btnHolidayMaster", "Holiday Master", () => new MelteVan.Forms.FrmHolidayMaster());
         }
 

@@ -1,4 +1,3 @@
-using GarviLix._0._0._0.RemSysClasses;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -7,9 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.Net.Mail;
-using Microsoft.Reporting.WinForms;
 using System.Security.Policy;
-using WinFormAnimation;
 
 namespace GarviLix._0._0._0.Forms
 {

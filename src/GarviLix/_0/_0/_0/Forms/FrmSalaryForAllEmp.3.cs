@@ -12,5 +12,12 @@ namespace GarviLix._0._0._0.Forms
             this.circularProgressBar1.Minimum = 0;
             this.circularProgressBar1.Maximum = 200;
         }
+
+        private void BtnMainMenudisplay_Click(object sender, System.EventArgs e)
+        {
+            this.Hide();
+            FrmMainMenu frm = new FrmMainMenu();
+            frm.Show();
+        }
     }
 }

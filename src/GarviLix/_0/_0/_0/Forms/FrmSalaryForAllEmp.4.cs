@@ -1,6 +1,3 @@
-using Guna.UI.WinForms;
-using GarviLix._0._0._0.Report.Crystal_Report;
-using GarviLix._0._0._0.Report.ReportViewer;
 using System;
 using System.Data;
 using System.Data.SQLite;

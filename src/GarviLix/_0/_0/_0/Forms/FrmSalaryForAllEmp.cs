@@ -6,8 +6,6 @@ using System.IO;
 using System.Drawing;
 using MelteVan.Controller;
 using System.Security.Cryptography;
-using MelteVan.ContextFile;
-using MelteVan.ContextManager;
 using System.Data;
 
 namespace GarviLix._0._0._0.Forms

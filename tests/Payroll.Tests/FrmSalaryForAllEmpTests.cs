@@ -1,0 +1,89 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GarviLix._0._0._0.Forms;
+using Xunit;
+
+namespace Payroll.Tests
+{
+    public class FrmSalaryForAllEmpTests : System.IDisposable
+    {
+        public FrmSalaryForAllEmpTests()
+        {
+            Db.Reset();
+            Db.Employee(1, "Asha");
+            Db.Employee(2, "Ravi");
+            Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Staff', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
+            Db.Company();
+        }
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        static void Attendance(int emp, string day1, int workingDays)
+        {
+            Db.Exec("delete from MarkAttendenceLeaveTypeOne where AttendenceLeaveEmpId = @p0", emp);
+            Db.Exec("insert into MarkAttendenceLeaveTypeOne (AttendenceLeaveEmpId, AttendanceLeaveMonth, AttendenceLeaveYear, AttendanceLeaveTotalDay, AttendanceLeaveAttendanceDay1, CountWeekOff, CountOfHoliday, TotalAbsent, TotalWorkingDay) values (@p0, 'March', '2026', 31, @p1, 0, 0, 31 - @p2, @p2)", emp, day1, workingDays);
+        }
+
+        static System.Collections.Generic.List<string> Run(params string[] answers)
+        {
+            var form = new FrmSalaryForAllEmp();
+            form.Show();
+            Ui.Get<ComboBox>(form, "comboBox2").SelectedItem = 2026;
+            Ui.Get<ComboBox>(form, "comboBox1").Text = "March";
+            var boxes = Ui.Answering(() => Ui.Click(form, "button1"), answers);
+            boxes.Add(Ui.Get<Label>(form, "lblmsg").Text);
+            return boxes;
+        }
+
+        static DataRow[] Rows(string table, string order)
+        {
+            return Db.Rows("select * from " + table + " order by " + order).Rows.Cast<DataRow>().ToArray();
+        }
+
+        // 20000 basic and 8000 HRA for 30 of March's 31 days.
+        const double BasicLessADay = 19355, HraLessADay = 7742;
+
+        [Fact]
+        public void FirstRunWritesASalaryAndYtdRowPerEmployee()
+        {
+            Attendance(1, "P", 31);
+            Attendance(2, "Absent", 30);
+            Assert.Equal("Payroll Processed Successfully", Run().Last());
+
+            var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
+            Assert.Equal(new object[] { 1L, 2L }, sal.Select(r => r["SalaryDeatilsEmpCode"]).ToArray());
+            Assert.Equal(new object[] { 20000.0, BasicLessADay }, sal.Select(r => r["SalaryDetilsEarning1"]).ToArray());
+            Assert.Equal(new object[] { 28000.0, BasicLessADay + HraLessADay }, sal.Select(r => r["SalaryDetailsGross"]).ToArray());
+            var ytd = Rows("YTDSdbt", "EmpCode");
+            Assert.Equal(new object[] { 1L, 2L }, ytd.Select(r => r["EmpCode"]).ToArray());
+            Assert.Equal(new object[] { 28000.0, BasicLessADay + HraLessADay }, ytd.Select(r => r["YTDGrossPay"]).ToArray());
+        }
+
+        [Fact]
+        public void RunningAMonthAgainAfterYesReplacesItsRows()
+        {
+            Attendance(1, "P", 31);
+            Attendance(2, "P", 31);
+            Run();
+            Attendance(1, "Absent", 30);
+            var boxes = Run("Yes");
+            Assert.Equal("Do you want to Reprocess Salary for Selected Month.", boxes[0]);
+
+            var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
+            Assert.Equal(new object[] { BasicLessADay, 20000.0 }, sal.Select(r => r["SalaryDetilsEarning1"]).ToArray());
+            var ytd = Rows("YTDSdbt", "EmpCode");
+            Assert.Equal(new object[] { BasicLessADay + HraLessADay, 28000.0 }, ytd.Select(r => r["YTDGrossPay"]).ToArray());
+        }
+
+        [Fact]
+        public void AMonthWithoutAttendanceAsksForItFirst()
+        {
+            Assert.Equal("Please Update the Attendance", Run().Last());
+            Assert.Empty(Rows("SalarySheetTemplete", "Id"));
+        }
+    }
+}
