@@ -18,6 +18,7 @@ namespace GarviLix._0._0._0
             AddScreen("btnMarkAttendance", "Mark Attendance", () => new FrmMarkAttendance());
             AddScreen("btnOtherEarDed", "Other Earnings / Deductions", () => new Forms.FrmOtherEarDed());
             AddScreen("btnSalaryForAllEmp", "Monthly Salary", () => new Forms.FrmSalaryForAllEmp());
+            AddScreen("btnAttendenceForAllEmp", "Attendance for All Employees", () => new Forms.FrmAttendenceForAllEmp());
             AddScreen("btnHolidayMaster", "Holiday Master", () => new MelteVan.Forms.FrmHolidayMaster());
         }
 

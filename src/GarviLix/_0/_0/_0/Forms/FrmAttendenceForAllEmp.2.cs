@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
+using MelteVan.Controller;
 
 namespace GarviLix._0._0._0.Forms
 {
@@ -74,9 +75,9 @@ namespace GarviLix._0._0._0.Forms
                             sqlite_conn2.Open();
                             try
                             {
-                                SQLiteCommand sqlite_cmd = new SQLiteCommand();
+                                sqlite_cmd = new SQLiteCommand();
                                 sqlite_cmd.Connection = sqlite_conn2;
-                                SQLiteTransaction myTrans = sqlite_conn2.BeginTransaction();
+                                myTrans = sqlite_conn2.BeginTransaction();
                                 sqlite_cmd.Transaction = myTrans;
 
                             }
@@ -187,7 +188,6 @@ namespace GarviLix._0._0._0.Forms
                             sqlite_cmd.Parameters.AddWithValue("@CountOfOpBal5", LeaveLockup5);
                             sqlite_cmd.Parameters.AddWithValue("@CountOfOpBal6", LeaveLockup6);
 
-                            this.sqlite_conn.Open();
                             sqlite_cmd.ExecuteNonQuery();
 
                             // The working values are cleared so that nothing carries over to the
@@ -556,6 +556,49 @@ namespace GarviLix._0._0._0.Forms
             this.Hide();
             FrmMainMenu frm = new FrmMainMenu();
             frm.Show();
+        }
+
+        /// <summary>
+        /// Imports the chosen month from the online attendance database for every employee, then
+        /// credits the month's leave. A month that already has attendance is imported again only
+        /// after a Yes, and its leave rows are cleared first.
+        /// </summary>
+        private void btnUpload_Click(object sender, EventArgs e)
+        {
+            CTRUpdateAttaindance updateAttaindance = new CTRUpdateAttaindance();
+            if (updateAttaindance.checkEmployee())
+            {
+                MessageBox.Show("No Employee Found, Please Add Employee First");
+            }
+            else
+            {
+                bool import = true;
+                if (!updateAttaindance.checkDelete(comboBoxMonth.Text, comboBoxYear.Text))
+                {
+                    var confirmResult = MessageBox.Show("Attendance for " + comboBoxMonth.Text + " " + comboBoxYear.Text + " is already imported. Do you want to import it again?", "Warning!!", MessageBoxButtons.YesNo);
+                    import = confirmResult == DialogResult.Yes;
+                    if (import)
+                    {
+                        updateAttaindance.delete(comboBoxMonth.Text, comboBoxYear.Text);
+                    }
+                }
+                if (import)
+                {
+                    CTRImportAttendance importAttendance = new CTRImportAttendance();
+                    importAttendance.ProcessAttendance(Convert.ToInt32(comboBoxMonth.SelectedValue), Convert.ToInt32(comboBoxYear.Text));
+                    LeaveCreadit();
+                    MessageBox.Show("Attendance Imported Successfully");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sends the chosen month's closing leave balances to the online attendance database.
+        /// </summary>
+        private void btn_Upload_Click(object sender, EventArgs e)
+        {
+            LeaveBalanceExported leaveBalanceExported = new LeaveBalanceExported();
+            leaveBalanceExported.exportLeaveBalance(comboBoxMonth.Text, comboBoxYear.Text);
         }
     }
 }
