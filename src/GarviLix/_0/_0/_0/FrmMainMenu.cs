@@ -19,6 +19,7 @@ namespace GarviLix._0._0._0
             AddScreen("btnOtherEarDed", "Other Earnings / Deductions", () => new Forms.FrmOtherEarDed());
             AddScreen("btnSalaryForAllEmp", "Monthly Salary", () => new Forms.FrmSalaryForAllEmp());
             AddScreen("btnAttendenceForAllEmp", "Attendance for All Employees", () => new Forms.FrmAttendenceForAllEmp());
+            AddScreen("btnSalarySlip", "Salary Slip", () => new MelteVan.Report.RptSalarySlip());
             AddScreen("btnHolidayMaster", "Holiday Master", () => new MelteVan.Forms.FrmHolidayMaster());
         }
 
