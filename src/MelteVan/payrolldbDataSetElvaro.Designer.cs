@@ -3,7 +3,7 @@ namespace MelteVan {
     
     /// <summary>
     /// Typed DataSet that the payrolldbDataSetElvaroTableAdapters fill: only the tables and members that
-    /// the adapters and the salary slip use.
+    /// the adapters (and the salary slip) use.
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class payrolldbDataSetElvaro : global::System.Data.DataSet {
@@ -15,6 +15,7 @@ namespace MelteVan {
             this.Tables.Add(new CMSdbtDataTable());
             this.Tables.Add(new AddEmployeeDataTable());
             this.Tables.Add(new EmplLeaveCalculationDataTable());
+            this.Tables.Add(new MarkAttendenceLeaveTypeOneDataTable());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -42,6 +43,13 @@ namespace MelteVan {
         public EmplLeaveCalculationDataTable EmplLeaveCalculation {
             get {
                 return ((EmplLeaveCalculationDataTable)(this.Tables["EmplLeaveCalculation"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MarkAttendenceLeaveTypeOneDataTable MarkAttendenceLeaveTypeOne {
+            get {
+                return ((MarkAttendenceLeaveTypeOneDataTable)(this.Tables["MarkAttendenceLeaveTypeOne"]));
             }
         }
         
@@ -82,6 +90,16 @@ namespace MelteVan {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmplLeaveCalculationDataTable() : base("EmplLeaveCalculation") {
+            }
+        }
+        
+        /// <summary>
+        /// The MarkAttendenceLeaveTypeOne table; its columns come from the adapter's select when it fills.
+        /// </summary>
+        public partial class MarkAttendenceLeaveTypeOneDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MarkAttendenceLeaveTypeOneDataTable() : base("MarkAttendenceLeaveTypeOne") {
             }
         }
     }

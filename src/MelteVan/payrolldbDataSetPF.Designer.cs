@@ -3,7 +3,7 @@ namespace MelteVan {
     
     /// <summary>
     /// Typed DataSet that the payrolldbDataSetPFTableAdapters fill: only the tables and members that
-    /// the adapters and the salary slip use.
+    /// the adapters (and the salary slip) use.
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class payrolldbDataSetPF : global::System.Data.DataSet {

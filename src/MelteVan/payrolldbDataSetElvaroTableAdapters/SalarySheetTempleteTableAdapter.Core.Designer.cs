@@ -2,8 +2,9 @@ namespace MelteVan.payrolldbDataSetElvaroTableAdapters {
     
     
     /// <summary>
-    /// The adapter core: connection, commands and fills. The Insert, Update and Delete methods that take
-    /// values are in the other pieces of this class.
+    /// The adapter core: connection, commands and fills, in the generated form of the complete adapters.
+    /// The Insert, Update and Delete methods that take values are in the other pieces of this class;
+    /// their commands here take the parameters those methods fill, in that order.
     /// </summary>
     public partial class SalarySheetTempleteTableAdapter : global::System.ComponentModel.Component {
         
@@ -528,35 +529,6 @@ namespace MelteVan.payrolldbDataSetElvaroTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(payrolldbDataSetElvaro.SalarySheetTempleteDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(payrolldbDataSetElvaro dataSet) {
-            return this.Adapter.Update(dataSet, "SalarySheetTemplete");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
 }
