@@ -3,6 +3,11 @@
 # loads stubs/ElvaRo.sql into it. Its data lives in ${MARIADB_DIR:-/tmp/payroll-mariadb}.
 set -euo pipefail
 D=${MARIADB_DIR:-/tmp/payroll-mariadb}
+if mariadb-admin ping >/dev/null 2>&1; then
+  # The package's own server already runs (on 127.0.0.1:3306 by default): load the database there.
+  mariadb < "$(dirname "$0")/ElvaRo.sql"
+  exit 0
+fi
 if ! mariadb-admin --socket="$D/s.sock" ping >/dev/null 2>&1; then
   if [ ! -d "$D/mysql" ]; then
     mkdir -p "$D" && chown mysql:mysql "$D"
