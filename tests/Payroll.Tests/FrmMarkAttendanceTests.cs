@@ -60,6 +60,7 @@ namespace Payroll.Tests
             Assert.Equal(5L, row["CountWeekOff"]);
             Assert.Equal(1L, row["CountOfHoliday"]);
             Assert.Equal(1.5, row["TotalAbsent"]);
+            Assert.Equal(31 - 1.5, row["TotalWorkingDay"]);
             Assert.False(form.Visible);
         }
     

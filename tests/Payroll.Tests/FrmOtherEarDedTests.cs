@@ -57,6 +57,7 @@ namespace Payroll.Tests
             Assert.Equal(1500.0, sal["SalaryDetailsOtherEarning"]);
             Assert.Equal(500.0, sal["SalaryDetailsOtherDeduction"]);
             Assert.Equal(29500.0, sal["SalaryDetailsGross"]);
+            Assert.Equal(500.0, sal["TotalDedction"]);
             Assert.Equal((double)sal["SalaryDetailsGross"] - (double)sal["TotalDedction"], sal["SalayDetailsNet"]);
             var ytd = Db.Rows("select * from YTDSdbt").Rows.Cast<DataRow>().Single();
             Assert.Equal(1500.0, ytd["YTDOtherEarning"]);

@@ -146,6 +146,7 @@ namespace GarviLix._0._0._0
                                 // month. It is stored as @AttendanceLeaveTotalDay.
                                 int Year = System.DateTime.Now.Year;
                                 int Days = System.DateTime.DaysInMonth(Year, Month);
+                                TotalWorkingDay = Days - LossOfPayDay;
 
                                 // VALUES has no column list, so the 47 parameters must stay in the
                                 // table's column order. Adding, removing or reordering one shifts
@@ -213,8 +214,8 @@ namespace GarviLix._0._0._0
                                 // @TotalAbsent receives the combined loss-of-pay figure, with
                                 // half-days already halved, not the whole-day count alone.
                                 cmd.Parameters.AddWithValue("@TotalAbsent", LossOfPayDay);
-                                // TotalWorkingDay is passed as the field holds it. The tally above
-                                // does not assign it.
+                                // TotalWorkingDay is the calendar days less the loss-of-pay days
+                                // tallied above.
                                 cmd.Parameters.AddWithValue("@TotalWorkingDay", TotalWorkingDay);
 
                                 // The connection is opened just for this insert and closed

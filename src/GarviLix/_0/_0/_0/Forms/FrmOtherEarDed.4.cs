@@ -822,9 +822,10 @@ namespace GarviLix._0._0._0.Forms
 
                                
 
-                               // In this branch short time is taken off basic only for PF members,
-                               // but the PF amounts below are computed whatever the flag says.
+                               // In this branch short time is taken off basic and the PF amounts
+                               // below are computed only for PF members.
                                if (ProvidentFund == "Yes")
+                               {
                                    TotalBasic = Convert.ToInt32(TotalBasic) - Convert.ToInt32(ShortTimeAmount);
 
                                // At or below 15000 the PF base is basic plus medical, conveyance
@@ -879,6 +880,7 @@ namespace GarviLix._0._0._0.Forms
                                // The total PF adds the employee share, pension and the employer's
                                // remaining share.
                                TotalLeavePf = Pf + Pension_Fund + Emp_Share_Pf;
+                               }
 
                                if (EsicApplicable == "Yes")
                                {
