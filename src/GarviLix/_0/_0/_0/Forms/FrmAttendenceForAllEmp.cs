@@ -87,9 +87,13 @@ namespace GarviLix._0._0._0.Forms
                 // Only the row with the highest CMSCoID is used, since the query sorts in
                 // descending order.
                 int CMSCoID = Convert.ToInt32(t.Rows[0]["CMSCoID"].ToString());
-                // The logo column must hold a non-null byte array of a valid image, or the cast or
-                // FromStream throws.
-                byte[] img = (byte[])t.Rows[0]["CMCLogoFileName"];
+                // A missing logo leaves the picture box as it is; otherwise the column must hold a
+                // valid image, or FromStream throws.
+                byte[] img = t.Rows[0]["CMCLogoFileName"] as byte[];
+                if (img == null)
+                {
+                    return;
+                }
                 // The stream stays open because a GDI+ image read with FromStream needs its stream
                 // for as long as the image lives.
                 MemoryStream ms = new MemoryStream(img);
