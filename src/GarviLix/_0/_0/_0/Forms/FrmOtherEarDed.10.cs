@@ -25,9 +25,9 @@ namespace GarviLix._0._0._0.Forms
 
             if (t != null && t.Rows.Count > 0)
             {
-                // In January this gives December, but the year below stays the current year.
+                // In January this gives December, and the year below is the previous year.
                 CmBxMonth.Text = DateTime.Now.AddMonths(-1).ToString("MMMM");
-                CmBxYear.Text = DateTime.Now.Year.ToString();
+                CmBxYear.Text = DateTime.Now.AddMonths(-1).Year.ToString();
                 TxtEmpID.Text = Convert.ToString(t.Rows[0]["AddEmpId"].ToString());
                 TxtEmpName.Text = Convert.ToString(t.Rows[0]["AddEmpName"].ToString());
                 panel12.Visible = true;
