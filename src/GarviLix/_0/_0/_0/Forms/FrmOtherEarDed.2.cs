@@ -59,18 +59,14 @@ namespace GarviLix._0._0._0.Forms
                     adapt.Fill(SDYTD);
                     if (SDYTD != null && SDYTD.Rows.Count > 0)
                     {
-                        DataTable SDYTD1 = new DataTable();
                         // This employee's row for the month is removed first, so the insert that
                         // follows replaces it instead of adding a second row for the same employee
-                        // and month. Fill is what executes the DELETE. The statement returns no
-                        // rows, so SDYTD1 stays empty. The delete is not limited by FinancialYear.
+                        // and month. The DELETE runs together with the insert below, in one
+                        // transaction. The delete is not limited by FinancialYear.
                         adapt = new SQLiteDataAdapter("DELETE   FROM YTDSdbt where Month= @Month and Year=@Year and EmpCode='" + EmpKey1.ToString() + "'", sqlite_conn);
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
                         adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
-                        // Fill opens a closed connection for the duration of the call and closes
-                        // it again. That is why none of the reads in this method open sqlite_conn
-                        // themselves.
-                        adapt.Fill(SDYTD1);
+                        SQLiteCommand deleteCmd = adapt.SelectCommand;
                         
                         //calculation for Earning1
                         DataTable dt7Earning1 = new DataTable();
@@ -95,7 +91,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning1 = Convert.ToDouble(dt7Earning1.Rows[0]["SalaryDetilsEarning1"]);
+                                Earning1 = 0;
                             }
                         }
 
@@ -115,7 +111,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning2 = Convert.ToDouble(dt7Earning2.Rows[0]["SalaryDetilsEarning1"]);
+                                Earning2 = 0;
                             }
                         }
 
@@ -132,7 +128,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning3 = Convert.ToDouble(dt7Earning3.Rows[0]["SalaryDetilsEarning3"]);
+                                Earning3 = 0;
                             }
                         }
 
@@ -149,7 +145,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning4 = Convert.ToDouble(dt7Earning4.Rows[0]["SalaryDetilsEarning4"]);
+                                Earning4 = 0;
                             }
                         }
 
@@ -166,7 +162,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning5 = Convert.ToDouble(dt7Earning5.Rows[0]["SalaryDetilsEarning5"]);
+                                Earning5 = 0;
                             }
                         }
 
@@ -184,7 +180,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning6 = Convert.ToDouble(dt7Earning6.Rows[0]["SalaryDetilsEarning6"]);
+                                Earning6 = 0;
                             }
                         }
 
@@ -201,7 +197,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning7 = Convert.ToDouble(dt7Earning7.Rows[0]["SalaryDetilsEarning7"]);
+                                Earning7 = 0;
                             }
                         }
 
@@ -218,7 +214,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning8 = Convert.ToDouble(dt7Earning8.Rows[0]["SalaryDetilsEarning8"]);
+                                Earning8 = 0;
                             }
                         }
 
@@ -235,7 +231,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning9 = Convert.ToDouble(dt7Earning9.Rows[0]["SalaryDetilsEarning9"]);
+                                Earning9 = 0;
                             }
                         }
 
@@ -252,7 +248,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning10 = Convert.ToDouble(dt7Earning10.Rows[0]["SalaryDetilsEarning10"]);
+                                Earning10 = 0;
                             }
                         }
 
@@ -272,7 +268,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                otherEarning = Convert.ToDouble(dt7OtherEarningin.Rows[0]["SalaryDetailsOtherEarning"]);
+                                otherEarning = 0;
                             }
                         }
 
@@ -292,7 +288,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                SalryGross = Convert.ToDouble(dt7SalaryGross.Rows[0]["SalaryDetailsGross"]);
+                                SalryGross = 0;
                             }
                         }
 
@@ -311,7 +307,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded1 = Convert.ToDouble(dt7Ded1.Rows[0]["SalaryDetailsDedction1"]);
+                                Ded1 = 0;
                             }
                         }
 
@@ -327,7 +323,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded2 = Convert.ToDouble(dt7Ded2.Rows[0]["SalaryDetailsDedction2"]);
+                                Ded2 = 0;
                             }
                         }
 
@@ -343,7 +339,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded3 = Convert.ToDouble(dt7Ded3.Rows[0]["SalaryDetailsDedction3"]);
+                                Ded3 = 0;
                             }
                         }
 
@@ -361,7 +357,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded4 = Convert.ToDouble(dt7Ded4.Rows[0]["SalaryDeatilsEmpWalfare"]);
+                                Ded4 = 0;
                             }
                         }
                         DataTable dt7Ded5 = new DataTable();
@@ -376,7 +372,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded5 = Convert.ToDouble(dt7Ded5.Rows[0]["SalaryDetailsDedction5"]);
+                                Ded5 = 0;
                             }
                         }
 
@@ -392,7 +388,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded6 = Convert.ToDouble(dt7Ded6.Rows[0]["SalaryDetailsDedction6"]);
+                                Ded6 = 0;
                             }
                         }
                         DataTable dt7Ded7 = new DataTable();
@@ -407,7 +403,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded7 = Convert.ToDouble(dt7Ded7.Rows[0]["SalaryDetailsDedction7"]);
+                                Ded7 = 0;
                             }
                         }
                         DataTable dt7Ded8 = new DataTable();
@@ -422,7 +418,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded8 = Convert.ToDouble(dt7Ded8.Rows[0]["SalaryDetailsDedction8"]);
+                                Ded8 = 0;
                             }
                         }
                         DataTable dt7Ded9 = new DataTable();
@@ -437,7 +433,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded9 = Convert.ToDouble(dt7Ded9.Rows[0]["SalaryDetailsDedction9"]);
+                                Ded9 = 0;
                             }
                         }
                         DataTable dt7Ded10 = new DataTable();
@@ -452,7 +448,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded10 = Convert.ToDouble(dt7Ded10.Rows[0]["SalaryDetailsDedction10"]);
+                                Ded10 = 0;
                             }
                         }
                         DataTable dt7YTDTotalDed = new DataTable();
@@ -470,7 +466,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                YTDTotalDed = Convert.ToDouble(dt7YTDTotalDed.Rows[0]["TotalDedction"]);
+                                YTDTotalDed = 0;
                             }
                         }
 
@@ -488,7 +484,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                otherDed = Convert.ToDouble(dt7OtherDed.Rows[0]["SalaryDetailsOtherEarning"]);
+                                otherDed = 0;
                             }
                         }
 
@@ -506,7 +502,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                SalaryNet = Convert.ToDouble(dt7SalaryNet.Rows[0]["SalayDetailsNet"]);
+                                SalaryNet = 0;
                             }
                         }
 
@@ -558,7 +554,14 @@ namespace GarviLix._0._0._0.Forms
                         // they found it. If ExecuteNonQuery throws, Close is not reached and the
                         // connection stays open.
                         sqlite_conn.Open();
-                        sqlite_cmd.ExecuteNonQuery();
+                        using (SQLiteTransaction ytdTransaction = sqlite_conn.BeginTransaction())
+                        {
+                            deleteCmd.Transaction = ytdTransaction;
+                            deleteCmd.ExecuteNonQuery();
+                            sqlite_cmd.Transaction = ytdTransaction;
+                            sqlite_cmd.ExecuteNonQuery();
+                            ytdTransaction.Commit();
+                        }
                         sqlite_conn.Close();
 
                         // The totals are fields, not locals, so they are zeroed after each insert.
@@ -613,7 +616,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning1 = Convert.ToDouble(dt8Earning1.Rows[0]["SalaryDetilsEarning1"]);
+                                Earning1 = 0;
                             }
                         }
 
@@ -632,7 +635,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning2 = Convert.ToDouble(dt8Earning2.Rows[0]["SalaryDetilsEarning1"]);
+                                Earning2 = 0;
                             }
                         }
 
@@ -649,7 +652,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning3 = Convert.ToDouble(dt8Earning3.Rows[0]["SalaryDetilsEarning3"]);
+                                Earning3 = 0;
                             }
                         }
 
@@ -666,7 +669,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning4 = Convert.ToDouble(dt8Earning4.Rows[0]["SalaryDetilsEarning4"]);
+                                Earning4 = 0;
                             }
                         }
 
@@ -683,7 +686,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning5 = Convert.ToDouble(dt8Earning5.Rows[0]["SalaryDetilsEarning5"]);
+                                Earning5 = 0;
                             }
                         }
 
@@ -700,7 +703,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning6 = Convert.ToDouble(dt8Earning6.Rows[0]["SalaryDetilsEarning6"]);
+                                Earning6 = 0;
                             }
                         }
 
@@ -717,7 +720,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning7 = Convert.ToDouble(dt8Earning7.Rows[0]["SalaryDetilsEarning7"]);
+                                Earning7 = 0;
                             }
                         }
 
@@ -734,7 +737,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning8 = Convert.ToDouble(dt8Earning8.Rows[0]["SalaryDetilsEarning8"]);
+                                Earning8 = 0;
                             }
                         }
 
@@ -751,7 +754,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning9 = Convert.ToDouble(dt8Earning9.Rows[0]["SalaryDetilsEarning9"]);
+                                Earning9 = 0;
                             }
                         }
 
@@ -768,7 +771,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Earning10 = Convert.ToDouble(dt8Earning10.Rows[0]["SalaryDetilsEarning10"]);
+                                Earning10 = 0;
                             }
                         }
 
@@ -785,7 +788,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                otherEarning = Convert.ToDouble(dt8OtherEarningin.Rows[0]["SalaryDetailsOtherEarning"]);
+                                otherEarning = 0;
                             }
                         }
 
@@ -804,7 +807,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                SalryGross = Convert.ToDouble(dt8SalaryGross.Rows[0]["SalaryDetailsGross"]);
+                                SalryGross = 0;
                             }
                         }
 
@@ -820,7 +823,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded1 = Convert.ToDouble(dt8Ded1.Rows[0]["SalaryDetailsDedction1"]);
+                                Ded1 = 0;
                             }
                         }
 
@@ -836,7 +839,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded2 = Convert.ToDouble(dt8Ded2.Rows[0]["SalaryDetailsDedction2"]);
+                                Ded2 = 0;
                             }
                         }
 
@@ -852,7 +855,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded3 = Convert.ToDouble(dt8Ded3.Rows[0]["SalaryDetailsDedction3"]);
+                                Ded3 = 0;
                             }
                         }
 
@@ -870,7 +873,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded4 = Convert.ToDouble(dt8Ded4.Rows[0]["SalaryDeatilsEmpWalfare"]);
+                                Ded4 = 0;
                             }
                         }
                         DataTable dt8Ded5 = new DataTable();
@@ -885,7 +888,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded5 = Convert.ToDouble(dt8Ded5.Rows[0]["SalaryDetailsDedction5"]);
+                                Ded5 = 0;
                             }
                         }
 
@@ -901,7 +904,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded6 = Convert.ToDouble(dt8Ded6.Rows[0]["SalaryDetailsDedction6"]);
+                                Ded6 = 0;
                             }
                         }
                         DataTable dt8Ded7 = new DataTable();
@@ -916,7 +919,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded7 = Convert.ToDouble(dt8Ded7.Rows[0]["SalaryDetailsDedction7"]);
+                                Ded7 = 0;
                             }
                         }
                         DataTable dt8Ded8 = new DataTable();
@@ -931,7 +934,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded8 = Convert.ToDouble(dt8Ded8.Rows[0]["SalaryDetailsDedction8"]);
+                                Ded8 = 0;
                             }
                         }
                         DataTable dt8Ded9 = new DataTable();
@@ -946,7 +949,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded9 = Convert.ToDouble(dt8Ded9.Rows[0]["SalaryDetailsDedction9"]);
+                                Ded9 = 0;
                             }
                         }
                         DataTable dt8Ded10 = new DataTable();
@@ -961,7 +964,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                Ded10 = Convert.ToDouble(dt8Ded10.Rows[0]["SalaryDetailsDedction10"]);
+                                Ded10 = 0;
                             }
                         }
                         DataTable dt8YTDTotalDed = new DataTable();
@@ -978,7 +981,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                YTDTotalDed = Convert.ToDouble(dt8YTDTotalDed.Rows[0]["TotalDedction"]);
+                                YTDTotalDed = 0;
                             }
                         }
 
@@ -994,7 +997,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                otherDed = Convert.ToDouble(dt8OtherDed.Rows[0]["SalaryDetailsOtherEarning"]);
+                                otherDed = 0;
                             }
                         }
 
@@ -1012,7 +1015,7 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else
                             {
-                                SalaryNet = Convert.ToDouble(dt8SalaryNet.Rows[0]["SalayDetailsNet"]);
+                                SalaryNet = 0;
                             }
                         }
 
