@@ -124,8 +124,7 @@ namespace GarviLix._0._0._0.Forms
             // When the connection is closed, Fill opens it and closes it again itself.
             adapt.Fill(dtbls);
 
-            // With no matching rows the grid is not rebound, so it keeps whatever it showed
-            // before.
+            // With no matching rows the grid is unbound, so it shows no entries.
             if (dtbls != null && dtbls.Rows.Count > 0)
             {
                 // The checkbox column is not part of the DataTable. It is added only once and
@@ -151,6 +150,10 @@ namespace GarviLix._0._0._0.Forms
                 DataGridViewEarnig.Columns["Year"].Visible = false;
 
                 DataGridViewEarnig.Columns["EmpEarningDedType"].Visible = false;
+            }
+            else
+            {
+                DataGridViewEarnig.DataSource = null;
             }
             sqlite_conn.Close();
         }
@@ -242,7 +245,7 @@ namespace GarviLix._0._0._0.Forms
 
         /// <summary>
         /// This clears the entry by setting its columns to NULL rather than deleting the row. The
-        /// row is found by employee, month text and the heading chosen in the picker.
+        /// row is found by employee, month text, year and the heading chosen in the picker.
         /// </summary>
         private void DeleteRowFromGrid(int id)
         {
@@ -252,7 +255,7 @@ namespace GarviLix._0._0._0.Forms
 "Update  OtherEaringDedction set EmpEarningDedType=@EmpEarningDedType,EarninDedHeading=@EarninDedHeading"
 + ",EmpEarningDedType=@EmpEarningDedType,EarningDedAmount=@EarningDedAmount"
 + ",Month=@Month,Year=@Year"
-+ " where EmployeeId=@WhereEmpId and Month=@WhereMonth and EarninDedHeading=@WhereHeading", sqlite_conn);
++ " where EmployeeId=@WhereEmpId and Month=@WhereMonth and Year=@WhereYear and EarninDedHeading=@WhereHeading", sqlite_conn);
             insertSQLCommand.CommandType = CommandType.Text;
             insertSQLCommand.Parameters.AddWithValue("@EmpEarningDedType", null);
             insertSQLCommand.Parameters.AddWithValue("@EarninDedHeading", null);
@@ -262,6 +265,7 @@ namespace GarviLix._0._0._0.Forms
             // The filter values come from the picker state, not from the grid row.
             insertSQLCommand.Parameters.AddWithValue("@WhereEmpId", TxtEmpIdOtherEarnDed.Text);
             insertSQLCommand.Parameters.AddWithValue("@WhereMonth", comboBoxMonth.Text);
+            insertSQLCommand.Parameters.AddWithValue("@WhereYear", comboBoxYear.Text);
             insertSQLCommand.Parameters.AddWithValue("@WhereHeading", comboBoxSalOtherEarnDed.Text);
             sqlite_conn.Open();
             insertSQLCommand.ExecuteNonQuery();
@@ -394,7 +398,7 @@ namespace GarviLix._0._0._0.Forms
                 // The month defaults to the previous month's full name in the current culture, so
                 // it matches the month picker text.
                 comboBoxMonth.Text = DateTime.Now.AddMonths(-1).ToString("MMMM");
-                comboBoxYear.Text = DateTime.Now.Year.ToString();
+                comboBoxYear.Text = DateTime.Now.AddMonths(-1).Year.ToString();
                 // The boxes are overwritten with the stored values, so a lookup by name also fills
                 // in the ID that the grid queries use.
                 TxtEmpIdOtherEarnDed.Text = Convert.ToString(dtbls.Rows[0]["AddEmpId"].ToString());
