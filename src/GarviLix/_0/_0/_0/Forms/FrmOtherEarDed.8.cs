@@ -34,6 +34,8 @@ namespace GarviLix._0._0._0.Forms
 
                     // An earning for the previous month may only be added. The update and remove
                     // buttons are shown only for the current month.
+                    btnUpdate.Visible = false;
+                    button3.Visible = false;
                     if (key == bckMnth && y2 == bckyr)
                     {
                         button2.Visible = true;
@@ -164,6 +166,8 @@ namespace GarviLix._0._0._0.Forms
             int[] status = new int[10];
             int houryrs = 0;
 
+            try
+            {
             // This handler runs on every keystroke, so every change reopens the shared connection
             // and runs all the queries again.
             sqlite_conn.Open();
@@ -392,6 +396,11 @@ namespace GarviLix._0._0._0.Forms
                 {
 
                 }
+            }
+            }
+            finally
+            {
+                sqlite_conn.Close();
             }
 
 
