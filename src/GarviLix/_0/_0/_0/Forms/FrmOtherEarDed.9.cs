@@ -173,9 +173,10 @@ namespace GarviLix._0._0._0.Forms
                             // as a paid day.
                             string SD = Convert.ToString(dt1.Rows[0]["AttendanceLeaveAttendanceDay1"].ToString());
                             if (SD == "Resign") { SD = "R"; };
-                            // count and HalfDayCount are form fields, not locals, so their values
-                            // carry over between calls. Only HalfDayCount is reset after the
-                            // update below.
+                            // count and HalfDayCount are form fields, not locals. count is cleared
+                            // here before the first day is counted, and HalfDayCount is reset
+                            // after the update below.
+                            count = 0;
                             if (SD == "Absent" || SD == "LOP" || SD == "LWP" || SD == "N" || SD == "R") { count = count + 1; }
                             if ((SD == "AbsentH" || SD == "LOPH" || SD == "LWPH")) { HalfDayCount = HalfDayCount + 1; }
                             string SD1 = Convert.ToString(dt1.Rows[0]["AttendanceLeaveAttendanceDay2"].ToString());
@@ -361,6 +362,47 @@ namespace GarviLix._0._0._0.Forms
                                     EmpWalfareAmt = 12.00;
                                 }
                             }
+                            // Overtime and short time are summed before the provident fund
+                            // figures are worked out, so those figures use this month's totals.
+                            // Both totals start from zero on each call.
+                            OvertTimeAmount = 0;
+                            ShortTimeAmount = 0;
+                            DataTable OverTimeAm = new DataTable();
+                            adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
+                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
+                            adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                            adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                            adapt.Fill(OverTimeAm);
+                            if (OverTimeAm != null && OverTimeAm.Rows.Count > 0)
+                            {
+                                for (int jj = 0; jj < OverTimeAm.Rows.Count; jj++)
+                                {
+                                    string TimeHeading = Convert.ToString(OverTimeAm.Rows[jj]["TimeHeading"].ToString());
+                                    // Each stored TimeAmount must parse as a whole number, or the
+                                    // recalculation throws before the salary sheet is updated.
+                                    int Amount = Convert.ToInt32(OverTimeAm.Rows[jj]["TimeAmount"].ToString());
+                                    // OvertTimeAmount is cleared above, so it holds only this
+                                    // month's overtime rows.
+                                    OvertTimeAmount = OvertTimeAmount + Amount;
+                                }
+                            }
+                            DataTable ShortTime = new DataTable();
+                            adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
+                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
+                            adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                            adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                            adapt.Fill(ShortTime);
+                            if (ShortTime != null && ShortTime.Rows.Count > 0)
+                            {
+                                for (int jj = 0; jj < ShortTime.Rows.Count; jj++)
+                                {
+                                    string TimeHeading = Convert.ToString(ShortTime.Rows[jj]["TimeHeading"].ToString());
+                                    int Amount = Convert.ToInt32(ShortTime.Rows[jj]["TimeAmount"].ToString());
+                                    // ShortTimeAmount is likewise cleared above, so it holds only
+                                    // this month's short-time rows.
+                                    ShortTimeAmount = ShortTimeAmount + Amount;
+                                }
+                            }
                             // Provident fund is worked out only when the employee's flag is
                             // exactly "Yes".
                             if (EmpPf == "Yes")
@@ -370,9 +412,8 @@ namespace GarviLix._0._0._0.Forms
                                 // minus short time.
                                 if (TotalBasic <= 15000)
                                 {
-                                    // At this point OvertTimeAmount and ShortTimeAmount still hold
-                                    // whatever they held before this call, because their totals
-                                    // are only summed from the database further down.
+                                    // At this point OvertTimeAmount and ShortTimeAmount hold this
+                                    // month's totals, summed from the database above.
                                     TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SalaryStructureAmt5) + Convert.ToInt32(SalaryStructureAmt6) + Convert.ToInt32(SalaryStructureAmt7) + Convert.ToInt32(SalaryStructureAmt8) + Convert.ToInt32(SalaryStructureAmt9) + Convert.ToInt32(SalaryStructureAmt10) + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount);
                                     Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
                                     PfEdli = Math.Round((TotalStaticPf * SalaryStructurePfEmpler) / 100);
@@ -433,11 +474,11 @@ namespace GarviLix._0._0._0.Forms
                                 TotalPf = Pf + Pension_Fund + Emp_Share_Pf;
                             }
                             DataTable EarningAmount = new DataTable();
-                            // Other earnings are matched on employee and month only; this query
-                            // does not filter on year.
-                            adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and EmpEarningDedType='Earning'", sqlite_conn);
+                            // Other earnings are matched on employee, month and year.
+                            adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and EmpEarningDedType='Earning'", sqlite_conn);
                             adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
                             adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                            adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
                             adapt.Fill(EarningAmount);
                             if (EarningAmount != null && EarningAmount.Rows.Count > 0)
                             {
@@ -465,20 +506,21 @@ namespace GarviLix._0._0._0.Forms
                                         EDLI_Sal = 15000 + Amount;
                                     }
                                     // This test is outside the "Arrears Basic" check, so for a
-                                    // basic of 15000 or more every earning row replaces the
-                                    // provident fund wage with basic plus that one row's amount
-                                    // plus component 5. The last row read is the one that sticks.
+                                    // basic of 15000 or more every earning row recomputes the
+                                    // provident fund wage from basic plus the running total of
+                                    // other earnings plus component 5. After the last row read it
+                                    // covers every earning.
                                     if (TotalBasic >= 15000)
                                     {
-                                        TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Amount) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
+                                        TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
                                         Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
                                         PfEdli = Math.Round((TotalStaticPf * SalaryStructurePfEmpler) / 100);
                                     }
                                 }
                             }
                             DataTable OtherDeducation = new DataTable();
-                            // Unlike the earnings query, other deductions are matched on year as
-                            // well as month.
+                            // Like the earnings query, other deductions are matched on month and
+                            // year.
                             adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId = @EmployeeId and Month = @Month and Year=@Year  and EmpEarningDedType = 'Deduction'", sqlite_conn);
                             adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
                             adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
@@ -496,54 +538,14 @@ namespace GarviLix._0._0._0.Forms
                                     TotalOtherDed = TotalOtherDed + Amount;
                                 }
                             }
-                            // Overtime and short time are summed only after the provident fund
-                            // figures have been worked out, so those figures use the field values
-                            // as they stood before this sum.
-                            DataTable OverTimeAm = new DataTable();
-                            adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
-                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
-                            adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                            adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                            adapt.Fill(OverTimeAm);
-                            if (OverTimeAm != null && OverTimeAm.Rows.Count > 0)
-                            {
-                                for (int jj = 0; jj < OverTimeAm.Rows.Count; jj++)
-                                {
-                                    string TimeHeading = Convert.ToString(OverTimeAm.Rows[jj]["TimeHeading"].ToString());
-                                    // Each stored TimeAmount must parse as a whole number, or the
-                                    // recalculation throws before the salary sheet is updated.
-                                    int Amount = Convert.ToInt32(OverTimeAm.Rows[jj]["TimeAmount"].ToString());
-                                    // OvertTimeAmount is never reset in this handler, so each call
-                                    // adds this month's overtime rows onto whatever total was left
-                                    // over from the previous call.
-                                    OvertTimeAmount = OvertTimeAmount + Amount;
-                                }
-                            }
-                            DataTable ShortTime = new DataTable();
-                            adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
-                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
-                            adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                            adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                            adapt.Fill(ShortTime);
-                            if (ShortTime != null && ShortTime.Rows.Count > 0)
-                            {
-                                for (int jj = 0; jj < ShortTime.Rows.Count; jj++)
-                                {
-                                    string TimeHeading = Convert.ToString(ShortTime.Rows[jj]["TimeHeading"].ToString());
-                                    int Amount = Convert.ToInt32(ShortTime.Rows[jj]["TimeAmount"].ToString());
-                                    // ShortTimeAmount is likewise never reset here, so the total
-                                    // carries over into the next recalculation.
-                                    ShortTimeAmount = ShortTimeAmount + Amount;
-                                }
-                            }
                             // The state insurance wage includes every component, TotalHra among
                             // them, plus overtime and minus short time. Both the employee and
                             // employer figures are percentages of it, rounded.
+                            TotalStaticESIC = 0;
                             if (ESIC == "Yes")
                             {
-                                // TotalStaticESIC is a form field and is not cleared after the
-                                // update, so an employee without state insurance is written with
-                                // whatever wage value the field still holds.
+                                // TotalStaticESIC is a form field; it is cleared just above, so
+                                // an employee without state insurance is written with zero.
                                 TotalStaticESIC = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SalaryStructureAmt5) + Convert.ToInt32(SalaryStructureAmt6) + Convert.ToInt32(SalaryStructureAmt7) + Convert.ToInt32(SalaryStructureAmt8) + Convert.ToInt32(SalaryStructureAmt9) + Convert.ToInt32(SalaryStructureAmt10) + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount);
                                 Esic = Math.Round((TotalStaticESIC * SalaryStructureEsicEmp) / 100);
                                 PfEPSError = Math.Round((TotalStaticESIC * SalaryStructureEsicEmpler) / 100);
@@ -590,17 +592,17 @@ namespace GarviLix._0._0._0.Forms
                                                 }
                                             }
                                         }
-                                        // For a female employee, the first test reduces to gross
-                                        // <= 7500. That gives 175 at or below 7500 and 200 above
-                                        // it, and then gross of 10000 or more is set to 200, or to
-                                        // 300 in February.
+                                        // For a female employee, gross from 7501 to 10000 pays
+                                        // 175 and above 10000 pays 200, and then gross of 10000 or
+                                        // more is set to 200, or to 300 in February. At 7500 or
+                                        // below, ptax keeps its current value.
                                         if (Gender == "Female" || Gender == "FEMALE")
                                         {
-                                            if (GrossAmt <= 7500 && GrossAmt <= 10000)
+                                            if (GrossAmt > 7500 && GrossAmt <= 10000)
                                             {
                                                 ptax = Convert.ToDouble(175);
                                             }
-                                            else
+                                            else if (GrossAmt > 10000)
                                             {
                                                 ptax = Convert.ToDouble(200);
                                             }
@@ -1312,6 +1314,7 @@ namespace GarviLix._0._0._0.Forms
                         TotalDays = Convert.ToInt32(dt1.Rows[0]["AttendanceLeaveTotalDay"].ToString());
                         string SD = Convert.ToString(dt1.Rows[0]["AttendanceLeaveAttendanceDay1"].ToString());
                         if (SD == "Resign") { SD = "R"; };
+                        count = 0;
                         if (SD == "Absent" || SD == "LOP" || SD == "LWP" || SD == "N" || SD == "R") { count = count + 1; }
                         if ((SD == "AbsentH" || SD == "LOPH" || SD == "LWPH")) { HalfDayCount = HalfDayCount + 1; }
                         string SD1 = Convert.ToString(dt1.Rows[0]["AttendanceLeaveAttendanceDay2"].ToString());
@@ -1482,6 +1485,41 @@ namespace GarviLix._0._0._0.Forms
                                 EmpWalfareAmt = 12.00;
                             }
                         }
+                        // As in the branch above, overtime and short time are summed from zero
+                        // before the provident fund figures use them.
+                        OvertTimeAmount = 0;
+                        ShortTimeAmount = 0;
+                        DataTable OverTimeAm = new DataTable();
+                        adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
+                        adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
+                        adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                        adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                        adapt.Fill(OverTimeAm);
+                        if (OverTimeAm != null && OverTimeAm.Rows.Count > 0)
+                        {
+                            for (int jj = 0; jj < OverTimeAm.Rows.Count; jj++)
+                            {
+                                string TimeHeading = Convert.ToString(OverTimeAm.Rows[jj]["TimeHeading"].ToString());
+                                int Amount = Convert.ToInt32(OverTimeAm.Rows[jj]["TimeAmount"].ToString());
+                                OvertTimeAmount = OvertTimeAmount + Amount;
+                            }
+                        }
+
+                        DataTable ShortTime = new DataTable();
+                        adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
+                        adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
+                        adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                        adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                        adapt.Fill(ShortTime);
+                        if (ShortTime != null && ShortTime.Rows.Count > 0)
+                        {
+                            for (int jj = 0; jj < ShortTime.Rows.Count; jj++)
+                            {
+                                string TimeHeading = Convert.ToString(ShortTime.Rows[jj]["TimeHeading"].ToString());
+                                int Amount = Convert.ToInt32(ShortTime.Rows[jj]["TimeAmount"].ToString());
+                                ShortTimeAmount = ShortTimeAmount + Amount;
+                            }
+                        }
                         if (EmpPf == "Yes")
                         {
                             if (TotalBasic <= 15000)
@@ -1532,9 +1570,10 @@ namespace GarviLix._0._0._0.Forms
                             TotalPf = Pf + Pension_Fund + Emp_Share_Pf;
                         }
                         DataTable EarningAmount = new DataTable();
-                        adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and EmpEarningDedType='Earning'", sqlite_conn);
+                        adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and EmpEarningDedType='Earning'", sqlite_conn);
                         adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                        adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
                         adapt.Fill(EarningAmount);
                         if (EarningAmount != null && EarningAmount.Rows.Count > 0)
                         {
@@ -1557,7 +1596,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 if (TotalBasic >= 15000)
                                 {
-                                    TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Amount) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
+                                    TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
                                     Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
                                     PfEdli = Math.Round((TotalStaticPf * SalaryStructurePfEmpler) / 100);
                                 }
@@ -1578,37 +1617,7 @@ namespace GarviLix._0._0._0.Forms
                                 TotalOtherDed = TotalOtherDed + Amount;
                             }
                         }
-                        DataTable OverTimeAm = new DataTable();
-                        adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
-                        adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
-                        adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                        adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                        adapt.Fill(OverTimeAm);
-                        if (OverTimeAm != null && OverTimeAm.Rows.Count > 0)
-                        {
-                            for (int jj = 0; jj < OverTimeAm.Rows.Count; jj++)
-                            {
-                                string TimeHeading = Convert.ToString(OverTimeAm.Rows[jj]["TimeHeading"].ToString());
-                                int Amount = Convert.ToInt32(OverTimeAm.Rows[jj]["TimeAmount"].ToString());
-                                OvertTimeAmount = OvertTimeAmount + Amount;
-                            }
-                        }
-
-                        DataTable ShortTime = new DataTable();
-                        adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
-                        adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", SalaryStructureEmpNo.ToString());
-                        adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                        adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                        adapt.Fill(ShortTime);
-                        if (ShortTime != null && ShortTime.Rows.Count > 0)
-                        {
-                            for (int jj = 0; jj < ShortTime.Rows.Count; jj++)
-                            {
-                                string TimeHeading = Convert.ToString(ShortTime.Rows[jj]["TimeHeading"].ToString());
-                                int Amount = Convert.ToInt32(ShortTime.Rows[jj]["TimeAmount"].ToString());
-                                ShortTimeAmount = ShortTimeAmount + Amount;
-                            }
-                        }
+                        TotalStaticESIC = 0;
                         if (ESIC == "Yes")
                         {
                             TotalStaticESIC = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SalaryStructureAmt5) + Convert.ToInt32(SalaryStructureAmt6) + Convert.ToInt32(SalaryStructureAmt7) + Convert.ToInt32(SalaryStructureAmt8) +Convert.ToInt32(SalaryStructureAmt9)+ Convert.ToInt32(SalaryStructureAmt10) + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount);
@@ -1644,11 +1653,11 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (GrossAmt <= 7500 && GrossAmt <= 10000)
+                                        if (GrossAmt > 7500 && GrossAmt <= 10000)
                                         {
                                             ptax = Convert.ToDouble(175);
                                         }
-                                        else
+                                        else if (GrossAmt > 10000)
                                         {
                                             ptax = Convert.ToDouble(200);
                                         }
