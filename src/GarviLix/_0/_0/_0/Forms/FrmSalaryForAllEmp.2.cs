@@ -55,12 +55,11 @@ namespace GarviLix._0._0._0.Forms
                         DataTable dtemp = new DataTable();
                         // The old rows for the month are removed first, so that after the inserts
                         // each employee row of the month has a single YTD row. The DELETE runs
-                        // when Fill executes the select command. It runs on its own command,
-                        // before the transaction on D is opened below.
+                        // when Fill executes the select command. It runs on D, inside the
+                        // transaction tr1 opened below.
                         adapt = new SQLiteDataAdapter("DELETE FROM  YTDSdbt where Month= @Month and Year=@Year", sqlite_conn);
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
                         adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
-                        adapt.Fill(dtemp);
 
                         SQLiteConnection D;
 
@@ -75,6 +74,11 @@ namespace GarviLix._0._0._0.Forms
                         // throws before the commit, none of this month's inserts are committed.
                         SQLiteTransaction tr1 = D.BeginTransaction();
                         myCommand.Transaction = tr1;
+                        try
+                        {
+                        adapt.SelectCommand.Connection = D;
+                        adapt.SelectCommand.Transaction = tr1;
+                        adapt.Fill(dtemp);
 
 
                         // There is one pass per salary row of the selected month. If an employee
@@ -112,14 +116,15 @@ namespace GarviLix._0._0._0.Forms
                             {
                                 // sum() gives NULL when no row matches or every value summed is
                                 // NULL. DBNull.ToString() is empty, so that case takes the else
-                                // branch and reads the plain column from the same single row.
+                                // branch, which counts it as zero; only Ded4 reads a plain column
+                                // there.
                                 if (!string.IsNullOrEmpty(dtam.Rows[0]["count"].ToString()))
                                 {
                                     Earning1 = Convert.ToDouble(dtam.Rows[0]["count"]);
                                 }
                                 else
                                 {
-                                    Earning1 = Convert.ToDouble(dtam.Rows[0]["SalaryDetilsEarning1"]);
+                                    Earning1 = 0;
                                 }
                             }
                             DataTable dtam1 = new DataTable();
@@ -138,7 +143,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning2 = Convert.ToDouble(dtam1.Rows[0]["SalaryDetilsEarning1"]);
+                                    Earning2 = 0;
                                 }
                             }
 
@@ -157,7 +162,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning3 = Convert.ToDouble(dtam2.Rows[0]["SalaryDetilsEarning3"]);
+                                    Earning3 = 0;
                                 }
                             }
 
@@ -174,7 +179,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning4 = Convert.ToDouble(dtam3.Rows[0]["SalaryDetilsEarning4"]);
+                                    Earning4 = 0;
                                 }
                             }
 
@@ -191,7 +196,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning5 = Convert.ToDouble(dtam4.Rows[0]["SalaryDetilsEarning5"]);
+                                    Earning5 = 0;
                                 }
                             }
 
@@ -208,7 +213,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning6 = Convert.ToDouble(dtam5.Rows[0]["SalaryDetilsEarning6"]);
+                                    Earning6 = 0;
                                 }
                             }
 
@@ -225,7 +230,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning7 = Convert.ToDouble(dtam6.Rows[0]["SalaryDetilsEarning7"]);
+                                    Earning7 = 0;
                                 }
                             }
 
@@ -242,7 +247,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning8 = Convert.ToDouble(dtam7.Rows[0]["SalaryDetilsEarning8"]);
+                                    Earning8 = 0;
                                 }
                             }
 
@@ -259,7 +264,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning9 = Convert.ToDouble(dtam8.Rows[0]["SalaryDetilsEarning9"]);
+                                    Earning9 = 0;
                                 }
                             }
                             DataTable dtam9 = new DataTable();
@@ -275,7 +280,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning10 = Convert.ToDouble(dtam9.Rows[0]["SalaryDetilsEarning10"]);
+                                    Earning10 = 0;
                                 }
                             }
                             DataTable dtam10 = new DataTable();
@@ -294,7 +299,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    otherEarning = Convert.ToDouble(dtam10.Rows[0]["SalaryDetailsOtherEarning"]);
+                                    otherEarning = 0;
                                 }
                             }
 
@@ -315,7 +320,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    SalryGross= Convert.ToDouble(dt.Rows[0]["SalaryDetailsGross"]);
+                                    SalryGross = 0;
 
                                 }
                             }
@@ -335,7 +340,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded1 = Convert.ToDouble(dt1.Rows[0]["SalaryDetailsDedction1"]);
+                                    Ded1 = 0;
 
                                 }
                             }
@@ -351,7 +356,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded2 = Convert.ToDouble(dt2.Rows[0]["SalaryDetailsDedction2"]);
+                                    Ded2 = 0;
 
                                 }
                             }
@@ -368,7 +373,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded3 = Convert.ToDouble(dt3.Rows[0]["SalaryDetailsDedction3"]);
+                                    Ded3 = 0;
 
                                 }
                             }
@@ -388,7 +393,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded4 = Convert.ToDouble(dt4.Rows[0]["SalaryDetailsDedction4"]);
+                                    Ded4 = Convert.IsDBNull(dt4.Rows[0]["SalaryDetailsDedction4"]) ? 0 : Convert.ToDouble(dt4.Rows[0]["SalaryDetailsDedction4"]);
 
                                 }
                             }
@@ -405,7 +410,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded5 = Convert.ToDouble(dt5.Rows[0]["SalaryDetailsDedction5"]);
+                                    Ded5 = 0;
 
                                 }
                             }
@@ -422,7 +427,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded6 = Convert.ToDouble(dt6.Rows[0]["SalaryDetailsDedction6"]);
+                                    Ded6 = 0;
 
                                 }
                             }
@@ -439,7 +444,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded7= Convert.ToDouble(dt7.Rows[0]["SalaryDetailsDedction7"]);
+                                    Ded7 = 0;
 
                                 }
                             }
@@ -456,7 +461,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded8 = Convert.ToDouble(dt8.Rows[0]["SalaryDetailsDedction8"]);
+                                    Ded8 = 0;
 
                                 }
                             }
@@ -473,7 +478,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded9 = Convert.ToDouble(dt9.Rows[0]["SalaryDetailsDedction9"]);
+                                    Ded9 = 0;
 
                                 }
                             }
@@ -490,7 +495,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded10 = Convert.ToDouble(dt10.Rows[0]["SalaryDetailsDedction10"]);
+                                    Ded10 = 0;
                                 }
                             }
 
@@ -509,7 +514,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    YTDTotalDed = Convert.ToDouble(dtton.Rows[0]["TotalDedction"]);
+                                    YTDTotalDed = 0;
                                 }
                             }
 
@@ -527,7 +532,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    otherDed = Convert.ToDouble(dttonss.Rows[0]["SalaryDetailsOtherEarning"]);
+                                    otherDed = 0;
                                 }
                             }
 
@@ -546,7 +551,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    SalaryNet = Convert.ToDouble(dtnt.Rows[0]["SalayDetailsNet"]);
+                                    SalaryNet = 0;
                                 }
                             }
 
@@ -629,6 +634,13 @@ namespace GarviLix._0._0._0.Forms
                             YTDTotalDed = 0;
 
                         }
+                        }
+                        catch
+                        {
+                            tr1.Rollback();
+                            D.Close();
+                            throw;
+                        }
 
 
 
@@ -649,6 +661,8 @@ namespace GarviLix._0._0._0.Forms
                         myCommand.Connection = D;
                         SQLiteTransaction tr1 = D.BeginTransaction();
                         myCommand.Transaction = tr1;
+                        try
+                        {
 
                         // As above, there is one insert per salary row of the selected month, and
                         // a repeated employee code gives repeated rows.
@@ -671,7 +685,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning1 = Convert.ToDouble(dtam.Rows[0]["SalaryDetilsEarning1"]);
+                                    Earning1 = 0;
                                 }
                             }
                             DataTable dtam1 = new DataTable();
@@ -687,7 +701,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning2 = Convert.ToDouble(dtam1.Rows[0]["SalaryDetilsEarning1"]);
+                                    Earning2 = 0;
                                 }
                             }
 
@@ -706,7 +720,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning3 = Convert.ToDouble(dtam2.Rows[0]["SalaryDetilsEarning3"]);
+                                    Earning3 = 0;
                                 }
                             }
 
@@ -723,7 +737,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning4 = Convert.ToDouble(dtam3.Rows[0]["SalaryDetilsEarning4"]);
+                                    Earning4 = 0;
                                 }
                             }
 
@@ -740,7 +754,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning5 = Convert.ToDouble(dtam4.Rows[0]["SalaryDetilsEarning5"]);
+                                    Earning5 = 0;
                                 }
                             }
 
@@ -757,7 +771,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning6 = Convert.ToDouble(dtam5.Rows[0]["SalaryDetilsEarning6"]);
+                                    Earning6 = 0;
                                 }
                             }
 
@@ -774,7 +788,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning7 = Convert.ToDouble(dtam6.Rows[0]["SalaryDetilsEarning7"]);
+                                    Earning7 = 0;
                                 }
                             }
 
@@ -791,7 +805,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning8 = Convert.ToDouble(dtam7.Rows[0]["SalaryDetilsEarning8"]);
+                                    Earning8 = 0;
                                 }
                             }
 
@@ -808,7 +822,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning9 = Convert.ToDouble(dtam8.Rows[0]["SalaryDetilsEarning9"]);
+                                    Earning9 = 0;
                                 }
                             }
                             DataTable dtam9 = new DataTable();
@@ -824,7 +838,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Earning10 = Convert.ToDouble(dtam9.Rows[0]["SalaryDetilsEarning10"]);
+                                    Earning10 = 0;
                                 }
                             }
                         
@@ -844,7 +858,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    SalryGross = Convert.ToDouble(dt.Rows[0]["SalaryDetailsGross"]);
+                                    SalryGross = 0;
 
                                 }
                             }
@@ -864,7 +878,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    otherEarning = Convert.ToDouble(dtam11.Rows[0]["SalaryDetailsOtherEarning"]);
+                                    otherEarning = 0;
                                 }
                             }
 
@@ -884,7 +898,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded1 = Convert.ToDouble(dt1.Rows[0]["SalaryDetailsDedction1"]);
+                                    Ded1 = 0;
 
                                 }
                             }
@@ -900,7 +914,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded2 = Convert.ToDouble(dt2.Rows[0]["SalaryDetailsDedction2"]);
+                                    Ded2 = 0;
 
                                 }
                             }
@@ -917,7 +931,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded3 = Convert.ToDouble(dt3.Rows[0]["SalaryDetailsDedction3"]);
+                                    Ded3 = 0;
 
                                 }
                             }
@@ -936,7 +950,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded4 = Convert.ToDouble(dt4.Rows[0]["SalaryDetailsDedction4"]);
+                                    Ded4 = Convert.IsDBNull(dt4.Rows[0]["SalaryDetailsDedction4"]) ? 0 : Convert.ToDouble(dt4.Rows[0]["SalaryDetailsDedction4"]);
 
                                 }
                             }
@@ -953,7 +967,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded5 = Convert.ToDouble(dt5.Rows[0]["SalaryDetailsDedction5"]);
+                                    Ded5 = 0;
 
                                 }
                             }
@@ -970,7 +984,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded6 = Convert.ToDouble(dt6.Rows[0]["SalaryDetailsDedction6"]);
+                                    Ded6 = 0;
 
                                 }
                             }
@@ -987,7 +1001,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded7 = Convert.ToDouble(dt7.Rows[0]["SalaryDetailsDedction7"]);
+                                    Ded7 = 0;
 
                                 }
                             }
@@ -1004,7 +1018,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded8 = Convert.ToDouble(dt8.Rows[0]["SalaryDetailsDedction8"]);
+                                    Ded8 = 0;
 
                                 }
                             }
@@ -1021,7 +1035,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded9 = Convert.ToDouble(dt9.Rows[0]["SalaryDetailsDedction9"]);
+                                    Ded9 = 0;
 
                                 }
                             }
@@ -1038,7 +1052,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    Ded10 = Convert.ToDouble(dt10.Rows[0]["SalaryDetailsDedction10"]);
+                                    Ded10 = 0;
 
                                 }
                             }
@@ -1057,7 +1071,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    YTDTotalDed = Convert.ToDouble(dtton.Rows[0]["TotalDedction"]);
+                                    YTDTotalDed = 0;
                                 }
                             }
 
@@ -1073,7 +1087,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    otherDed = Convert.ToDouble(dttonss.Rows[0]["SalaryDetailsOtherEarning"]);
+                                    otherDed = 0;
                                 }
                             }
 
@@ -1090,7 +1104,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else
                                 {
-                                    SalaryNet = Convert.ToDouble(dtnt.Rows[0]["SalayDetailsNet"]);
+                                    SalaryNet = 0;
                                 }
                             }
 
@@ -1162,6 +1176,13 @@ namespace GarviLix._0._0._0.Forms
                             Ded9 = 0;
                             Ded10 = 0;
                             SalaryNet = 0;
+                        }
+                        }
+                        catch
+                        {
+                            tr1.Rollback();
+                            D.Close();
+                            throw;
                         }
 
 
