@@ -87,12 +87,15 @@ namespace GarviLix._0._0._0.Forms
             {
                 int companyId = Convert.ToInt32(dt.Rows[0]["CMSCoID"].ToString());
                 State = Convert.ToString(dt.Rows[0]["CMSCoState"]).ToString();
-                // This cast throws if the logo column is DBNull. The MemoryStream is left open
+                // The logo is loaded only when the logo column is not DBNull. The MemoryStream is left open
                 // because Image.FromStream needs the stream for the life of the image.
-                byte[] imagearray = (byte[])(dt.Rows[0]["CMCLogoFileName"]);
-                MemoryStream ms = new MemoryStream(imagearray);
-                pictureBox1.Size = new Size(80, 80);
-                pictureBox1.Image = Image.FromStream(ms);
+                if (dt.Rows[0]["CMCLogoFileName"] != DBNull.Value)
+                {
+                    byte[] imagearray = (byte[])(dt.Rows[0]["CMCLogoFileName"]);
+                    MemoryStream ms = new MemoryStream(imagearray);
+                    pictureBox1.Size = new Size(80, 80);
+                    pictureBox1.Image = Image.FromStream(ms);
+                }
             }
         }
 
@@ -126,12 +129,12 @@ namespace GarviLix._0._0._0.Forms
         {
             
             DataTable dt = new DataTable();
-            adapt = new SQLiteDataAdapter("select * from AddEmployee", sqlite_conn);
+            adapt = new SQLiteDataAdapter("select ad.* from AddEmployee ad inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory  order by Id desc", sqlite_conn);
             adapt.Fill(dt);
             if (dt != null && dt.Rows.Count > 0)
             {
-                // Only the first row returned is used, and no ORDER BY is given, so which
-                // employee's amounts apply depends on the query result. Convert.ToInt32 on the
+                // Only the first row returned is used, which is the same employee row that the
+                // deduction calculation reads. Convert.ToInt32 on the
                 // string throws if a column holds a decimal or is empty.
                 int sal1 = Convert.ToInt32(dt.Rows[0]["AddEmpSal1Amount"].ToString());
                 int sal2 = Convert.ToInt32(dt.Rows[0]["AddEmpSal2Amount"].ToString());
