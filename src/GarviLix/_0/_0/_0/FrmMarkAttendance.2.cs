@@ -48,7 +48,6 @@ namespace GarviLix._0._0._0
                     if (Table2 != null && Table2.Rows.Count > 0)
                     {
 
-                        DataTable Table3 = new DataTable();
                         // Only this employee's YTD row for the selected month and year is removed,
                         // so other employees' totals for that month remain. Running the screen
                         // twice for the same month replaces the row rather than adding a second
@@ -57,10 +56,9 @@ namespace GarviLix._0._0._0
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
                         adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                         adapt.SelectCommand.Parameters.AddWithValue("@EmpCode", EmpId.ToString());
-                        // The DELETE is run through the adapter's select command. Fill executes it
-                        // and gets no result set back, so Table3 stays empty. Fill opens and
-                        // closes the connection itself when it is closed.
-                        adapt.Fill(Table3);
+                        // The DELETE is held in the adapter's select command and runs together
+                        // with the insert below, in one transaction.
+                        SQLiteCommand deleteCmd = adapt.SelectCommand;
 
 
                     #region Earnings YTD calculation
@@ -79,18 +77,14 @@ namespace GarviLix._0._0._0
                     if (E1 != null && E1.Rows.Count > 0)
                     {
                         // The sum is NULL when no rows match or every value is NULL, and DBNull
-                        // turns into an empty string here. That case is what sends the code to the
-                        // branch that reads the bare column.
+                        // turns into an empty string here. That case counts as zero.
                         if (!string.IsNullOrEmpty(E1.Rows[0]["count"].ToString()))
                         {
                             Earning1 = Convert.ToDouble(E1.Rows[0]["count"]);
                         }
                         else
                         {
-                            // In SQLite a bare column next to an aggregate takes its value from
-                            // one of the rows that were aggregated. When no rows match, it is NULL
-                            // too.
-                            Earning1 = Convert.ToDouble(E1.Rows[0]["SalaryDetilsEarning1"]);
+                            Earning1 = 0;
                         }
                     }//YTD  get Earning2 records from SalarySheet Table for YTD calculation.  
 
@@ -109,9 +103,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            // The fallback here reads the SalaryDetilsEarning1 column, which is
-                            // not part of this query's select list.
-                            Earning2 = Convert.ToDouble(E2.Rows[0]["SalaryDetilsEarning1"]);
+                            Earning2 = 0;
                         }
                     }
 
@@ -129,7 +121,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning3 = Convert.ToDouble(E3.Rows[0]["SalaryDetilsEarning3"]);
+                            Earning3 = 0;
                         }
                     }//YTD  get Earning4 records from SalarySheet Table for YTD calculation.  
 
@@ -146,7 +138,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning4 = Convert.ToDouble(E4.Rows[0]["SalaryDetilsEarning4"]);
+                            Earning4 = 0;
                         }
                     }
                     //YTD  get Earning5 records from SalarySheet Table for YTD calculation. 
@@ -163,7 +155,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning5 = Convert.ToDouble(E5.Rows[0]["SalaryDetilsEarning5"]);
+                            Earning5 = 0;
                         }
                     }//YTD  get Earning6 records from SalarySheet Table for YTD calculation.
 
@@ -180,7 +172,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning6 = Convert.ToDouble(E6.Rows[0]["SalaryDetilsEarning6"]);
+                            Earning6 = 0;
                         }
                     }//YTD  get Earning7 records from SalarySheet Table for YTD calculation.  
 
@@ -196,7 +188,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning7 = Convert.ToDouble(E7.Rows[0]["SalaryDetilsEarning7"]);
+                            Earning7 = 0;
                         }
                     }
 
@@ -214,7 +206,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning8 = Convert.ToDouble(E8.Rows[0]["SalaryDetilsEarning8"]);
+                            Earning8 = 0;
                         }
                     }
 
@@ -232,7 +224,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning9 = Convert.ToDouble(E9.Rows[0]["SalaryDetilsEarning9"]);
+                            Earning9 = 0;
                         }
                     }//YTD  get Earning10 records from SalarySheet Table for YTD calculation.  
                     DataTable E10 = new DataTable();
@@ -247,7 +239,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning10 = Convert.ToDouble(E10.Rows[0]["SalaryDetilsEarning10"]);
+                            Earning10 = 0;
                         }
                     }
                     #endregion
@@ -269,7 +261,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            SalryGross = Convert.ToDouble(Scalcu.Rows[0]["SalaryDetailsGross"]);
+                            SalryGross = 0;
                         }
                     }//YTD Other Earning records from SalarySheet Table for YTD calculation.  
 
@@ -287,8 +279,9 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            // SalaryDetailsOtherEarning is not in this query's select list.
-                            OtherEarning = Convert.ToDouble(OtherEcalculation.Rows[0]["SalaryDetailsOtherEarning"]);
+                            // SalaryDetailsOtherEarning is not in this query's select list, so a
+                            // null sum counts as zero.
+                            OtherEarning = 0;
                         }
                     }
                     #endregion
@@ -309,7 +302,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded1 = Convert.ToDouble(D1.Rows[0]["SalaryDetailsDedction1"]);
+                            Ded1 = 0;
                         }
                     }//YTD  get Ded2 records from SalarySheet Table for YTD calculation  
 
@@ -325,7 +318,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded2 = Convert.ToDouble(D2.Rows[0]["SalaryDetailsDedction2"]);
+                            Ded2 = 0;
                         }
                     }
                     //YTD  get Ded3 records from SalarySheet Table for YTD calculation
@@ -341,7 +334,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded3 = Convert.ToDouble(D3.Rows[0]["SalaryDetailsDedction3"]);
+                            Ded3 = 0;
                         }
                     }
                     //YTD  get Ded4 records from SalarySheet Table for YTD calculation
@@ -357,7 +350,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded4 = Convert.ToDouble(D4.Rows[0]["SalaryDetailsDedction4"]);
+                            Ded4 = 0;
                         }
                     }
                     //YTD  get Ded5 records from SalarySheet Table for YTD calculation.
@@ -373,7 +366,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded5 = Convert.ToDouble(D5.Rows[0]["SalaryDetailsDedction5"]);
+                            Ded5 = 0;
                         }
                     }
                     //YTD  get Ded6 records from SalarySheet Table for YTD calculation.
@@ -390,7 +383,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded6 = Convert.ToDouble(D6.Rows[0]["SalaryDetailsDedction6"]);
+                            Ded6 = 0;
                         }
                     }
                     //YTD  get Ded7 records from SalarySheet Table for YTD calculation
@@ -407,7 +400,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded7 = Convert.ToDouble(D7.Rows[0]["SalaryDetailsDedction7"]);
+                            Ded7 = 0;
                         }
                     }
                     //YTD  get Ded8 records from SalarySheet Table for YTD calculation.
@@ -424,7 +417,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded8 = Convert.ToDouble(D8.Rows[0]["SalaryDetailsDedction8"]);
+                            Ded8 = 0;
                         }
                     }
                     //YTD  get Ded9 records from SalarySheet Table for YTD calculation.
@@ -441,7 +434,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded9 = Convert.ToDouble(D9.Rows[0]["SalaryDetailsDedction9"]);
+                            Ded9 = 0;
                         }
                     }
                     //YTD  get Ded10 records from SalarySheet Table for YTD calculation.
@@ -459,9 +452,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            // The fallback names SalaryDetailsDedction10, a column this query does
-                            // not select.
-                            Ded10 = Convert.ToDouble(D10.Rows[0]["SalaryDetailsDedction10"]);
+                            Ded10 = 0;
                         }
                     }
                     //YTD Total Deductions get the records from SalarySheet Table for YTD calculation.
@@ -479,7 +470,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            YTDTotalDed = Convert.ToDouble(TotalDec.Rows[0]["TotalDedction"]);
+                            YTDTotalDed = 0;
                         }
                     }//YTD Other Deduction records from SalarySheet Table for YTD calculation.
 
@@ -497,9 +488,8 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            // The fallback names SalaryDetailsOtherEarning, which this query does
-                            // not select.
-                            OtherDed = Convert.ToDouble(OctherD.Rows[0]["SalaryDetailsOtherEarning"]);
+                            // A null sum counts as zero.
+                            OtherDed = 0;
                         }
                     }
                     // YTD Net Salary get the records from SalarySheet Table for YTD calculation.
@@ -517,7 +507,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            SalaryNet = Convert.ToDouble(Nsalary.Rows[0]["SalayDetailsNet"]);
+                            SalaryNet = 0;
                         }
                     }
 
@@ -563,11 +553,18 @@ namespace GarviLix._0._0._0
                     cmd3.Parameters.AddWithValue("@YTDOtherEarning", OtherEarning);
                     cmd3.Parameters.AddWithValue("@YTDOtherDeduction", OtherDed);
                     cmd3.Parameters.AddWithValue("@FinancialYear", FinancialYear);
-                    // The connection is opened explicitly for the insert. It must be closed when
+                    // The connection is opened explicitly for the delete and the insert. It must be closed when
                     // execution reaches here, because the adapters above leave it in the state
                     // they found it.
                     sqlite_conn.Open();
-                    cmd3.ExecuteNonQuery();
+                    using (SQLiteTransaction ytdTransaction = sqlite_conn.BeginTransaction())
+                    {
+                        deleteCmd.Transaction = ytdTransaction;
+                        deleteCmd.ExecuteNonQuery();
+                        cmd3.Transaction = ytdTransaction;
+                        cmd3.ExecuteNonQuery();
+                        ytdTransaction.Commit();
+                    }
                     sqlite_conn.Close();
                     // The totals are form fields, not locals. They are reset after the insert so
                     // that a field the next run does not assign starts at zero instead of holding
@@ -618,13 +615,11 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning1 = Convert.ToDouble(E1.Rows[0]["SalaryDetilsEarning1"]);
+                            Earning1 = 0;
                         }
                     }
                     //YTD  get Earning2 records from SalarySheet Table for YTD calculation.  
                     DataTable E2 = new DataTable();
-                    // As in the other branch, the fallback for Earning2 reads
-                    // SalaryDetilsEarning1.
                     adapt = new SQLiteDataAdapter("select ss.Month,ss.SalaryDetilsEarning2,sum(ss.SalaryDetilsEarning2) as count from SalarySheetTemplete ss inner join  AddEmployee ad  on ss.SalaryDeatilsEmpCode=ad.AddEmpId where ss.SalaryDeatilsEmpCode='" + EmpId + "'  and ss.FinancialYear=@FinancialYear", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@FinancialYear", FinancialYear);
                     adapt.Fill(E2);
@@ -636,7 +631,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning2 = Convert.ToDouble(E2.Rows[0]["SalaryDetilsEarning1"]);
+                            Earning2 = 0;
                         }
                     }
                     //YTD  get Earning3 records from SalarySheet Table for YTD calculation.  
@@ -652,7 +647,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning3 = Convert.ToDouble(E3.Rows[0]["SalaryDetilsEarning3"]);
+                            Earning3 = 0;
                         }
                     }
                     //YTD  get Earning4 records from SalarySheet Table for YTD calculation.  
@@ -668,7 +663,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning4 = Convert.ToDouble(E4.Rows[0]["SalaryDetilsEarning4"]);
+                            Earning4 = 0;
                         }
                     }
                     //YTD  get Earning5 records from SalarySheet Table for YTD calculation.  
@@ -684,7 +679,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning5 = Convert.ToDouble(E5.Rows[0]["SalaryDetilsEarning5"]);
+                            Earning5 = 0;
                         }
                     }
                     //YTD  get Earning6 records from SalarySheet Table for YTD calculation.  
@@ -700,7 +695,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning6 = Convert.ToDouble(E6.Rows[0]["SalaryDetilsEarning6"]);
+                            Earning6 = 0;
                         }
                     }
                     //YTD  get Earning7 records from SalarySheet Table for YTD calculation.  
@@ -716,7 +711,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning7 = Convert.ToDouble(E7.Rows[0]["SalaryDetilsEarning7"]);
+                            Earning7 = 0;
                         }
                     }
                     //YTD  get Earning8 records from SalarySheet Table for YTD calculation.
@@ -732,7 +727,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning8 = Convert.ToDouble(E8.Rows[0]["SalaryDetilsEarning8"]);
+                            Earning8 = 0;
                         }
                     }
                     //YTD  get Earning9 records from SalarySheet Table for YTD calculation.  
@@ -748,7 +743,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning9 = Convert.ToDouble(E9.Rows[0]["SalaryDetilsEarning9"]);
+                            Earning9 = 0;
                         }
                     }
                     //YTD  get Earning10 records from SalarySheet Table for YTD calculation.  
@@ -764,7 +759,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Earning10 = Convert.ToDouble(E10.Rows[0]["SalaryDetilsEarning10"]);
+                            Earning10 = 0;
                         }
                     }
                     #endregion
@@ -784,7 +779,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            SalryGross = Convert.ToDouble(Scalcu.Rows[0]["SalaryDetailsGross"]);
+                            SalryGross = 0;
                         }
                     }
                     //YTD Other Earning records from SalarySheet Table for YTD calculation.  
@@ -801,7 +796,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            OtherEarning = Convert.ToDouble(OtherEcalculation.Rows[0]["SalaryDetailsOtherEarning"]);
+                            OtherEarning = 0;
                         }
                     }
                     #endregion
@@ -822,7 +817,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded1 = Convert.ToDouble(D1.Rows[0]["SalaryDetailsDedction1"]);
+                            Ded1 = 0;
                         }
                     }
                     //YTD  get Ded2 records from SalarySheet Table for YTD calculation  
@@ -838,7 +833,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded2 = Convert.ToDouble(D2.Rows[0]["SalaryDetailsDedction2"]);
+                            Ded2 = 0;
                         }
                     }
                     //YTD  get Ded3 records from SalarySheet Table for YTD calculation
@@ -854,7 +849,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded3 = Convert.ToDouble(D3.Rows[0]["SalaryDetailsDedction3"]);
+                            Ded3 = 0;
                         }
                     }
                     //YTD  get Ded4 records from SalarySheet Table for YTD calculation
@@ -870,7 +865,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded4 = Convert.ToDouble(D4.Rows[0]["SalaryDetailsDedction4"]);
+                            Ded4 = 0;
                         }
                     }
                     //YTD  get Ded5 records from SalarySheet Table for YTD calculation.
@@ -886,7 +881,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded5 = Convert.ToDouble(D5.Rows[0]["SalaryDetailsDedction5"]);
+                            Ded5 = 0;
                         }
                     }
                     //YTD  get Ded6 records from SalarySheet Table for YTD calculation.
@@ -902,7 +897,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded6 = Convert.ToDouble(D6.Rows[0]["SalaryDetailsDedction6"]);
+                            Ded6 = 0;
                         }
                     }
                     //YTD  get Ded7 records from SalarySheet Table for YTD calculation
@@ -919,7 +914,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded7 = Convert.ToDouble(D7.Rows[0]["SalaryDetailsDedction7"]);
+                            Ded7 = 0;
                         }
                     }
                     //YTD  get Ded8 records from SalarySheet Table for YTD calculation.
@@ -935,7 +930,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded8 = Convert.ToDouble(D8.Rows[0]["SalaryDetailsDedction8"]);
+                            Ded8 = 0;
                         }
                     }
                     //YTD  get Ded9 records from SalarySheet Table for YTD calculation.
@@ -951,7 +946,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded9 = Convert.ToDouble(D9.Rows[0]["SalaryDetailsDedction9"]);
+                            Ded9 = 0;
                         }
                     }
                     //YTD  get Ded10 records from SalarySheet Table for YTD calculation.
@@ -968,7 +963,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            Ded10 = Convert.ToDouble(D10.Rows[0]["SalaryDetailsDedction10"]);
+                            Ded10 = 0;
                         }
                     }
                     //YTD Total Deductions get the records from SalarySheet Table for YTD calculation.
@@ -984,7 +979,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            YTDTotalDed = Convert.ToDouble(TotalDec.Rows[0]["TotalDedction"]);
+                            YTDTotalDed = 0;
                         }
                     }
                     // YTD Net Salary get the records from SalarySheet Table for YTD calculation.
@@ -1000,7 +995,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            SalaryNet = Convert.ToDouble(Nsalary.Rows[0]["SalayDetailsNet"]);
+                            SalaryNet = 0;
                         }
                     }
                     //YTD Other Deduction records from SalarySheet Table for YTD calculation.
@@ -1019,7 +1014,7 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            OtherDed = Convert.ToDouble(OctherD.Rows[0]["SalaryDetailsOtherEarning"]);
+                            OtherDed = 0;
                         }
                     }
 
@@ -1100,9 +1095,9 @@ namespace GarviLix._0._0._0
             #region Catch
             catch (Exception)
             {
-                // A bare throw keeps the original stack trace. Any failure, including a query that
-                // fails after the delete, is passed to the caller. Rows already deleted stay
-                // deleted.
+                // A bare throw keeps the original stack trace. Any failure is passed to the
+                // caller. The delete and the insert commit together, so a failure leaves the
+                // earlier row in place.
                 throw;
             }
             #endregion
