@@ -154,15 +154,18 @@ namespace GarviLix._0._0._0
             {
                 int CMCCoID = Convert.ToInt32(objDataTable.Rows[0]["CMSCoID"].ToString());
                 State = Convert.ToString(objDataTable.Rows[0]["CMSCoState"]).ToString();
-                // This cast needs the logo column to hold a BLOB. A NULL logo comes back as
-                // DBNull, and the cast then throws.
-                byte[] CompanyLogo = (byte[])objDataTable.Rows[0]["CMCLogoFileName"];
-                // The stream is not disposed because Image.FromStream needs the stream to stay
-                // open for as long as the image is used. Closing it early can make later drawing
-                // fail.
-                MemoryStream ms = new MemoryStream(CompanyLogo);
-                pictureBox1.Size = new Size(80, 80);
-                pictureBox1.Image = System.Drawing.Image.FromStream(ms);
+                // A NULL logo comes back as DBNull, so the logo is only read when the column
+                // holds a BLOB.
+                if (objDataTable.Rows[0]["CMCLogoFileName"] != DBNull.Value)
+                {
+                    byte[] CompanyLogo = (byte[])objDataTable.Rows[0]["CMCLogoFileName"];
+                    // The stream is not disposed because Image.FromStream needs the stream to stay
+                    // open for as long as the image is used. Closing it early can make later drawing
+                    // fail.
+                    MemoryStream ms = new MemoryStream(CompanyLogo);
+                    pictureBox1.Size = new Size(80, 80);
+                    pictureBox1.Image = System.Drawing.Image.FromStream(ms);
+                }
             }
         }
 
