@@ -136,29 +136,28 @@ namespace GarviLix._0._0._0
                         LeaveType5 = Convert.ToString(dt1.Rows[0]["LeaveType5"]).ToString();
                         LeaveType6 = Convert.ToString(dt1.Rows[0]["LeaveType6"]).ToString();
 
-                        // Convert.ToInt32 parses the stored text. Each amount must be a whole
-                        // number in text form. An empty value or a fraction such as 1.5 throws,
-                        // and the rest of the method does not run.
-                        LeaveOfMonthType1 = Convert.ToInt32(dt1.Rows[0]["LeaveTypeValue1"]);
-                        LeaveOfMonthType2 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue2"]);
+                        // ParseLeaveAmount reads the stored text. An empty value counts as 0 and
+                        // a fraction such as 1.5 is kept.
+                        LeaveOfMonthType1 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypeValue1"]);
+                        LeaveOfMonthType2 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue2"]);
 
-                        LeaveOfMonthType3 = Convert.ToInt32(dt1.Rows[0]["LeaveTypEvalue3"]);
-                        LeaveOfMonthType4 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue4"]);
+                        LeaveOfMonthType3 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypEvalue3"]);
+                        LeaveOfMonthType4 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue4"]);
 
-                        LeaveOfMonthType5 = Convert.ToInt32(dt1.Rows[0]["LeaveType5value"]);
-                        LeaveOfMonthType6 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue6"]);
-
+                        LeaveOfMonthType5 = ParseLeaveAmount(dt1.Rows[0]["LeaveType5value"]);
+                        LeaveOfMonthType6 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue6"]);
 
 
-                        // The opening balance is taken from this month's current closing balance.
-                        // Each run therefore stacks on the result of the previous one. With a
-                        // closing balance of 5 and a credit of 2, the next closing balance is 7.
-                        LeaveCreLotType1 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal1"]);
-                        LeaveCreLotType2 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal2"]);
-                        LeaveCreLotType3 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal3"]);
-                        LeaveCreLotType4 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal4"]);
-                        LeaveCreLotType5 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal5"]);
-                        LeaveCreLotType6 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal6"]);
+
+                        // The opening balance is this month's current closing balance less the
+                        // credit it already holds. With a closing balance of 5 that includes a
+                        // credit of 2, saving a credit of 2 again gives 5.
+                        LeaveCreLotType1 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal1"]) - ParseLeaveAmount(dt.Rows[0]["leavesCredetedType1Amount"]);
+                        LeaveCreLotType2 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal2"]) - ParseLeaveAmount(dt.Rows[0]["leavesCredetedType2Amount"]);
+                        LeaveCreLotType3 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal3"]) - ParseLeaveAmount(dt.Rows[0]["leavesCredetedType3Amount"]);
+                        LeaveCreLotType4 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal4"]);
+                        LeaveCreLotType5 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal5"]);
+                        LeaveCreLotType6 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal6"]) - ParseLeaveAmount(dt.Rows[0]["leavesCredetedType6Amount"]);
 
                         double LeaveCreTotal1 = LeaveCreLotType1;
                         double LeaveCreTotal2 = LeaveCreLotType2;
@@ -179,7 +178,7 @@ namespace GarviLix._0._0._0
                         double LeaveCreLot5 =   LeaveCreLotType5;
                         double LeaveCreLot6 = LeaveCreLotType6 + LeaveOfMonthType6;
 
-                        // Per-month leave counts are set back to 0. The opening balances are set
+                        // Per-month leave counts keep their stored values. The opening balances are set
                         // to the value read above, so after this update CountOfOpBal plus the
                         // credit equals CountOfClosingBal for slots 1, 2, 3 and 6.
                         SQLiteCommand sqlite_cmd = new SQLiteCommand("Update   EmplLeaveCalculation  Set  CountOfClosingBal1=@CountOfClosingBal1,CountOfClosingBal2=@CountOfClosingBal2,CountOfClosingBal3=@CountOfClosingBal3,CountOfClosingBal4=@CountOfClosingBal4,CountOfClosingBal5=@CountOfClosingBal5,CountOfClosingBal6=@CountOfClosingBal6,Leave1CountOfThatMonth=@Leave1CountOfThatMonth,Leave2CountOfThatMonth=@Leave2CountOfThatMonth,Leave3CountOfThatMonth=@Leave3CountOfThatMonth,Leave4CountOfThatMonth=@Leave4CountOfThatMonth,leavesCredetedType1=@leavesCredetedType1,leavesCredetedType2=@leavesCredetedType2,leavesCredetedType3=@leavesCredetedType3,leavesCredetedType4=@leavesCredetedType4,leavesCredetedType5=@leavesCredetedType5,leavesCredetedType6=@leavesCredetedType6,leavesCredetedType1Amount=@leavesCredetedType1Amount,leavesCredetedType2Amount=@leavesCredetedType2Amount,leavesCredetedType3Amount=@leavesCredetedType3Amount,leavesCredetedType4Amount=@leavesCredetedType4Amount,leavesCredetedType5Amount=@leavesCredetedType5Amount,leavesCredetedType6Amount=@leavesCredetedType6Amount,CountOfOpBal1=@CountOfOpBal1,CountOfOpBal2=@CountOfOpBal2,CountOfOpBal3=@CountOfOpBal3,CountOfOpBal4=@CountOfOpBal4,CountOfOpBal5=@CountOfOpBal5,CountOfOpBal6=@CountOfOpBal6 where EmpId=@EmpId and Month=@Month and Year=@Year", sqlite_conn);
@@ -198,10 +197,10 @@ namespace GarviLix._0._0._0
                         sqlite_cmd.Parameters.AddWithValue("@CountOfClosingBal5", LeaveCreLot5);
                         sqlite_cmd.Parameters.AddWithValue("@CountOfClosingBal6", LeaveCreLot6);
 
-                        sqlite_cmd.Parameters.AddWithValue("@Leave1CountOfThatMonth", 0);
-                        sqlite_cmd.Parameters.AddWithValue("@Leave2CountOfThatMonth", 0);
-                        sqlite_cmd.Parameters.AddWithValue("@Leave3CountOfThatMonth", 0);
-                        sqlite_cmd.Parameters.AddWithValue("@Leave4CountOfThatMonth", 0);
+                        sqlite_cmd.Parameters.AddWithValue("@Leave1CountOfThatMonth", dt.Rows[0]["Leave1CountOfThatMonth"]);
+                        sqlite_cmd.Parameters.AddWithValue("@Leave2CountOfThatMonth", dt.Rows[0]["Leave2CountOfThatMonth"]);
+                        sqlite_cmd.Parameters.AddWithValue("@Leave3CountOfThatMonth", dt.Rows[0]["Leave3CountOfThatMonth"]);
+                        sqlite_cmd.Parameters.AddWithValue("@Leave4CountOfThatMonth", dt.Rows[0]["Leave4CountOfThatMonth"]);
                         sqlite_cmd.Parameters.AddWithValue("@Leave5CountOfThatMonth", 0);
                         sqlite_cmd.Parameters.AddWithValue("@Leave6CountOfThatMonth", 0);
                         sqlite_cmd.Parameters.AddWithValue("@leavesCredetedType1", LeaveType1);
@@ -217,8 +216,8 @@ namespace GarviLix._0._0._0
                         sqlite_cmd.Parameters.AddWithValue("@leavesCredetedType5Amount", LeaveOfMonthType5);
                         sqlite_cmd.Parameters.AddWithValue("@leavesCredetedType6Amount", LeaveOfMonthType6);
 
-                        // The opening balance written here is the previous closing balance read
-                        // from this same row.
+                        // The opening balance written here is the closing balance read from this
+                        // same row, less the credit it already held.
                         sqlite_cmd.Parameters.AddWithValue("@CountOfOpBal1", LeaveCreLotType1);
                         sqlite_cmd.Parameters.AddWithValue("@CountOfOpBal2", LeaveCreLotType2);
                         sqlite_cmd.Parameters.AddWithValue("@CountOfOpBal3", LeaveCreLotType3);
@@ -276,12 +275,12 @@ namespace GarviLix._0._0._0
                         LeaveType4 = Convert.ToString(dt3.Rows[0]["LeaveType4"]).ToString();
                         LeaveType5 = Convert.ToString(dt3.Rows[0]["LeaveType5"]).ToString();
                         LeaveType6 = Convert.ToString(dt3.Rows[0]["LeaveType6"]).ToString();
-                        LeaveOfMonthType1 = Convert.ToInt32(dt3.Rows[0]["LeaveTypeValue1"]);
-                        LeaveOfMonthType2 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue2"]);
-                        LeaveOfMonthType3 = Convert.ToInt32(dt3.Rows[0]["LeaveTypEvalue3"]);
-                        LeaveOfMonthType4 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue4"]);
-                        LeaveOfMonthType5 = Convert.ToInt32(dt3.Rows[0]["LeaveType5value"]);
-                        LeaveOfMonthType6 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue6"]);
+                        LeaveOfMonthType1 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypeValue1"]);
+                        LeaveOfMonthType2 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue2"]);
+                        LeaveOfMonthType3 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypEvalue3"]);
+                        LeaveOfMonthType4 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue4"]);
+                        LeaveOfMonthType5 = ParseLeaveAmount(dt3.Rows[0]["LeaveType5value"]);
+                        LeaveOfMonthType6 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue6"]);
 
                         // The employee record supplies the current running balance for each slot.
                         // If no employee row matches the id, nothing further is written for this
@@ -306,12 +305,12 @@ namespace GarviLix._0._0._0
 
                             // The stored employee balances must parse as whole numbers. An empty
                             // or non-numeric value throws here.
-                            LeaveCreLotType1 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave1Amount"]);
-                            LeaveCreLotType2 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave2Amount"]);
-                            LeaveCreLotType3 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave3Amount"]);
-                            LeaveCreLotType4 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave4Amount"]);
-                            LeaveCreLotType5 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave5Amount"]);
-                            LeaveCreLotType6 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave6Amount"]);
+                            LeaveCreLotType1 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave1Amount"]);
+                            LeaveCreLotType2 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave2Amount"]);
+                            LeaveCreLotType3 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave3Amount"]);
+                            LeaveCreLotType4 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave4Amount"]);
+                            LeaveCreLotType5 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave5Amount"]);
+                            LeaveCreLotType6 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave6Amount"]);
 
                             double LeaveCreTotal1 = LeaveCreLotType1;
                             double LeaveCreTotal2 = LeaveCreLotType2;
@@ -500,23 +499,23 @@ namespace GarviLix._0._0._0
                         LeaveType6 = Convert.ToString(dt1.Rows[0]["LeaveType6"]).ToString();
 
 
-                        // Each stored amount must be whole-number text. An empty box saved above
-                        // becomes an empty string here, and the conversion throws.
-                        LeaveOfMonthType1 = Convert.ToInt32(dt1.Rows[0]["LeaveTypeValue1"]);
-                        LeaveOfMonthType2 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue2"]);
-                        LeaveOfMonthType3 = Convert.ToInt32(dt1.Rows[0]["LeaveTypEvalue3"]);
-                        LeaveOfMonthType4 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue4"]);
-                        LeaveOfMonthType5 = Convert.ToInt32(dt1.Rows[0]["LeaveType5value"]);
-                        LeaveOfMonthType6 = Convert.ToInt32(dt1.Rows[0]["LeaveTypevalue6"]);
+                        // Each stored amount may be whole or fractional. An empty box saved above
+                        // becomes an empty string here and counts as 0.
+                        LeaveOfMonthType1 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypeValue1"]);
+                        LeaveOfMonthType2 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue2"]);
+                        LeaveOfMonthType3 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypEvalue3"]);
+                        LeaveOfMonthType4 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue4"]);
+                        LeaveOfMonthType5 = ParseLeaveAmount(dt1.Rows[0]["LeaveType5value"]);
+                        LeaveOfMonthType6 = ParseLeaveAmount(dt1.Rows[0]["LeaveTypevalue6"]);
 
                         // The current closing balance of this month becomes the opening balance
                         // before the credit is added.
-                        LeaveCreLotType1 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal1"]);
-                        LeaveCreLotType2 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal2"]);
-                        LeaveCreLotType3 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal3"]);
-                        LeaveCreLotType4 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal4"]);
-                        LeaveCreLotType5 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal5"]);
-                        LeaveCreLotType6 = Convert.ToInt32(dt.Rows[0]["CountOfClosingBal6"]);
+                        LeaveCreLotType1 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal1"]);
+                        LeaveCreLotType2 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal2"]);
+                        LeaveCreLotType3 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal3"]);
+                        LeaveCreLotType4 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal4"]);
+                        LeaveCreLotType5 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal5"]);
+                        LeaveCreLotType6 = ParseLeaveAmount(dt.Rows[0]["CountOfClosingBal6"]);
 
 
                         double LeaveCreTotal1 = LeaveCreLotType1;
@@ -644,12 +643,12 @@ namespace GarviLix._0._0._0
 
                             // The employee's stored balances are the opening balances of the new
                             // month row.
-                            LeaveCreLotType1 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave1Amount"]);
-                            LeaveCreLotType2 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave2Amount"]);
-                            LeaveCreLotType3 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave3Amount"]);
-                            LeaveCreLotType4 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave4Amount"]);
-                            LeaveCreLotType5 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave5Amount"]);
-                            LeaveCreLotType6 = Convert.ToInt32(dt4.Rows[0]["AddEmpLeave6Amount"]);
+                            LeaveCreLotType1 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave1Amount"]);
+                            LeaveCreLotType2 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave2Amount"]);
+                            LeaveCreLotType3 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave3Amount"]);
+                            LeaveCreLotType4 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave4Amount"]);
+                            LeaveCreLotType5 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave5Amount"]);
+                            LeaveCreLotType6 = ParseLeaveAmount(dt4.Rows[0]["AddEmpLeave6Amount"]);
 
 
 
@@ -663,14 +662,14 @@ namespace GarviLix._0._0._0
                             LeaveType5 = Convert.ToString(dt3.Rows[0]["LeaveType5"]).ToString();
                             LeaveType6 = Convert.ToString(dt3.Rows[0]["LeaveType6"]).ToString();
 
-                            LeaveOfMonthType1 = Convert.ToInt32(dt3.Rows[0]["LeaveTypeValue1"]);
-                            LeaveOfMonthType2 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue2"]);
+                            LeaveOfMonthType1 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypeValue1"]);
+                            LeaveOfMonthType2 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue2"]);
 
-                            LeaveOfMonthType3 = Convert.ToInt32(dt3.Rows[0]["LeaveTypEvalue3"]);
-                            LeaveOfMonthType4 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue4"]);
+                            LeaveOfMonthType3 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypEvalue3"]);
+                            LeaveOfMonthType4 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue4"]);
 
-                            LeaveOfMonthType5 = Convert.ToInt32(dt3.Rows[0]["LeaveType5value"]);
-                            LeaveOfMonthType6 = Convert.ToInt32(dt3.Rows[0]["LeaveTypevalue6"]);
+                            LeaveOfMonthType5 = ParseLeaveAmount(dt3.Rows[0]["LeaveType5value"]);
+                            LeaveOfMonthType6 = ParseLeaveAmount(dt3.Rows[0]["LeaveTypevalue6"]);
 
 
                             double LeaveCreTotal1 = LeaveCreLotType1;
@@ -774,6 +773,12 @@ namespace GarviLix._0._0._0
 
             }
 
+        }
+
+        private static double ParseLeaveAmount(object value)
+        {
+            string text = Convert.ToString(value);
+            return string.IsNullOrWhiteSpace(text) ? 0 : Convert.ToDouble(text);
         }
     }
 }
