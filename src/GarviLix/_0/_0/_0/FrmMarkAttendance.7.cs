@@ -24,7 +24,7 @@ namespace GarviLix._0._0._0
                 DataTable EmpDt = new DataTable();
                 DateTime EmpJoin = System.DateTime.Now;
                 // Only rows with AddEmpStatus 'Active' come back, so an inactive or unknown code
-                // gives an empty table and takes the branch that opens FrmHolidayMaster.
+                // gives an empty table and takes the branch that shows an error message.
                 adapt = new SQLiteDataAdapter("SELECT " +
                 " ad.AddEmpJoiningDate,ad.AddEmpStatus," +
                 "ad.DeductionsAmount1,ad.DeductionsAmount2,ad.DeductionsAmount3,ad.DeductionsAmount4,ad.Deductions1,ad.Deductions2,ad.Deductions3,ad.Deductions4," +
@@ -74,13 +74,12 @@ namespace GarviLix._0._0._0
                             // Their contents are not read.
                             adapt = new SQLiteDataAdapter("select * from WeekOff ", sqlite_conn);
                             adapt.Fill(WeekOffDt);
-                            // The day-by-day tally runs only when the WeekOff table has at least
-                            // one row. When it is empty, the else branch inserts the same record
-                            // without recounting, so the counters keep whatever values they
-                            // already held.
-                            if (WeekOffDt != null && WeekOffDt.Rows.Count > 0)
+                            // The day-by-day tally runs whether or not the WeekOff table has
+                            // rows, and the counters are cleared before each tally.
+                            if (WeekOffDt != null)
                             {
                                 int WeekOffCount = 0, WeekOffCount1 = 0;
+                                CountWk = 0; countHoliday = 0; TotalAbsent = 0; HalfDay = 0; LossOfPayDay = 0;
                                 foreach (ComboBox cmb in new ComboBox[]
                        { ComboBoxAttendanceDay1, ComboBoxAttendanceDay2, ComboBoxAttendanceDay3,
                          ComboBoxAttendanceDay4, ComboBoxAttendanceDay5, ComboBoxAttendanceDay6,
@@ -329,9 +328,8 @@ namespace GarviLix._0._0._0
                 else
                 {
                     // This is reached when no active employee has the entered code.
-                    this.Hide();
-                    FrmHolidayMaster holidayMaster = new FrmHolidayMaster();
-                    holidayMaster.Show();
+                    lblmsg1.Visible = true;
+                    lblmsg1.Text = "Employee Code not found or not Active";
                 }
             }
 
