@@ -53,12 +53,10 @@ namespace GarviLix._0._0._0
                         countHoliday += 1;
 
                     }
-                    else if (control.Text.ToString() == "AbsentH" || control.Text.ToString() == "LOPH" || control.Text.ToString() == "LWPH"
-                        || control.Text.ToString() == "CLH" || control.Text.ToString() == "SLH")
+                    else if (control.Text.ToString() == "AbsentH" || control.Text.ToString() == "LOPH" || control.Text.ToString() == "LWPH")
                     {
-                        // Half-day codes include CL and SL half-days here, while the salary pass
-                        // below only counts AbsentH, LOPH and LWPH, so the two half-day tallies
-                        // can differ for the same month.
+                        // Only unpaid half-day codes are counted; CL and SL half-days are paid
+                        // leave, matching the salary pass below.
                         HalfDay += 1;
                     }
                     else if (control.Text.ToString() == "Absent" || control.Text.ToString() == "LOP" || control.Text.ToString() == "LWP"
@@ -184,10 +182,10 @@ namespace GarviLix._0._0._0
             DataTable dt = new DataTable();
             // SalaryStructure is joined with no ON condition, so every employee row pairs with
             // every structure row and only Rows[0] is used; with several structure rows the one
-            // picked depends on row order. The filter uses month only, not year, so a same-named
-            // month from another year can match first.
-            adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
+            // picked depends on row order. The filter uses both month and year.
+            adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
             adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+            adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
             adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtBoxEmpIdAttendence.Text);
             adapt.Fill(dt);
 
@@ -630,8 +628,8 @@ namespace GarviLix._0._0._0
 
 
 
-                // Integer division for the first four components: 15000 / 31 = 483, dropping the
-                // remainder, so a full month pays 483 × 31 = 14973 rather than 15000.
+                // TotalDays is a double, so the per-day rate keeps its fraction and a full month
+                // of 15000 over 31 days rounds back to 15000.
                 OneDaySal = sal1Amount / TotalDays;
                 // Paid days come from the calendar month (days), while the per-day rate divides by
                 // TotalDays from the stored row; the two can differ.
@@ -775,13 +773,31 @@ namespace GarviLix._0._0._0
 
 
 
+                DataTable ShortTimeDt = new DataTable();
+                adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
+                adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", empId.ToString());
+                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
+                adapt.Fill(ShortTimeDt);
+                ShortTimeAmount = 0;
+                if (ShortTimeDt != null && ShortTimeDt.Rows.Count > 0)
+                {
+                    for (int w = 0; w < ShortTimeDt.Rows.Count; w++)
+                    {
+                        int TimeAmount = Convert.ToInt32(ShortTimeDt.Rows[w]["TimeAmount"].ToString());
+                        // ShortTimeAmount starts from zero on each save and is loaded before the
+                        // PF calculation uses it.
+                        ShortTimeAmount += TimeAmount;
+                    }
+                }
+
                 if (addEmpPrviDentFund == "Yes")
                 {
 
                     // The 15000 test is on prorated basic. Below it the PF wage is basic plus
                     // medical, conveyance and components 5 to 10 (HRA excluded); at or above it,
-                    // only basic plus component 5. Both subtract ShortTimeAmount, which is loaded
-                    // further down, so it holds the previous run's total or zero here.
+                    // only basic plus component 5. Both subtract ShortTimeAmount, this month's
+                    // short-time total loaded above.
                     if (TotalBasic < 15000)
                     {
                         TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(sal5Amount) + Convert.ToInt32(sal6Amount) + Convert.ToInt32(sal7Amount) + Convert.ToInt32(sal8Amount) + Convert.ToInt32(sal9Amount) + Convert.ToInt32(sal10Amount) - Convert.ToInt32(ShortTimeAmount);
@@ -844,11 +860,12 @@ namespace GarviLix._0._0._0
 
 
                 DataTable EarningDt = new DataTable();
-                // Earnings are filtered by comboBox1's month and have no year filter, unlike the
-                // deduction and time queries that use comboBoxMonth and the year.
-                adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and EmpEarningDedType='Earning'", sqlite_conn);
+                // Earnings are filtered by comboBoxMonth and the year, like the deduction and
+                // time queries.
+                adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and EmpEarningDedType='Earning'", sqlite_conn);
                 adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", empId.ToString());
-                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                 adapt.Fill(EarningDt);
                 if (EarningDt != null && EarningDt.Rows.Count > 0)
                 {
@@ -873,12 +890,12 @@ namespace GarviLix._0._0._0
                             }
                             EDLI_Sal = 15000 + EranignDedAmt;
                         }
-                        // Runs for every earning row, not just arrears: when basic is 15000 or
-                        // more the PF wage becomes basic plus this row's amount plus component 5,
-                        // so with several rows the last row decides the figure.
+                        // When basic is 15000 or more, every earning row recomputes the PF wage
+                        // from basic plus the running total of other earnings plus component 5,
+                        // so after the last row it covers every earning.
                         if (TotalBasic >= 15000)
                         {
-                            TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(EranignDedAmt) + Convert.ToInt32(sal5Amount) - Convert.ToInt32(ShortTimeAmount);
+                            TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(sal5Amount) - Convert.ToInt32(ShortTimeAmount);
                             Pf = Math.Round((TotalStaticPf * SalPFemp) / 100);
                             EmplerPF = Math.Round((TotalStaticPf * SalaryStructurePfEmpler) / 100);
                         }
@@ -911,31 +928,15 @@ namespace GarviLix._0._0._0
                 adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
                 adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                 adapt.Fill(OverTimeDt);
+                OvertTimeAmount = 0;
                 if (OverTimeDt != null && OverTimeDt.Rows.Count > 0)
                 {
                     for (int w = 0; w < OverTimeDt.Rows.Count; w++)
                     {
                         int TimeAmount = Convert.ToInt32(OverTimeDt.Rows[w]["TimeAmount"].ToString());
-                        // OvertTimeAmount is never reset in this method, so overtime from earlier
-                        // saves keeps adding up while the form is open.
+                        // OvertTimeAmount starts from zero on each save, so only this month's
+                        // overtime is summed.
                         OvertTimeAmount += TimeAmount;
-                    }
-                }
-
-                DataTable ShortTimeDt = new DataTable();
-                adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
-                adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", empId.ToString());
-                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
-                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
-                adapt.Fill(ShortTimeDt);
-                if (ShortTimeDt != null && ShortTimeDt.Rows.Count > 0)
-                {
-                    for (int w = 0; w < ShortTimeDt.Rows.Count; w++)
-                    {
-                        int TimeAmount = Convert.ToInt32(ShortTimeDt.Rows[w]["TimeAmount"].ToString());
-                        // ShortTimeAmount is also never reset here; it is loaded after the PF
-                        // calculation has already used it, and it accumulates across saves.
-                        ShortTimeAmount += TimeAmount;
                     }
                 }
 
@@ -998,14 +999,14 @@ namespace GarviLix._0._0._0
                             }
                             if (adEmpGender == "Female" || adEmpGender == "FEMALE")
                             {
-                                // The first condition already implies the second, so this tests
-                                // gross of 7500 or less; the February and non-February checks
-                                // below then overwrite ptax for a gross of 10000 or more.
-                                if (GrossSal <= 7500 && GrossSal <= 10000)
+                                // Gross from 7501 to 10000 pays 175 and above 10000 pays 200; the
+                                // February and non-February checks below then overwrite ptax for a
+                                // gross of 10000 or more. At 7500 or below, ptax keeps its value.
+                                if (GrossSal > 7500 && GrossSal <= 10000)
                                 {
                                     ptax = Convert.ToDouble(175);
                                 }
-                                else
+                                else if (GrossSal > 10000)
                                 {
                                     ptax = Convert.ToDouble(200);
                                 }
@@ -1539,8 +1540,8 @@ namespace GarviLix._0._0._0
                 sqlite_conn.Close();
 
                 // These fields must be cleared before the next save because they carry values
-                // between runs; count, OvertTimeAmount, ShortTimeAmount, Medical, TotalStaticPf
-                // and TotalStaticESIC are not in this list and keep their values.
+                // between runs; count and Medical are not in this list and keep their values,
+                // while overtime and short time are cleared before they are loaded.
                 TotalDays = 0;
                 OneDaySal = 0;
                 TotalBasic = 0;
@@ -1558,6 +1559,8 @@ namespace GarviLix._0._0._0
                 TotalOtherEarning = 0;
                 HalfDayCount = 0;
                 TDSAmount = 0;
+                TotalStaticPf = 0;
+                TotalStaticESIC = 0;
             }
             // Shown even when no salary row was found and the recalculation was skipped.
             lblmsg1.Visible = true;
