@@ -40,6 +40,10 @@ namespace MelteVan.Controller
             {
                 return yes;
             }
+            finally
+            {
+                sqlite_conn.Close();
+            }
         }
     }
 }
