@@ -40,6 +40,8 @@ namespace MelteVan.Controller
         {
 
             sqlite_conn.Open();
+            try
+            {
             DataTable addempdt = new DataTable();
             SQLiteDataAdapter adptrr = new SQLiteDataAdapter("SELECT AddEmpId,AddEmpName,AddEmpBranch,AddEmpDept,AddEmpDesignation,AddEmpJoiningDate from AddEmployee", sqlite_conn);
             adptrr.Fill(addempdt);
@@ -56,8 +58,8 @@ namespace MelteVan.Controller
                 string joining = addempdt.Rows[i]["AddEmpJoiningDate"].ToString();
 
 
-                // Every employee opens a new MySQL connection and none of them is closed here, so
-                // a long staff list keeps many connections open at once.
+                // Every employee opens a new MySQL connection, which is closed again once that
+                // employee is done.
                 con = c.openConnection();
                 string stm = "select username from ElvaRo.tblLogin where employeeid=@employeeid";
                 MySqlCommand cmd = new MySqlCommand(stm, con);
@@ -290,7 +292,7 @@ namespace MelteVan.Controller
                     if (days > 28)
                     {
                         cmdInsert.Parameters.AddWithValue("@AttendanceLeaveAttendanceDay29", caladatetatus[28]);
-                        cmdInsert.Parameters.AddWithValue("@AttendanceLeaveAttendanceDay30", caladatetatus[29]);
+                        cmdInsert.Parameters.AddWithValue("@AttendanceLeaveAttendanceDay30", days > 29 ? caladatetatus[29] : "");
 
                         if (days > 30)
                         {
@@ -351,6 +353,16 @@ namespace MelteVan.Controller
 
 
                 }
+                con.Close();
+            }
+            }
+            finally
+            {
+                if (con != null)
+                {
+                    con.Close();
+                }
+                sqlite_conn.Close();
             }
         }
     }
