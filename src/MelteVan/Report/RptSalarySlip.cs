@@ -85,8 +85,14 @@ namespace MelteVan.Report
             payrolldbDataSetPF.AddEmployeeDataTable AddEmployeeDataTable = new payrolldbDataSetPF.AddEmployeeDataTable();
            
             // The employee code must parse as an int here, though it is passed as text above.
-            // Empty or non-numeric input throws.
-            addEmployeeTableAdapter.FillBySalarySlipEmpCode(AddEmployeeDataTable, Convert.ToInt32(TxtBxSalslipEmpcode.Text), TxtBxSalSlipEmpName.Text);
+            // Empty or non-numeric input shows a message and no report is produced.
+            int empCode;
+            if (!int.TryParse(TxtBxSalslipEmpcode.Text, out empCode))
+            {
+                MessageBox.Show("Please enter a numeric employee code.");
+                return;
+            }
+            addEmployeeTableAdapter.FillBySalarySlipEmpCode(AddEmployeeDataTable, empCode, TxtBxSalSlipEmpName.Text);
 
             // These names must match the dataset names in the embedded report definition.
             ReportDataSource dataSource = new ReportDataSource("DataSet1", SalarySheetTempleteDataTable);
