@@ -62,12 +62,13 @@ namespace GarviLix._0._0._0.Forms
                 // SalaryStructure is joined with no ON condition. Every SalaryStructure row is
                 // paired with the employee's attendance row, and only the first result row is read
                 // below.
-                adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId=@EmpId ", sqlite_conn);
+                adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId=@EmpId ", sqlite_conn);
                 // The recalculation reads comboBoxMonth and TxtEmpIdOtherEarnDed, not the
                 // CmBxMonth and TxtEmpID controls used for the save above. The two sets of
                 // controls must show the same month and employee for the sheet to match the saved
                 // entry.
                 adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                 adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtEmpIdOtherEarnDed.Text);
                 adapt.Fill(dt);
 
@@ -96,6 +97,7 @@ namespace GarviLix._0._0._0.Forms
                      // TotalDays is the divisor for every prorated component below. It comes from
                      // the attendance row, not from the calendar month.
                      TotalDays = Convert.ToInt32(dt.Rows[0]["AttendanceLeaveTotalDay"].ToString());
+                    count = 0;
                     string AttendanceDay1 = Convert.ToString(dt.Rows[0]["AttendanceLeaveAttendanceDay1"].ToString());
                     // "Resign" is first mapped to "R" so that the check below counts it as a full
                     // day off. The same three steps repeat for each of the 31 day columns.
@@ -681,6 +683,45 @@ namespace GarviLix._0._0._0.Forms
                     }
                     else { }
 
+                    // Overtime and short time are summed from zero before the PF base uses them.
+                    OvertTimeAmount = 0;
+                    ShortTimeAmount = 0;
+                    DataTable dtTotalOvertime = new DataTable();
+                    // Overtime and short time are read with CmBxMonth and CmBxYear, the controls
+                    // used for the save, not comboBoxMonth and comboBoxYear.
+                    adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
+                    adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
+                    adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                    adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                    adapt.Fill(dtTotalOvertime);
+                    if (dtTotalOvertime != null && dtTotalOvertime.Rows.Count > 0)
+                    {
+                        for (int i = 0; i < dtTotalOvertime.Rows.Count; i++)
+                        {
+                            string TimeHeading = Convert.ToString(dtTotalOvertime.Rows[i]["TimeHeading"].ToString());
+                            int TimeAmount = Convert.ToInt32(dtTotalOvertime.Rows[i]["TimeAmount"].ToString());
+                            // OvertTimeAmount is cleared above, so it holds only this month's
+                            // overtime.
+                            OvertTimeAmount += TimeAmount;
+                        }
+                    }
+
+                    DataTable dtTotalShortTime= new DataTable();
+                    adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
+                    adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
+                    adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
+                    adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
+                    adapt.Fill(dtTotalShortTime);
+                    if (dtTotalShortTime != null && dtTotalShortTime.Rows.Count > 0)
+                    {
+                        for (int i = 0; i < dtTotalShortTime.Rows.Count; i++)
+                        {
+                            string TimeHeading = Convert.ToString(dtTotalShortTime.Rows[i]["TimeHeading"].ToString());
+                            int TimeAmount = Convert.ToInt32(dtTotalShortTime.Rows[i]["TimeAmount"].ToString());
+                            ShortTimeAmount += TimeAmount;
+                        }
+                    }
+
                     if (AddEmpProvidentFund == "Yes")
                     {
 
@@ -689,9 +730,7 @@ namespace GarviLix._0._0._0.Forms
                         // At 15000 or more it is only basic plus component 5, minus short time.
                         if (TotalBasic < 15000)
                         {
-                            // ShortTimeAmount at this point is the field's value before the
-                            // ShortTime query further down adds this month's rows. The order of
-                            // these steps decides which short-time total reaches the PF base.
+                            // ShortTimeAmount holds this month's short-time rows, summed above.
                             TotalStaticPf = TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(AddEmpSal6Amount) + Convert.ToInt32(AddEmpSal7Amount) + Convert.ToInt32(AddEmpSal8Amount) + Convert.ToInt32(AddEmpSal9Amount)
                                 + Convert.ToInt32(AddEmpSal10Amount) - Convert.ToInt32(ShortTimeAmount);
                             // Pf and the employer share are percentages from SalaryStructure,
@@ -766,11 +805,11 @@ namespace GarviLix._0._0._0.Forms
                     }
 
                     DataTable dtTotalOtherErnAmt = new DataTable();
-                    // Other earnings are filtered by employee and month name only. Rows for the
-                    // same month in any year are all summed.
-                    adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and EmpEarningDedType='Earning'", sqlite_conn);
+                    // Other earnings are filtered by employee, month and year.
+                    adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and EmpEarningDedType='Earning'", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                    adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                     adapt.Fill(dtTotalOtherErnAmt);
                     if (dtTotalOtherErnAmt != null && dtTotalOtherErnAmt.Rows.Count> 0)
                     {
@@ -797,12 +836,12 @@ namespace GarviLix._0._0._0.Forms
 
                                 EDLI_Sal = 15000 + EarningDedAmount;
                             }
-                            // When basic is 15000 or more, the PF base is recomputed for every
-                            // earning row, not just arrears. Each row replaces the previous
-                            // result, so the last row read sets Pf.
+                            // When basic is 15000 or more, every earning row recomputes the PF
+                            // base from basic plus the running total of other earnings, so after
+                            // the last row it covers every earning.
                             if (TotalBasic >= 15000)
                             {
-                                TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(EarningDedAmount) + Convert.ToInt32(AddEmpSal5Amount) - Convert.ToInt32(ShortTimeAmount);
+                                TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(AddEmpSal5Amount) - Convert.ToInt32(ShortTimeAmount);
                                 Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
                                 PensionEmpSahre = Math.Round((TotalStaticPf * SalaryStructurePfEmpler) / 100);
                             }
@@ -814,7 +853,7 @@ namespace GarviLix._0._0._0.Forms
                     }
 
                     DataTable dtTotalOtherDedAmt = new DataTable();
-                    // Unlike the earnings query, deductions are also filtered by year.
+                    // Like the earnings query, deductions are filtered by month and year.
                     adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId = @EmployeeId and Month = @Month and Year=@Year  and EmpEarningDedType = 'Deduction'", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
@@ -830,42 +869,7 @@ namespace GarviLix._0._0._0.Forms
                         }
                     }
 
-                    DataTable dtTotalOvertime = new DataTable();
-                    // Overtime and short time are read with CmBxMonth and CmBxYear, the controls
-                    // used for the save, not comboBoxMonth and comboBoxYear.
-                    adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
-                    adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
-                    adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                    adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                    adapt.Fill(dtTotalOvertime);
-                    if (dtTotalOvertime != null && dtTotalOvertime.Rows.Count > 0)
-                    {
-                        for (int i = 0; i < dtTotalOvertime.Rows.Count; i++)
-                        {
-                            string TimeHeading = Convert.ToString(dtTotalOvertime.Rows[i]["TimeHeading"].ToString());
-                            int TimeAmount = Convert.ToInt32(dtTotalOvertime.Rows[i]["TimeAmount"].ToString());
-                            // OvertTimeAmount adds to its field value and is not among the fields
-                            // cleared after the save.
-                            OvertTimeAmount += TimeAmount;
-                        }
-                    }
-
-                    DataTable dtTotalShortTime= new DataTable();
-                    adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='ShortTime'", sqlite_conn);
-                    adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", AddEmpId.ToString());
-                    adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
-                    adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
-                    adapt.Fill(dtTotalShortTime);
-                    if (dtTotalShortTime != null && dtTotalShortTime.Rows.Count > 0)
-                    {
-                        for (int i = 0; i < dtTotalShortTime.Rows.Count; i++)
-                        {
-                            string TimeHeading = Convert.ToString(dtTotalShortTime.Rows[i]["TimeHeading"].ToString());
-                            int TimeAmount = Convert.ToInt32(dtTotalShortTime.Rows[i]["TimeAmount"].ToString());
-                            ShortTimeAmount += TimeAmount;
-                        }
-                    }
-
+                    TotalStaticESIC = 0;
                     if (AddEmpESIC == "Yes")
                     {
                         // The ESIC base is wider than the PF base. It takes in HRA and overtime
@@ -931,16 +935,15 @@ namespace GarviLix._0._0._0.Forms
 
                                 if (AddEmpGender == "Female" || AddEmpGender == "FEMALE")
                                 {
-                                    // For women the first condition works out to gross of 7500 or
-                                    // less. That gives 175, and anything above gives 200. The
-                                    // February check then sets 300, or 200 otherwise, from 10000
-                                    // upward.
-                                    if (EarnCalculation <= 7500 && EarnCalculation <= 10000)
+                                    // For women gross from 7501 to 10000 gives 175 and above 10000
+                                    // gives 200. The February check then sets 300, or 200
+                                    // otherwise, from 10000 upward.
+                                    if (EarnCalculation > 7500 && EarnCalculation <= 10000)
                                     {
 
                                         ptax = Convert.ToDouble(175);
                                     }
-                                    else
+                                    else if (EarnCalculation > 10000)
                                     {
                                         ptax = Convert.ToDouble(200);
                                     }
