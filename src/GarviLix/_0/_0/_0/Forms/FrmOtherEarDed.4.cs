@@ -948,18 +948,18 @@ namespace GarviLix._0._0._0.Forms
                                                }
 
                                            }
-                                           // For women the first test sets 175 at or below 7500
-                                           // and 200 otherwise. The February or other-month test
-                                           // then overrides that with 300 or 200 once gross
-                                           // reaches 10000.
+                                           // For women 7500 to 10000 gives 175 and above 10000
+                                           // gives 200. The February or other-month test then
+                                           // overrides that with 300 or 200 once gross reaches
+                                           // 10000.
                                            if (Gender == "Female" || Gender == "FEMALE")
                                            {
-                                               if (Gross <= 7500 && Gross <= 10000)
+                                               if (Gross > 7500 && Gross <= 10000)
                                                {
                                                    ptax = Convert.ToDouble(175);
 
                                                }
-                                               else
+                                               else if (Gross > 10000)
                                                {
                                                    ptax = Convert.ToDouble(200);
                                                }
@@ -2408,12 +2408,12 @@ namespace GarviLix._0._0._0.Forms
                                        }
                                        if (Gender == "Female" || Gender == "FEMALE")
                                        {
-                                           if (Gross <= 7500 && Gross <= 10000)
+                                           if (Gross > 7500 && Gross <= 10000)
                                            {
                                                ptax = Convert.ToDouble(175);
 
                                            }
-                                           else
+                                           else if (Gross > 10000)
                                            {
                                                ptax = Convert.ToDouble(200);
                                            }

@@ -784,13 +784,13 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                     }
                                 }
-                                // Maharashtra, female: the first test sets 175 or 200. The
-                                // February and non-February checks then override it to 300 or 200
-                                // at a gross of 10000 or more.
+                                // Maharashtra, female: gross above 7500 and up to 10000 pays 175,
+                                // above 10000 pays 200. The February and non-February checks then
+                                // override it to 300 or 200 at a gross of 10000 or more.
                                 if (Gender == "Female" || Gender == "FEMALE") {
-                                    if (TotalBasicHraConvMed <= 7500 && TotalBasicHraConvMed <= 10000) {
+                                    if (TotalBasicHraConvMed > 7500 && TotalBasicHraConvMed <= 10000) {
                                         ptax = Convert.ToDouble(175);
-                                    } else {
+                                    } else if (TotalBasicHraConvMed > 10000) {
                                         ptax = Convert.ToDouble(200);
                                     }
                                     if (comboBoxMonth.Text == "February") {

@@ -943,7 +943,7 @@ namespace GarviLix._0._0._0.Forms
                                 // For Maharashtra, men pay 175 for gross above 7500 up to 10000,
                                 // and above 10000 they pay 200, or 300 in February. Women end at
                                 // 300 in February or 200 in other months when gross is 10000 or
-                                // more; below that the inner tests set 175 or 200.
+                                // more; below that, as for men, 7501 to 10000 pays 175.
                                 if (State == "Maharashtra")
                                 {
                                     if (Gender == "Male" || Gender == "MALE")
@@ -966,11 +966,11 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (TotalEarning <= 7500 && TotalEarning <= 10000)
+                                        if (TotalEarning > 7500 && TotalEarning <= 10000)
                                         {
                                             ptax = System.Convert.ToDouble(175);
                                         }
-                                        else
+                                        else if (TotalEarning > 10000)
                                         {
                                             ptax = System.Convert.ToDouble(200);
                                         }
