@@ -27,7 +27,7 @@ namespace MelteVan.Report
             // Previous month's full name in the current culture; it selects a row only if it
             // matches a MonthName value.
             CmBxSelMthSalSlip.Text = DateTime.Now.AddMonths(-1).ToString("MMMM");
-            CmBxSalSlipSelYear.Text = (DateTime.Now).Year.ToString();
+            CmBxSalSlipSelYear.Text = DateTime.Now.AddMonths(-1).Year.ToString();
         }
 
         private void PopulateYears()

@@ -62,9 +62,9 @@ namespace GarviLix._0._0._0.Forms
             comboBoxYear.DropDownStyle = ComboBoxStyle.DropDownList;
             // Preselects the previous month by its full name in the current culture, so it only
             // takes effect if the Month table holds names in that same form; on a January start
-            // the year box still shows the current year.
+            // the year box shows the previous year.
             comboBoxMonth.Text = DateTime.Now.AddMonths(-1).ToString("MMMM");
-            comboBoxYear.Text = DateTime.Now.Year.ToString();
+            comboBoxYear.Text = DateTime.Now.AddMonths(-1).Year.ToString();
             if (sqlite_conn != null)
             {
                 sqlite_conn.Close();

@@ -66,10 +66,10 @@ namespace GarviLix._0._0._0.Forms
             lblmsg.Visible = false;
             comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-            // This preselects the previous month by name, but the year stays the current one, so
-            // in January the selected period is December of the wrong year.
+            // This preselects the previous month by name and its year, so in January the selected
+            // period is December of the previous year.
             comboBox1.Text = DateTime.Now.AddMonths(-1).ToString("MMMM");
-            comboBox2.Text = DateTime.Now.Year.ToString();
+            comboBox2.Text = DateTime.Now.AddMonths(-1).Year.ToString();
         }
         private void ComapnyDetails()
         {
