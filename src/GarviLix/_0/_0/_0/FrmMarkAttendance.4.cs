@@ -775,7 +775,7 @@ namespace GarviLix._0._0._0
 
         }
 
-        private static double ParseLeaveAmount(object value)
+        internal static double ParseLeaveAmount(object value)
         {
             string text = Convert.ToString(value);
             return string.IsNullOrWhiteSpace(text) ? 0 : Convert.ToDouble(text);

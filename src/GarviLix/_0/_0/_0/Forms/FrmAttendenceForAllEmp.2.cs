@@ -20,16 +20,16 @@ namespace GarviLix._0._0._0.Forms
         {
             // The six numbered variables belong to six fixed leave slots. Slot n always pairs with
             // column n in every table read or written below.
-            int LeaveLockup1 = 0, LeavelookUpValue1 = 0;
-            int LeaveLockup2 = 0, LeavelookUpValue2 = 0;
-            int LeaveLockup3 = 0, LeavelookUpValue3 = 0;
-            int LeaveLockup4 = 0, LeavelookUpValue4 = 0;
-            int LeaveLockup5 = 0, LeavelookUpValue5 = 0;
-            int LeaveLockup6 = 0, LeavelookUpValue6 = 0;
+            double LeaveLockup1 = 0, LeavelookUpValue1 = 0;
+            double LeaveLockup2 = 0, LeavelookUpValue2 = 0;
+            double LeaveLockup3 = 0, LeavelookUpValue3 = 0;
+            double LeaveLockup4 = 0, LeavelookUpValue4 = 0;
+            double LeaveLockup5 = 0, LeavelookUpValue5 = 0;
+            double LeaveLockup6 = 0, LeavelookUpValue6 = 0;
 
             string LeaveType1 = "", LeaveType2 = "", LeaveType3 = "", LeaveType4 = "", LeaveType5 = "", LeaveType6 = "";
 
-            int LeaveLookupValueType1 = 0, LeaveLookupValueType2 = 0, LeaveLookupValueType3 = 0, LeaveLookupValueType4 = 0, LeaveLookupValueType5 = 0, LeaveLookupValueType6 = 0;
+            double LeaveLookupValueType1 = 0, LeaveLookupValueType2 = 0, LeaveLookupValueType3 = 0, LeaveLookupValueType4 = 0, LeaveLookupValueType5 = 0, LeaveLookupValueType6 = 0;
 
 
 
@@ -94,43 +94,43 @@ namespace GarviLix._0._0._0.Forms
                             LeaveType6 = Convert.ToString(dtLookUpLeaveCredited.Rows[0]["LeaveType6"]).ToString();
 
                             // The value column names differ in spelling per slot and must match
-                            // the EmpLeaveCreadited schema exactly. Convert.ToInt32 throws on a
-                            // DBNull value.
-                            LeaveLookupValueType1 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypeValue1"]);
-                            LeaveLookupValueType2 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue2"]);
-                            LeaveLookupValueType3 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypEvalue3"]);
-                            LeaveLookupValueType4 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue4"]);
-                            LeaveLookupValueType5 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveType5value"]);
-                            LeaveLookupValueType6 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue6"]);
+                            // the EmpLeaveCreadited schema exactly. An empty amount counts as 0 and
+                            // a fraction is kept.
+                            LeaveLookupValueType1 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypeValue1"]);
+                            LeaveLookupValueType2 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue2"]);
+                            LeaveLookupValueType3 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypEvalue3"]);
+                            LeaveLookupValueType4 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue4"]);
+                            LeaveLookupValueType5 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveType5value"]);
+                            LeaveLookupValueType6 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue6"]);
 
-                            // The stored closing balance becomes this month's opening balance. For
-                            // example, a stored CountOfClosingBal1 of 5 is written back as
-                            // CountOfOpBal1 = 5.
-                            LeaveLockup1 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal1"]);
-                            LeaveLockup2 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal2"]);
-                            LeaveLockup3 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal3"]);
-                            LeaveLockup4 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal4"]);
-                            LeaveLockup5 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal5"]);
-                            LeaveLockup6 = Convert.ToInt32(dt1.Rows[0]["CountOfClosingBal6"]);
+                            // The stored closing balance, less the credit it already holds, becomes
+                            // this month's opening balance. For example, a stored CountOfClosingBal1
+                            // of 7 that holds a credit of 2 is written back as CountOfOpBal1 = 5.
+                            LeaveLockup1 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal1"]) - FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["leavesCredetedType1Amount"]);
+                            LeaveLockup2 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal2"]) - FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["leavesCredetedType2Amount"]);
+                            LeaveLockup3 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal3"]) - FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["leavesCredetedType3Amount"]);
+                            LeaveLockup4 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal4"]);
+                            LeaveLockup5 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal5"]);
+                            LeaveLockup6 = FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["CountOfClosingBal6"]) - FrmMarkAttendance.ParseLeaveAmount(dt1.Rows[0]["leavesCredetedType6Amount"]);
 
-                            int LeaveType1OB = LeaveLockup1;
-                            int LeaveType2OB = LeaveLockup2;
-                            int LeaveType3OB = LeaveLockup3;
-                            int LeaveType4OB = LeaveLockup4;
-                            int LeaveType5OB = LeaveLockup5;
-                            int LeaveType6OB = LeaveLockup6;
+                            double LeaveType1OB = LeaveLockup1;
+                            double LeaveType2OB = LeaveLockup2;
+                            double LeaveType3OB = LeaveLockup3;
+                            double LeaveType4OB = LeaveLockup4;
+                            double LeaveType5OB = LeaveLockup5;
+                            double LeaveType6OB = LeaveLockup6;
 
                             // Slots 1, 2, 3 and 6 add the month's credit to the opening balance;
                             // slots 4 and 5 carry the opening balance over unchanged. With opening
                             // 5 and credit 2, slot 1 closes at 7, while slot 4 closes at 5 even
                             // when its credit is 2. Their credit amounts are still stored in the
                             // leavesCredetedType4Amount and leavesCredetedType5Amount columns.
-                            int LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
-                            int LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
-                            int LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
-                            int LeaveType4CB = LeaveLockup4;
-                            int LeaveType5CB = LeaveLockup5;
-                            int LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
+                            double LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
+                            double LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
+                            double LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
+                            double LeaveType4CB = LeaveLockup4;
+                            double LeaveType5CB = LeaveLockup5;
+                            double LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
 
 
 
@@ -157,13 +157,12 @@ namespace GarviLix._0._0._0.Forms
                             sqlite_cmd.Parameters.AddWithValue("@CountOfClosingBal5", LeaveType5CB);
                             sqlite_cmd.Parameters.AddWithValue("@CountOfClosingBal6", LeaveType6CB);
 
-                            // The month's taken-leave counts are reset to zero on every run.
-                            // Re-crediting the same month therefore clears counts recorded earlier
-                            // for that month.
-                            sqlite_cmd.Parameters.AddWithValue("@Leave1CountOfThatMonth", 0);
-                            sqlite_cmd.Parameters.AddWithValue("@Leave2CountOfThatMonth", 0);
-                            sqlite_cmd.Parameters.AddWithValue("@Leave3CountOfThatMonth", 0);
-                            sqlite_cmd.Parameters.AddWithValue("@Leave4CountOfThatMonth", 0);
+                            // The month's taken-leave counts keep their stored values, so
+                            // re-crediting the same month keeps the counts recorded earlier.
+                            sqlite_cmd.Parameters.AddWithValue("@Leave1CountOfThatMonth", dt1.Rows[0]["Leave1CountOfThatMonth"]);
+                            sqlite_cmd.Parameters.AddWithValue("@Leave2CountOfThatMonth", dt1.Rows[0]["Leave2CountOfThatMonth"]);
+                            sqlite_cmd.Parameters.AddWithValue("@Leave3CountOfThatMonth", dt1.Rows[0]["Leave3CountOfThatMonth"]);
+                            sqlite_cmd.Parameters.AddWithValue("@Leave4CountOfThatMonth", dt1.Rows[0]["Leave4CountOfThatMonth"]);
                             sqlite_cmd.Parameters.AddWithValue("@Leave5CountOfThatMonth", 0);
                             sqlite_cmd.Parameters.AddWithValue("@Leave6CountOfThatMonth", 0);
 
@@ -258,12 +257,12 @@ namespace GarviLix._0._0._0.Forms
                             // The opening balance comes from the amounts held on the employee
                             // record. This path does not write those amounts back, so AddEmployee
                             // keeps the pre-credit figures.
-                            LeaveLockup1 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave1Amount"]);
-                            LeaveLockup2 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave2Amount"]);
-                            LeaveLockup3 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave3Amount"]);
-                            LeaveLockup4 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave4Amount"]);
-                            LeaveLockup5 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave5Amount"]);
-                            LeaveLockup6 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave6Amount"]);
+                            LeaveLockup1 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave1Amount"]);
+                            LeaveLockup2 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave2Amount"]);
+                            LeaveLockup3 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave3Amount"]);
+                            LeaveLockup4 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave4Amount"]);
+                            LeaveLockup5 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave5Amount"]);
+                            LeaveLockup6 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave6Amount"]);
 
                             LeaveType1 = Convert.ToString(dtLookUpLeaveCredited.Rows[0]["LeaveType1"]).ToString();
                             LeaveType2 = Convert.ToString(dtLookUpLeaveCredited.Rows[0]["LeaveType2"]).ToString();
@@ -272,27 +271,27 @@ namespace GarviLix._0._0._0.Forms
                             LeaveType5 = Convert.ToString(dtLookUpLeaveCredited.Rows[0]["LeaveType5"]).ToString();
                             LeaveType6 = Convert.ToString(dtLookUpLeaveCredited.Rows[0]["LeaveType6"]).ToString();
 
-                            LeaveLookupValueType1 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypeValue1"]);
-                            LeaveLookupValueType2 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue2"]);
-                            LeaveLookupValueType3 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypEvalue3"]);
-                            LeaveLookupValueType4 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue4"]);
-                            LeaveLookupValueType5 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveType5value"]);
-                            LeaveLookupValueType6 = Convert.ToInt32(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue6"]);
+                            LeaveLookupValueType1 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypeValue1"]);
+                            LeaveLookupValueType2 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue2"]);
+                            LeaveLookupValueType3 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypEvalue3"]);
+                            LeaveLookupValueType4 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue4"]);
+                            LeaveLookupValueType5 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveType5value"]);
+                            LeaveLookupValueType6 = FrmMarkAttendance.ParseLeaveAmount(dtLookUpLeaveCredited.Rows[0]["LeaveTypevalue6"]);
 
 
-                            int LeaveType1OB = LeaveLockup1;
-                            int LeaveType2OB = LeaveLockup2;
-                            int LeaveType3OB = LeaveLockup3;
-                            int LeaveType4OB = LeaveLockup4;
-                            int LeaveType5OB = LeaveLockup5;
-                            int LeaveType6OB = LeaveLockup6;
+                            double LeaveType1OB = LeaveLockup1;
+                            double LeaveType2OB = LeaveLockup2;
+                            double LeaveType3OB = LeaveLockup3;
+                            double LeaveType4OB = LeaveLockup4;
+                            double LeaveType5OB = LeaveLockup5;
+                            double LeaveType6OB = LeaveLockup6;
 
-                            int LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
-                            int LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
-                            int LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
-                            int LeaveType4CB = LeaveLockup4;
-                            int LeaveType5CB = LeaveLockup5;
-                            int LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
+                            double LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
+                            double LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
+                            double LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
+                            double LeaveType4CB = LeaveLockup4;
+                            double LeaveType5CB = LeaveLockup5;
+                            double LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
 
                             sqlite_cmd.CommandType = CommandType.Text;
                             // The insert lists no columns, so the placeholder order must match
@@ -393,28 +392,28 @@ namespace GarviLix._0._0._0.Forms
                             LeaveType5 = Convert.ToString(dt.Rows[i]["AddEmpLeave5"]).ToString();
                             LeaveType6 = Convert.ToString(dt.Rows[i]["AddEmpLeave6"]).ToString();
 
-                            LeaveLockup1 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave1Amount"]);
-                            LeaveLockup2 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave2Amount"]);
-                            LeaveLockup3 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave3Amount"]);
-                            LeaveLockup4 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave4Amount"]);
-                            LeaveLockup5 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave5Amount"]);
-                            LeaveLockup6 = Convert.ToInt32(dt.Rows[i]["AddEmpLeave6Amount"]);
-                            int LeaveType1OB = LeaveLockup1;
-                            int LeaveType2OB = LeaveLockup2;
-                            int LeaveType3OB = LeaveLockup3;
-                            int LeaveType4OB = LeaveLockup4;
-                            int LeaveType5OB = LeaveLockup5;
-                            int LeaveType6OB = LeaveLockup6;
+                            LeaveLockup1 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave1Amount"]);
+                            LeaveLockup2 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave2Amount"]);
+                            LeaveLockup3 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave3Amount"]);
+                            LeaveLockup4 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave4Amount"]);
+                            LeaveLockup5 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave5Amount"]);
+                            LeaveLockup6 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave6Amount"]);
+                            double LeaveType1OB = LeaveLockup1;
+                            double LeaveType2OB = LeaveLockup2;
+                            double LeaveType3OB = LeaveLockup3;
+                            double LeaveType4OB = LeaveLockup4;
+                            double LeaveType5OB = LeaveLockup5;
+                            double LeaveType6OB = LeaveLockup6;
 
                             // With every credit at zero, the closing balance here equals the
                             // AddEmployee amount. For example, an amount of 4 gives an opening of
                             // 4 and a closing of 4.
-                            int LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
-                            int LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
-                            int LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
-                            int LeaveType4CB = LeaveLockup4;
-                            int LeaveType5CB = LeaveLockup5;
-                            int LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
+                            double LeaveType1CB = LeaveLockup1 + LeaveLookupValueType1;
+                            double LeaveType2CB = LeaveLockup2 + LeaveLookupValueType2;
+                            double LeaveType3CB = LeaveLockup3 + LeaveLookupValueType3;
+                            double LeaveType4CB = LeaveLockup4;
+                            double LeaveType5CB = LeaveLockup5;
+                            double LeaveType6CB = LeaveLockup6 + LeaveLookupValueType6;
 
                             // This path runs on the form's own connection without a transaction.
                             // It is opened here and closed after the AddEmployee update. A failure
