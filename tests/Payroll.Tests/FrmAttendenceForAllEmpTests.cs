@@ -58,10 +58,15 @@ namespace Payroll.Tests
 
         static System.Collections.Generic.List<string> Click(string button, params string[] answers)
         {
+            return Click(2026, "March", button, answers);
+        }
+
+        static System.Collections.Generic.List<string> Click(int year, string month, string button, params string[] answers)
+        {
             var form = new FrmAttendenceForAllEmp();
             form.Show();
-            Ui.Get<ComboBox>(form, "comboBoxYear").SelectedItem = 2026;
-            Ui.Get<ComboBox>(form, "comboBoxMonth").Text = "March";
+            Ui.Get<ComboBox>(form, "comboBoxYear").SelectedItem = year;
+            Ui.Get<ComboBox>(form, "comboBoxMonth").Text = month;
             return Ui.Answering(() => Ui.Click(form, button), answers);
         }
 
@@ -88,6 +93,16 @@ namespace Payroll.Tests
 
             var leave = Db.Rows("select EmpId, CountOfOpBal1, CountOfClosingBal1, CountOfClosingBal2, CountOfClosingBal3 from EmplLeaveCalculation where Month = 'March' and Year = 2026 order by EmpId").Rows.Cast<DataRow>();
             Assert.Equal(new[] { "1,5,5,3,2", "2,5,5,3,2" }, leave.Select(r => string.Join(",", r.ItemArray)).ToArray());
+        }
+
+        [Fact]
+        public void ImportingFebruaryOfALeapYearKeepsItsTwentyNinthDay()
+        {
+            Db.Employee(1, "Asha");
+            Online("insert into ElvaRo.tblLogin (employeeid, username) values ('1', 'asha')");
+            Punch("asha", "2028-02-29", "09:00:00", "18:00:00");
+            Assert.Equal(new[] { "Attendance Imported Successfully" }, Click(2028, "February", "btnUpload"));
+            Assert.Equal(new object[] { "Present", "" }, new[] { "AttendanceLeaveAttendanceDay29", "AttendanceLeaveAttendanceDay30" }.Select(c => Attendance(1)[c]).ToArray());
         }
 
         [Fact]

@@ -81,10 +81,14 @@ namespace Payroll.Tests
             Db.Exec("insert into SalarySheetTemplete (SalaryDeatilsEmpCode, SalaryDetailsEmpName, Month, Year, SalaryDetilsEarning1, SalaryDetailsGross, SalayDetailsNet, FinancialYear) values (1, 'Asha', @p0, @p1, 20000, 28000, 28000, '2026-2027')", month.ToString("MMMM"), month.Year);
             Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Staff', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
 
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, Month, Year, TimeHeading, TimeAmount) values ('1', @p0, @p1, 'OverTime', 500)", month.ToString("MMMM"), month.Year.ToString());
+
             var form = Open("1", month.Year, month.Month);
             Assert.False(Ui.Get<Button>(form, "button3").Visible);
             Assert.Equal("P", Day(form, 2).Text);
             Day(form, 2).Text = "Absent";
+            Ui.Click(form, "button2");
+            // A second save on the same screen counts the month's overtime once, not twice.
             Ui.Click(form, "button2");
 
             var att = Db.Rows("select * from MarkAttendenceLeaveTypeOne").Rows.Cast<DataRow>().Single();
@@ -94,10 +98,18 @@ namespace Payroll.Tests
             double basic = System.Math.Round(20000.0 / days * (days - 1)), hra = System.Math.Round(8000.0 / days * (days - 1));
             Assert.Equal(basic, sal["SalaryDetilsEarning1"]);
             Assert.Equal(hra, sal["SalaryDetilsEarning2"]);
-            Assert.Equal(basic + hra, sal["SalaryDetailsGross"]);
+            Assert.Equal(basic + hra + 500, sal["SalaryDetailsGross"]);
             var ytd = Db.Rows("select * from YTDSdbt").Rows.Cast<DataRow>().Single();
             Assert.Equal(basic, ytd["YTDEarnings1"]);
-            Assert.Equal(basic + hra, ytd["YTDGrossPay"]);
+            Assert.Equal(basic + hra + 500, ytd["YTDGrossPay"]);
+        }
+
+        static void Credit(Form form, string cl)
+        {
+            for (int i = 1; i <= 5; i++)
+                Ui.Get<TextBox>(form, "TxtLeaveType" + i).Text = "0";
+            Ui.Get<TextBox>(form, "TxtLeaveType1").Text = cl;
+            Ui.Click(form, "btnSaveLeave");
         }
 
         [Fact]
@@ -106,10 +118,9 @@ namespace Payroll.Tests
             SaveMonth(2026, 3);
             var form = Open("1", 2026, 3);
             Assert.Equal("CL", Ui.Get<Label>(form, "lblLeaveType1").Text);
-            for (int i = 1; i <= 5; i++)
-                Ui.Get<TextBox>(form, "TxtLeaveType" + i).Text = "0";
-            Ui.Get<TextBox>(form, "TxtLeaveType1").Text = "2";
-            Ui.Click(form, "btnSaveLeave");
+            Credit(form, "2");
+            // Saving the same credit again leaves the balances as they are.
+            Credit(form, "2");
 
             var bal = Db.Rows("select CountOfClosingBal1, CountOfOpBal1, leavesCredetedType1Amount from EmplLeaveCalculation").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 7.0, 5.0, 2.0 }, bal.ItemArray);

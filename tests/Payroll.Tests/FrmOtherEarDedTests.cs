@@ -118,6 +118,14 @@ namespace Payroll.Tests
             Assert.Equal("645", amount);
             Assert.Equal(new object[] { "OverTime", 4L, 645.0 }, row.ItemArray);
             Assert.Equal(28645.0, Db.Rows("select SalaryDetailsGross from SalarySheetTemplete").Rows[0][0]);
+
+            // A short-time entry in the same session recalculates with the month's overtime once.
+            Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
+            Ui.Get<ComboBox>(form, "ComBoxType").SelectedItem = "ShortTime";
+            Ui.Get<TextBox>(form, "TxtHours").Text = "2";
+            Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
+            Assert.Equal(2, Db.Rows("select * from OtherEaringDedction").Rows.Count);
+            Assert.Equal(28645.0, Db.Rows("select SalaryDetailsGross from SalarySheetTemplete").Rows[0][0]);
         }
 
         [Fact]

@@ -80,6 +80,15 @@ namespace Payroll.Tests
         }
 
         [Fact]
+        public void TheScreenOpensAndRunsForACompanySavedWithoutALogo()
+        {
+            Db.Exec("update CMSdbt set CMCLogoFileName = null");
+            Attendance(1, "P", 31);
+            Attendance(2, "P", 31);
+            Assert.Equal("Payroll Processed Successfully", Run().Last());
+        }
+
+        [Fact]
         public void AMonthWithoutAttendanceAsksForItFirst()
         {
             Assert.Equal("Please Update the Attendance", Run().Last());
