@@ -16,7 +16,7 @@ namespace MelteVan.Controller
         /// </summary>
         public string getPF(string employeeid)
         {
-            string yes = "";
+            string fixpf = "";
             try
             {
                 int count = 0;
@@ -29,16 +29,16 @@ namespace MelteVan.Controller
                 if (read.Read())
                 {
 
-                    yes = Convert.ToString(read.GetValue(0));
+                    fixpf = Convert.ToString(read.GetValue(0));
                 }
                 read.Close();
                 sqlite_conn.Close();
-                return yes;
+                return fixpf;
 
             }
             catch (Exception ex)
             {
-                return yes;
+                return fixpf;
             }
             finally
             {

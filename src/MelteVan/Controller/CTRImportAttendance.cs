@@ -12,7 +12,7 @@ namespace MelteVan.Controller
     /// </summary>
     class CTRImportAttendance
     {
-        CTRSmartAttendanceConnection c = new CTRSmartAttendanceConnection();
+        CTRSmartAttendanceConnection smartAttendance = new CTRSmartAttendanceConnection();
         MySqlConnection con;
 
         System.Data.SQLite.SQLiteConnection sqlite_conn = new System.Data.SQLite.SQLiteConnection("Data Source=payrolldb.db; Version=3;New=False;Compress=True;DateTimeFormat=Ticks;");
@@ -60,7 +60,7 @@ namespace MelteVan.Controller
 
                 // Every employee opens a new MySQL connection, which is closed again once that
                 // employee is done.
-                con = c.openConnection();
+                con = smartAttendance.openConnection();
                 string stm = "select username from ElvaRo.tblLogin where employeeid=@employeeid";
                 MySqlCommand cmd = new MySqlCommand(stm, con);
                 cmd.Parameters.AddWithValue("@employeeid", empid);

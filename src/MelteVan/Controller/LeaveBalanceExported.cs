@@ -12,7 +12,7 @@ namespace MelteVan.Controller
     /// </summary>
     class LeaveBalanceExported
     {
-        CTRSmartAttendanceConnection c = new CTRSmartAttendanceConnection();
+        CTRSmartAttendanceConnection smartAttendance = new CTRSmartAttendanceConnection();
         MySqlConnection con;
         SQLiteConnection sqlite_conn = new SQLiteConnection("Data Source=payrolldb.db; Version=3;New=False;Compress=True;DateTimeFormat=Ticks;");
 
@@ -20,7 +20,7 @@ namespace MelteVan.Controller
         {
             try
             {
-                con = c.openConnection();
+                con = smartAttendance.openConnection();
                 DataTable addempdt = new DataTable();
                 // Every login row is visited. Employees without a local leave calculation for the
                 // month are skipped.
