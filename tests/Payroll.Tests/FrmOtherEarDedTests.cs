@@ -44,30 +44,59 @@ namespace Payroll.Tests
                 Ui.Get<ComboBox>(form, name).Text = "No";
         }
 
+        /// <summary>
+        /// March of the year before: two days absent and a salary row of its own, which the
+        /// screen's work on March 2026 must leave alone.
+        /// </summary>
+        static void TheYearBefore()
+        {
+            Db.Exec("insert into MarkAttendenceLeaveTypeOne (Id, AttendenceLeaveEmpId, AttendenceLeaveEmpName, AttendanceLeaveMonth, AttendenceLeaveYear, AttendanceLeaveTotalDay, AttendanceLeaveAttendanceDay1, AttendanceLeaveAttendanceDay2) values (0, 1, 'Asha', 'March', '2025', 31, 'Absent', 'Absent')");
+            Db.Exec("insert into SalarySheetTemplete (SalaryDeatilsEmpCode, SalaryDetailsEmpName, Month, Year, SalaryDetilsEarning1, SalaryDetailsGross, SalayDetailsNet, FinancialYear) values (1, 'Asha', 'March', 2025, 18000, 18000, 18000, '2024-2025')");
+        }
+
+        static void AssertTheYearBeforeKept()
+        {
+            var row = Db.Rows("select SalaryDetilsEarning1, SalaryDetailsGross from SalarySheetTemplete where Year = 2025").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 18000.0, 18000.0 }, row.ItemArray);
+        }
+
+        static DataRow Salary()
+        {
+            return Db.Rows("select * from SalarySheetTemplete where Year = 2026").Rows.Cast<DataRow>().Single();
+        }
+
         [Fact]
         public void AddingAnEarningAndADeductionRebuildsTheSalaryAndYtdRows()
         {
+            TheYearBefore();
+            // One absent day and an overtime entry count once, however many entries are saved.
+            Db.Exec("update MarkAttendenceLeaveTypeOne set AttendanceLeaveAttendanceDay2 = 'Absent' where AttendenceLeaveYear = '2026'");
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, Month, Year, TimeHeading, TimeAmount) values ('1', 'March', '2026', 'OverTime', 500)");
             var form = Open();
             Enter(form, "Earning", "Bonus", "1500");
             Ui.Answering(() => Ui.Click(form, "button2"));
             Enter(form, "Deduction", "Loan", "500");
             Ui.Answering(() => Ui.Click(form, "button2"));
 
-            var sal = Db.Rows("select * from SalarySheetTemplete").Rows.Cast<DataRow>().Single();
+            var sal = Salary();
             Assert.Equal(1500.0, sal["SalaryDetailsOtherEarning"]);
             Assert.Equal(500.0, sal["SalaryDetailsOtherDeduction"]);
-            Assert.Equal(29500.0, sal["SalaryDetailsGross"]);
+            Assert.Equal(19355.0, sal["SalaryDetilsEarning1"]);
+            Assert.Equal(19355.0 + 7742 + 1500 + 500, sal["SalaryDetailsGross"]);
             Assert.Equal(500.0, sal["TotalDedction"]);
             Assert.Equal((double)sal["SalaryDetailsGross"] - (double)sal["TotalDedction"], sal["SalayDetailsNet"]);
             var ytd = Db.Rows("select * from YTDSdbt").Rows.Cast<DataRow>().Single();
             Assert.Equal(1500.0, ytd["YTDOtherEarning"]);
             Assert.Equal(500.0, ytd["YTDOtherDeduction"]);
-            Assert.Equal(29500.0, ytd["YTDGrossPay"]);
+            Assert.Equal(19355.0 + 7742 + 1500 + 500, ytd["YTDGrossPay"]);
+            AssertTheYearBeforeKept();
         }
 
         [Fact]
         public void UpdatingAnEntryChangesItsAmountAndTheSalaryRow()
         {
+            TheYearBefore();
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year) values ('1', 'Earning', 'Bonus', 700, 'March', '2025')");
             var form = Open();
             Enter(form, "Earning", "Bonus", "1500");
             Ui.Answering(() => Ui.Click(form, "button2"));
@@ -76,28 +105,43 @@ namespace Payroll.Tests
             Ui.Get<TextBox>(form, "TxtSal1Amount").Text = "2000";
             Ui.Answering(() => Ui.Click(form, "btnUpdate"));
 
-            Assert.Equal(2000.0, Db.Rows("select EarningDedAmount from OtherEaringDedction").Rows[0][0]);
-            Assert.Equal(2000.0, Db.Rows("select SalaryDetailsOtherEarning from SalarySheetTemplete").Rows[0][0]);
+            Assert.Equal(new object[] { 700.0, 2000.0 }, Db.Rows("select EarningDedAmount from OtherEaringDedction order by Year").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            Assert.Equal(2000.0, Salary()["SalaryDetailsOtherEarning"]);
+            Assert.Equal(20000.0, Salary()["SalaryDetilsEarning1"]);
+            AssertTheYearBeforeKept();
         }
 
         [Fact]
         public void DeletingACheckedEntryTakesItOutOfTheGridAndTheSalaryRow()
         {
+            TheYearBefore();
             var form = Open();
             Enter(form, "Earning", "Bonus", "1500");
             Ui.Answering(() => Ui.Click(form, "button2"));
-            Ui.CellContentClick(form, "DataGridViewEarnig", 1, 0);
-            var grid = Ui.Get<DataGridView>(form, "DataGridViewEarnig");
-            grid.Rows[0].Cells["Select Rows to be deleted"].Value = true;
+            Enter(form, "Deduction", "Loan", "500");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            // The ticked row goes, whatever row was picked before.
+            Ui.CellContentClick(form, "DataGridViewDed", 1, 0);
+            Ui.Get<DataGridView>(form, "DataGridViewEarnig").Rows[0].Cells["Select Rows to be deleted"].Value = true;
             Ui.Answering(() => Ui.Click(form, "button3"));
 
             Assert.Equal(0, Db.Rows("select * from OtherEaringDedction where EmpEarningDedType = 'Earning'").Rows.Count);
-            Assert.Equal(0.0, Db.Rows("select SalaryDetailsOtherEarning from SalarySheetTemplete").Rows[0][0]);
+            Assert.Equal(1, Db.Rows("select * from OtherEaringDedction where EmpEarningDedType = 'Deduction'").Rows.Count);
+            Assert.Equal(0.0, Salary()["SalaryDetailsOtherEarning"]);
+            Assert.Equal(20000.0, Salary()["SalaryDetilsEarning1"]);
+            AssertTheYearBeforeKept();
+
+            Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
+            Ui.CellContentClick(form, "DataGridViewDed", 1, 0);
+            Ui.Get<DataGridView>(form, "DataGridViewDed").Rows[0].Cells["Select Rows to be deleted"].Value = true;
+            Ui.Answering(() => Ui.Click(form, "button3"));
+            Assert.Equal(0, Db.Rows("select * from OtherEaringDedction where EmpEarningDedType = 'Deduction'").Rows.Count);
         }
 
         [Fact]
         public void AddingOverTimeStoresTheHoursAndTheirAmount()
         {
+            TheYearBefore();
             Db.Exec("insert into EarMSdbt (numbers, status1) values (1, 'Active'), (2, 'Inactive')");
             var form = new FrmOtherEarDed();
             form.Show();
@@ -117,7 +161,7 @@ namespace Payroll.Tests
             // working hours, for 4 hours at double rate.
             Assert.Equal("645", amount);
             Assert.Equal(new object[] { "OverTime", 4L, 645.0 }, row.ItemArray);
-            Assert.Equal(28645.0, Db.Rows("select SalaryDetailsGross from SalarySheetTemplete").Rows[0][0]);
+            Assert.Equal(28645.0, Salary()["SalaryDetailsGross"]);
 
             // A short-time entry in the same session recalculates with the month's overtime once.
             Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
@@ -125,7 +169,15 @@ namespace Payroll.Tests
             Ui.Get<TextBox>(form, "TxtHours").Text = "2";
             Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
             Assert.Equal(2, Db.Rows("select * from OtherEaringDedction").Rows.Count);
-            Assert.Equal(28645.0, Db.Rows("select SalaryDetailsGross from SalarySheetTemplete").Rows[0][0]);
+            Assert.Equal(28645.0, Salary()["SalaryDetailsGross"]);
+
+            // Editing an entry (offered when it is added again) rebuilds only this year's row.
+            Ui.Get<TextBox>(form, "TxtHours").Text = "1";
+            Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
+            double before = (double)Salary()["TotalDedction"];
+            Ui.Answering(() => Ui.Click(form, "button12"));
+            Assert.True((double)Salary()["TotalDedction"] < before);
+            AssertTheYearBeforeKept();
         }
 
         [Fact]

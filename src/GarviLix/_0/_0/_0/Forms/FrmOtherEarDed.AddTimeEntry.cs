@@ -118,10 +118,9 @@ namespace GarviLix._0._0._0.Forms
                         EarningShortTime();
                         EarningOverTime();
                         DataTable dt1 = new DataTable();
-                        // Joins the employee to their attendance for the selected month and year.
-                        // SalaryStructure is joined without an ON condition, so every structure
-                        // row pairs with the match, and only row 0 is read below.
-                        adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
+                        // Joins the employee to their attendance for the selected month and year
+                        // and to the salary structure of their category.
+                        adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
                         adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
                         // The employee id for this query comes from a different text box than the
@@ -1284,7 +1283,7 @@ namespace GarviLix._0._0._0.Forms
                     EarningShortTime();
                     EarningOverTime();
                     DataTable dt1 = new DataTable();
-                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
+                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", CmBxMonth.Text);
                     adapt.SelectCommand.Parameters.AddWithValue("@Year", CmBxYear.Text);
                     // This branch reads the attendance using the same employee id box as the

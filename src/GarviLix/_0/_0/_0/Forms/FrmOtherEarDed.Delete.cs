@@ -90,10 +90,12 @@ namespace GarviLix._0._0._0.Forms
 
 
                 DataTable dt = new DataTable();
-                // Only the first returned row is read. When no attendance row exists for this
-                // employee and month, the whole recalculation and save is skipped.
-                adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId=@EmpId ", sqlite_conn);
+                // The attendance of the chosen month and year, with the salary structure of the
+                // employee's category. When no attendance row exists for this employee, month and
+                // year, the whole recalculation and save is skipped.
+                adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId=@EmpId ", sqlite_conn);
                 adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                 adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtEmpIdOtherEarnDed.Text);
                 adapt.Fill(dt);
                 if (dt != null && dt.Rows.Count > 0)
@@ -120,6 +122,7 @@ namespace GarviLix._0._0._0.Forms
                     // TotalDays comes from the attendance row, not from the calendar. Day columns
                     // beyond it are still read and classified.
                     TotalDays = Convert.ToInt32(dt.Rows[0]["AttendanceLeaveTotalDay"].ToString());
+                    count = 0;
                     // Each of the 31 day columns is classified the same way. "Resign" is first
                     // mapped to "R" so it is counted as a lost day. Absent, LOP, LWP, N and R each
                     // cost a full day. AbsentH, LOPH and LWPH each add one half-day. Any other
@@ -653,7 +656,10 @@ namespace GarviLix._0._0._0.Forms
                     }
                     // Overtime and short time come from the same table, selected by the
                     // TimeHeading values "OverTime" and "ShortTime". Amounts must be integer text.
+                    // Both totals start from zero on each delete.
                     DataTable dtOver = new DataTable();
+                    OvertTimeAmount = 0;
+                    ShortTimeAmount = 0;
                     adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmpId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@EmpId", Id.ToString());
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
@@ -685,7 +691,9 @@ namespace GarviLix._0._0._0.Forms
                     }
 
                     // This first ESIC pass does not subtract short time. The pass at line 702
-                    // recomputes ESIC, and its values are the ones stored.
+                    // recomputes ESIC, and its values are the ones stored. Without ESIC the base
+                    // is 0.
+                    TotalStaticESIC = 0;
                     if (Esicopt == "Yes")
                     {
                         TotalStaticESIC = (Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(al5) + Convert.ToInt32(al6) + Convert.ToInt32(al7) + Convert.ToInt32(al8) + Convert.ToInt32(al9) + Convert.ToInt32(al10) + Convert.ToInt32(OvertTimeAmount));
@@ -1074,10 +1082,10 @@ namespace GarviLix._0._0._0.Forms
                     string ENDate = D2.ToString("dd/MM/yyyy");
 
 
-                    // The row is matched on employee code and month text. The update changes an
+                    // The row is matched on employee code, month and year. The update changes an
                     // existing salary sheet row and inserts nothing, so no row changes when none
                     // matches.
-                    SQLiteCommand cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@WhereEmpCode and Month=@Month", sqlite_conn);
+                    SQLiteCommand cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@WhereEmpCode and Month=@Month and Year=@Year", sqlite_conn);
 
 
                     cmd.CommandType = CommandType.Text;
@@ -1190,9 +1198,9 @@ namespace GarviLix._0._0._0.Forms
                 for (int i = 0; i < DataGridViewDed.Rows.Count; i++)
                 {
                     Dldelete1 = DataGridViewDed.Rows[i];
-                    if (Convert.ToBoolean(Dldelete1.Cells[i].Value) == true)
+                    if (Convert.ToBoolean(Dldelete1.Cells["Select Rows to be deleted"].Value) == true)
                     {
-                        Int16 DId1 = Convert.ToInt16(Dldelete1.Cells[i].Value);
+                        Int16 DId1 = Convert.ToInt16(Dldelete1.Cells["Id"].Value);
                         DeleteRowFromGrid(DId1);
                         foreach (DataGridViewCell cell in DataGridViewDed.SelectedCells)
                         {

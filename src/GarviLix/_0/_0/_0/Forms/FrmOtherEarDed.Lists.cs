@@ -245,7 +245,7 @@ namespace GarviLix._0._0._0.Forms
 
         /// <summary>
         /// This clears the entry by setting its columns to NULL rather than deleting the row. The
-        /// row is found by employee, month text, year and the heading chosen in the picker.
+        /// row is found by employee, month text, year and the id of the ticked grid row.
         /// </summary>
         private void DeleteRowFromGrid(int id)
         {
@@ -255,18 +255,17 @@ namespace GarviLix._0._0._0.Forms
 "Update  OtherEaringDedction set EmpEarningDedType=@EmpEarningDedType,EarninDedHeading=@EarninDedHeading"
 + ",EmpEarningDedType=@EmpEarningDedType,EarningDedAmount=@EarningDedAmount"
 + ",Month=@Month,Year=@Year"
-+ " where EmployeeId=@WhereEmpId and Month=@WhereMonth and Year=@WhereYear and EarninDedHeading=@WhereHeading", sqlite_conn);
++ " where EmployeeId=@WhereEmpId and Month=@WhereMonth and Year=@WhereYear and Id=@WhereId", sqlite_conn);
             insertSQLCommand.CommandType = CommandType.Text;
             insertSQLCommand.Parameters.AddWithValue("@EmpEarningDedType", null);
             insertSQLCommand.Parameters.AddWithValue("@EarninDedHeading", null);
             insertSQLCommand.Parameters.AddWithValue("@EarningDedAmount", null);
             insertSQLCommand.Parameters.AddWithValue("@Month", null);
             insertSQLCommand.Parameters.AddWithValue("@Year", null);
-            // The filter values come from the picker state, not from the grid row.
             insertSQLCommand.Parameters.AddWithValue("@WhereEmpId", TxtEmpIdOtherEarnDed.Text);
             insertSQLCommand.Parameters.AddWithValue("@WhereMonth", comboBoxMonth.Text);
             insertSQLCommand.Parameters.AddWithValue("@WhereYear", comboBoxYear.Text);
-            insertSQLCommand.Parameters.AddWithValue("@WhereHeading", comboBoxSalOtherEarnDed.Text);
+            insertSQLCommand.Parameters.AddWithValue("@WhereId", id);
             sqlite_conn.Open();
             insertSQLCommand.ExecuteNonQuery();
             sqlite_conn.Close();

@@ -159,12 +159,11 @@ namespace GarviLix._0._0._0.Forms
                            // table and must include the row just saved.
                            DataTable dt1 = new DataTable();
 
-                           // This joins attendance to the employee for the chosen month name only,
-                           // with no year filter. SalaryStructure is joined with no ON clause, so
-                           // each attendance row is paired with every structure row, and only
-                           // Rows[0] is read.
-                           adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId=@EmployeeId ", sqlite_conn);
+                           // This joins the employee's attendance for the chosen month and year to
+                           // the salary structure of the employee's category.
+                           adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId=@EmployeeId ", sqlite_conn);
                            adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                           adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", TxtEmpIdOtherEarnDed.Text);
                            adapt.Fill(dt1);
                            // If there is no attendance for this month, the extra row stays saved
@@ -200,6 +199,7 @@ namespace GarviLix._0._0._0.Forms
                                //Salary Structure
 
                                TotalDays = Convert.ToInt32(dt1.Rows[0]["AttendanceLeaveTotalDay"].ToString());
+                               count = 0;
 
                                // Each of the 31 day columns is classified the same way. "Resign"
                                // is first mapped to "R", so it counts as a full unpaid day.
@@ -736,7 +736,9 @@ namespace GarviLix._0._0._0.Forms
 
                                // All OverTime time rows for the employee, month and year are
                                // summed into OvertTimeAmount. Each TimeAmount must be integer
-                               // text.
+                               // text. Both time totals start from zero on each save.
+                               OvertTimeAmount = 0;
+                               ShortTimeAmount = 0;
                                adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
                                adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", EmpId.ToString());
                                adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
@@ -882,11 +884,12 @@ namespace GarviLix._0._0._0.Forms
                                TotalLeavePf = Pf + Pension_Fund + Emp_Share_Pf;
                                }
 
+                               TotalStaticESIC = 0;
                                if (EsicApplicable == "Yes")
                                {
                                    // The ESIC base includes HRA and overtime and subtracts short
-                                   // time. It is computed only when ESIC applies, so
-                                   // TotalStaticESIC otherwise keeps its earlier value.
+                                   // time. It is computed only when ESIC applies, and is 0
+                                   // otherwise.
                                    TotalStaticESIC = (Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SplAmt1) + Convert.ToInt32(SplAmt2) + Convert.ToInt32(SplAmt3) + Convert.ToInt32(SplAmt4) +
                                              Convert.ToInt32(SplAmt5) + Convert.ToInt32(SplAmt6)  + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount));
 
@@ -1535,7 +1538,7 @@ namespace GarviLix._0._0._0.Forms
                                // Only an existing sheet row is updated, matched by employee code
                                // and month name with no year filter. If no row exists, nothing is
                                // written and no error is raised.
-                               cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCodeFilter and Month=@Month", this.sqlite_conn);
+                               cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCodeFilter and Month=@Month and Year=@Year", this.sqlite_conn);
                                cmd.CommandType = CommandType.Text;
                                // The employee code is bound as text to match how the sheet stores
                                // it.
@@ -1674,10 +1677,11 @@ namespace GarviLix._0._0._0.Forms
 
                        DataTable dt1 = new DataTable();
 
-                       // The same join as above is used: the month name with no year,
-                       // SalaryStructure without ON, and only the first row read.
-                       adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId=@EmployeeId ", sqlite_conn);
+                       // The same join as above: the chosen month and year, and the structure of
+                       // the employee's category.
+                       adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId=@EmployeeId ", sqlite_conn);
                        adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                       adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                        adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", TxtEmpIdOtherEarnDed.Text);
                        adapt.Fill(dt1);
                        if (dt1 != null && dt1.Rows.Count > 0)
@@ -1704,6 +1708,7 @@ namespace GarviLix._0._0._0.Forms
                            //Salary Structure
 
                            TotalDays = Convert.ToInt32(dt1.Rows[0]["AttendanceLeaveTotalDay"].ToString());
+                           count = 0;
 
                            // The day status rules are the same: Resign becomes R and counts as a
                            // full unpaid day, and each H status counts as a half day.
@@ -2220,8 +2225,11 @@ namespace GarviLix._0._0._0.Forms
 
 
                            // This sums the overtime rows for the month. The row just saved has an
-                           // empty TimeHeading, so it is not included.
+                           // empty TimeHeading, so it is not included. Both time totals start from
+                           // zero on each save.
                            DataTable dt46 = new DataTable();
+                           OvertTimeAmount = 0;
+                           ShortTimeAmount = 0;
 
                            adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
                            adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", EmpId.ToString());
@@ -2351,6 +2359,7 @@ namespace GarviLix._0._0._0.Forms
 
                            }
 
+                           TotalStaticESIC = 0;
                            if (EsicApplicable == "Yes")
                            {
                                TotalStaticESIC = (Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SplAmt1) + Convert.ToInt32(SplAmt2) + Convert.ToInt32(SplAmt3) + Convert.ToInt32(SplAmt4) +
@@ -2971,7 +2980,7 @@ namespace GarviLix._0._0._0.Forms
                            // This update has the same effect as above: it changes only an existing
                            // row for the employee code and month name, and does nothing if there
                            // is none.
-                           cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCodeFilter and Month=@Month", this.sqlite_conn);
+                           cmd = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCodeFilter and Month=@Month and Year=@Year", this.sqlite_conn);
                            cmd.CommandType = CommandType.Text;
                            cmd.Parameters.AddWithValue("@EmpCodeFilter", EmpId.ToString());
                            cmd.Parameters.AddWithValue("@Id", null);

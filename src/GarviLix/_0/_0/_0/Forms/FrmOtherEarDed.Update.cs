@@ -75,12 +75,11 @@ namespace GarviLix._0._0._0.Forms
                 if (dt != null && dt.Rows.Count > 0)
                 {
 
-                    // Rows are matched on employee, month, heading and the type that was searched
-                    // for. @WhereEmpEarningDedType is kept separate from @EmpEarningDedType so the
-                    // value written can come from SelectedItem while the match uses the combo box
-                    // text. @Month and @Year are bound even where the SQL does not read them,
-                    // which SQLite accepts.
-                    SQLiteCommand sqlite_cmd4 = new SQLiteCommand("Update  OtherEaringDedction set EmployeeId=@EmployeeId,EmpName=@EmpName,EmpEarningDedType=@EmpEarningDedType,EarninDedHeading=@EarninDedHeading,EarningDedAmount=@EarningDedAmount,Status=@Status,CreatedDate=@CreatedDate,EmpPf=@EmpPf,EmpEsic=@EmpEsic,EmpTDS=@EmpTDS where EmployeeId=@EmployeeId and Month=@Month and EarninDedHeading=@EarninDedHeading and EmpEarningDedType=@WhereEmpEarningDedType", sqlite_conn);
+                    // Rows are matched on employee, month, year, heading and the type that was
+                    // searched for. @WhereEmpEarningDedType is kept separate from
+                    // @EmpEarningDedType so the value written can come from SelectedItem while the
+                    // match uses the combo box text.
+                    SQLiteCommand sqlite_cmd4 = new SQLiteCommand("Update  OtherEaringDedction set EmployeeId=@EmployeeId,EmpName=@EmpName,EmpEarningDedType=@EmpEarningDedType,EarninDedHeading=@EarninDedHeading,EarningDedAmount=@EarningDedAmount,Status=@Status,CreatedDate=@CreatedDate,EmpPf=@EmpPf,EmpEsic=@EmpEsic,EmpTDS=@EmpTDS where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and EarninDedHeading=@EarninDedHeading and EmpEarningDedType=@WhereEmpEarningDedType", sqlite_conn);
                     sqlite_cmd4.CommandType = CommandType.Text;
                     sqlite_cmd4.Parameters.AddWithValue("@Id", null);
                     sqlite_cmd4.Parameters.AddWithValue("@EmployeeId", TxtEmpIdOtherEarnDed.Text);
@@ -114,11 +113,11 @@ namespace GarviLix._0._0._0.Forms
                     DataTable dt1 = new DataTable();
                     // The recalculation reads the entry table again below, so it must run after
                     // the update above; otherwise the amount just saved would be left out of the
-                    // totals. SalaryStructure is joined with no condition, so each match is
-                    // repeated for every structure row and only Rows[0] is read. The attendance
-                    // match is by month only, with no year.
-                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveEmpId= @EmployeeId ", sqlite_conn);
+                    // totals. The attendance of the chosen month and year is joined to the
+                    // salary structure of the employee's category.
+                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmployeeId ", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
+                    adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
                     adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", TxtEmpIdOtherEarnDed.Text);
                     adapt.Fill(dt1);
                     // If the employee has no attendance row for the month, the entry is still
@@ -154,6 +153,7 @@ namespace GarviLix._0._0._0.Forms
                         // zero makes the proration fail or produce non-finite values, depending on
                         // the field's type.
                         TotalDays = Convert.ToInt32(dt1.Rows[0]["AttendanceLeaveTotalDay"].ToString());
+                        count = 0;
                         // Each of the 31 day columns is classified the same way. Codes Absent,
                         // LOP, LWP, N, R and Resign cost a full day. AbsentH, LOPH and LWPH cost
                         // half a day. Any other code, including an empty one for days past the
@@ -781,7 +781,9 @@ namespace GarviLix._0._0._0.Forms
 
                         // Overtime and short time are read from the TimeHeading and TimeAmount
                         // columns of the same table. A row can carry them alongside an earning or
-                        // deduction.
+                        // deduction. Both time totals start from zero on each update.
+                        OvertTimeAmount = 0;
+                        ShortTimeAmount = 0;
                         adapt = new SQLiteDataAdapter("select TimeHeading,TimeAmount from OtherEaringDedction where EmployeeId=@EmployeeId and Month=@Month and Year=@Year and TimeHeading='OverTime'", sqlite_conn);
                         adapt.SelectCommand.Parameters.AddWithValue("@EmployeeId", EmpId.ToString());
                         adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
@@ -858,7 +860,8 @@ namespace GarviLix._0._0._0.Forms
                         }
 
                         // First ESIC pass. The second pass below replaces its results whenever
-                        // ESIC is "Yes".
+                        // ESIC is "Yes". Without ESIC the base is 0.
+                        TotalStaticESIC = 0;
                         if (ESIC == "Yes")
                         {
                             TotalStaticESIC = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(Sal5Amount) + Convert.ToInt32(Sal6Amount) + Convert.ToInt32(Sal7Amount) + Convert.ToInt32(Sal8Amount) + Convert.ToInt32(Sal9Amount) + Convert.ToInt32(Sal10Amount) + Convert.ToInt32(OvertTimeAmount);
@@ -1380,11 +1383,10 @@ namespace GarviLix._0._0._0.Forms
                         #endregion
 
 
-                        // The row is matched by employee code and month only, so an employee with
-                        // sheets for the same month in different years has all of them rewritten.
+                        // The row is matched by employee code, month and year.
                         // TotalDedction appears twice in the SET list and both take the same
                         // value.
-                        SQLiteCommand sqlite_cmd3 = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@WhereEmpCode and Month=@Month", sqlite_conn);
+                        SQLiteCommand sqlite_cmd3 = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1,SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5,SalaryDetilsEarning6=@SalaryDetilsEarning6,SalaryDetilsEarning7=@SalaryDetilsEarning7,SalaryDetilsEarning8=@SalaryDetilsEarning8,SalaryDetilsEarning9=@SalaryDetilsEarning9,SalaryDetilsEarning10=@SalaryDetilsEarning10,SalaryDetailsDedction1=@SalaryDetailsDedction1,SalaryDetailsDedction2=@SalaryDetailsDedction2,SalaryDetailsDedction3=@SalaryDetailsDedction3,SalaryDetailsDedction4=@SalaryDetailsDedction4,SalaryDetailsDedction5=@SalaryDetailsDedction5,SalaryDetailsDedction6=@SalaryDetailsDedction6,SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus,SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction,SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction, SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@WhereEmpCode and Month=@Month and Year=@Year", sqlite_conn);
                         sqlite_cmd3.CommandType = CommandType.Text;
                         sqlite_cmd3.Parameters.AddWithValue("@Id", null);
                         // Parameters for columns that are not in the SQL, such as the code and the
