@@ -50,6 +50,8 @@ namespace Payroll.Tests
         [Fact]
         public void FirstRunWritesASalaryAndYtdRowPerEmployee()
         {
+            // Each employee is paid by the structure of their own category only.
+            Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Worker', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
             Attendance(1, "P", 31);
             Attendance(2, "Absent", 30);
             Assert.Equal("Payroll Processed Successfully", Run().Last());
@@ -70,11 +72,14 @@ namespace Payroll.Tests
             Attendance(2, "P", 31);
             Run();
             Attendance(1, "Absent", 30);
+            // Short time is charged once, as a deduction, not also off the basic.
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarningDedAmount, Month, Year, TimeHeading, TimeAmount) values ('2', '', 0, 'March', '2026', 'ShortTime', 300)");
             var boxes = Run("Yes");
             Assert.Equal("Do you want to Reprocess Salary for Selected Month.", boxes[0]);
 
             var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
             Assert.Equal(new object[] { BasicLessADay, 20000.0 }, sal.Select(r => r["SalaryDetilsEarning1"]).ToArray());
+            Assert.Equal(new object[] { 0.0, 300.0 }, sal.Select(r => r["TotalDedction"]).ToArray());
             var ytd = Rows("YTDSdbt", "EmpCode");
             Assert.Equal(new object[] { BasicLessADay + HraLessADay, 28000.0 }, ytd.Select(r => r["YTDGrossPay"]).ToArray());
         }
@@ -93,6 +98,34 @@ namespace Payroll.Tests
         {
             Assert.Equal("Please Update the Attendance", Run().Last());
             Assert.Empty(Rows("SalarySheetTemplete", "Id"));
+
+            // Run again without attendance, a month keeps the rows it has.
+            Attendance(1, "P", 31);
+            Attendance(2, "P", 31);
+            Run();
+            Db.Exec("delete from MarkAttendenceLeaveTypeOne");
+            Assert.Equal("Please Update the Attendance", Run("Yes").Last());
+            Assert.Equal(2, Rows("SalarySheetTemplete", "Id").Length);
+        }
+
+        [Fact]
+        public void ARunThatFailsPartWayKeepsTheMonthsRowsAndReleasesTheDatabase()
+        {
+            Attendance(1, "P", 31);
+            Attendance(2, "P", 31);
+            Db.Exec("update AddEmployee set AddEmpSal3Amount = null where AddEmpId = 2");
+            Assert.ThrowsAny<System.Exception>(() => Run());
+            Assert.Empty(Rows("SalarySheetTemplete", "Id"));
+            Db.Exec("update AddEmployee set AddEmpSal3Amount = 0");
+            Run();
+
+            Db.Exec("update AddEmployee set AddEmpSal3Amount = null where AddEmpId = 2");
+            Assert.ThrowsAny<System.Exception>(() => Run("Yes"));
+
+            Assert.Equal(2, Rows("SalarySheetTemplete", "Id").Length);
+            Db.Exec("update AddEmployee set AddEmpSal3Amount = 0");
+            Assert.Equal("Payroll Processed Successfully", Run("Yes").Last());
+            Assert.Equal(new object[] { 20000.0, 20000.0 }, Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode").Select(r => r["SalaryDetilsEarning1"]).ToArray());
         }
     }
 }

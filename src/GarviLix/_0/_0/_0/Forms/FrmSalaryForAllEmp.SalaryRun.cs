@@ -32,23 +32,26 @@ namespace GarviLix._0._0._0.Forms
                 var confirmResult = System.Windows.Forms.MessageBox.Show("Do you want to Reprocess Salary for Selected Month.", "Warning!!", MessageBoxButtons.YesNo);
                 if (confirmResult == DialogResult.Yes)
                 {
-                    DataTable dd = new DataTable();
-                    // The DELETE runs through an adapter Fill, which executes the statement and
-                    // returns no rows. All existing sheet rows for the month and year go before
-                    // anything is recomputed. Nothing restores them if a later step throws.
-                    adapt = new SQLiteDataAdapter("DELETE FROM  SalarySheetTemplete where Month= @Month and Year=@Year", sqlite_conn);
-                    adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
-                    adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
-                    adapt.Fill(dd);
-                    // The inserts use their own connection and transaction. Rows become visible
-                    // only at tr.Commit after the loop, so a failure part-way leaves none of this
-                    // run's inserts committed.
+                    // The delete and the inserts use their own connection and transaction.
+                    // Changes become visible only at tr.Commit after the loop, so a failure
+                    // part-way rolls them back and the month keeps its old rows.
                     SQLiteConnection conn = new SQLiteConnection(sqlite_conn);
                     conn.Open();
                     SQLiteCommand cmd = new SQLiteCommand();
                     cmd.Connection = conn;
                     SQLiteTransaction tr = conn.BeginTransaction();
                     cmd.Transaction = tr;
+                    try
+                    {
+                    DataTable dd = new DataTable();
+                    // The DELETE runs through an adapter Fill, which executes the statement and
+                    // returns no rows. All existing sheet rows for the month and year go before
+                    // anything is recomputed.
+                    adapt = new SQLiteDataAdapter("DELETE FROM  SalarySheetTemplete where Month= @Month and Year=@Year", conn);
+                    adapt.SelectCommand.Transaction = tr;
+                    adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
+                    adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
+                    adapt.Fill(dd);
                     // 201 steps of 20 ms, about 4 seconds, run on the UI thread before any payroll
                     // work starts. The form does not respond to input during this time.
                     for (int gh = 0; gh <= 200; gh++)
@@ -61,11 +64,9 @@ namespace GarviLix._0._0._0.Forms
                     }
 
                     DataTable dtbl = new DataTable();
-                    // SalaryStructure is joined with no ON condition, so each attendance row is
-                    // paired with every SalaryStructure row. With exactly one structure row there
-                    // is one row per employee attendance record. A second structure row would
-                    // process and insert each employee twice.
-                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and AttendenceLeaveYear=@Year", sqlite_conn);
+                    // Each attendance record is joined to the salary structure of the employee's
+                    // category, so there is one row per employee attendance record.
+                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and AttendenceLeaveYear=@Year", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
                     adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
                     adapt.Fill(dtbl);
@@ -685,10 +686,6 @@ namespace GarviLix._0._0._0.Forms
                                     string TimehHead1 = Convert.ToString(otherShorttime.Rows[ot]["TimeHeading"].ToString());
                                     int TimeHeadAmt1 = Convert.ToInt32(otherShorttime.Rows[ot]["TimeAmount"].ToString());
                                     ShortTimeAmount = ShortTimeAmount + TimeHeadAmt1;
-                                    // On this path each short-time amount is also taken off
-                                    // TotalBasic, besides being summed into ShortTimeAmount. The
-                                    // first-run path only sums it.
-                                    TotalBasic = TotalBasic - TimeHeadAmt1;
 
                                 }
                             }
@@ -1719,6 +1716,25 @@ namespace GarviLix._0._0._0.Forms
                         lblmsg.Text = "Payroll Processed Successfully";
 
                     }
+                    else
+                    {
+                        // Without attendance the month keeps its old rows.
+                        tr.Rollback();
+                        conn.Close();
+                        lblmsg.Visible = true;
+                        lblmsg.Text = "Please Update the Attendance";
+                    }
+                    }
+                    catch
+                    {
+                        // A failure part-way rolls back what is not committed (disposing a
+                        // committed transaction does nothing), so the month keeps its old rows;
+                        // the counters start again from zero on the next run.
+                        tr.Dispose();
+                        conn.Close();
+                        count = 0; HalfDayCount = 0; OvertTimeAmount = 0; ShortTimeAmount = 0; TotalOtherEarning = 0; TotalOtherDed = 0;
+                        throw;
+                    }
                 }
                 else if (confirmResult == DialogResult.No)
                 {
@@ -1746,7 +1762,7 @@ namespace GarviLix._0._0._0.Forms
 
                     }
                     DataTable dtbl = new DataTable();
-                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and AttendenceLeaveYear=@Year", sqlite_conn);
+                    adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and AttendenceLeaveYear=@Year", sqlite_conn);
                     adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
                     adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
                     adapt.Fill(dtbl);
@@ -1760,6 +1776,8 @@ namespace GarviLix._0._0._0.Forms
                         cmd.Connection = conn;
                         SQLiteTransaction tr = conn.BeginTransaction();
                         cmd.Transaction = tr;
+                        try
+                        {
                         for (int i = 0; i < dtbl.Rows.Count; i++)
                         {
                             int countEmp = Convert.ToInt32(dtbl.Rows[i]["AddEmpId"].ToString());
@@ -3206,6 +3224,15 @@ namespace GarviLix._0._0._0.Forms
                         circularProgressBar1.Visible = false;
                         lblmsg.Visible = true;
                         lblmsg.Text = "Payroll Processed Successfully";
+                        }
+                        catch
+                        {
+                            // As in the reprocess path: nothing of a failed run is kept.
+                            tr.Dispose();
+                            conn.Close();
+                            count = 0; HalfDayCount = 0; OvertTimeAmount = 0; ShortTimeAmount = 0; TotalOtherEarning = 0; TotalOtherDed = 0;
+                            throw;
+                        }
 
                     }
                     else
