@@ -79,6 +79,7 @@ namespace Payroll.Tests
             int days = System.DateTime.DaysInMonth(month.Year, month.Month);
             SaveMonth(month.Year, month.Month);
             Db.Exec("insert into SalarySheetTemplete (SalaryDeatilsEmpCode, SalaryDetailsEmpName, Month, Year, SalaryDetilsEarning1, SalaryDetailsGross, SalayDetailsNet, FinancialYear) values (1, 'Asha', @p0, @p1, 20000, 28000, 28000, '2026-2027')", month.ToString("MMMM"), month.Year);
+            Db.Exec("insert into SalarySheetTemplete (SalaryDeatilsEmpCode, SalaryDetailsEmpName, Month, Year, SalaryDetilsEarning1, SalaryDetailsGross, SalayDetailsNet, FinancialYear) values (1, 'Asha', @p0, @p1, 18000, 25000, 25000, '2025-2026')", month.ToString("MMMM"), month.Year - 1);
             Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Staff', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
 
             Db.Exec("insert into OtherEaringDedction (EmployeeId, Month, Year, TimeHeading, TimeAmount) values ('1', @p0, @p1, 'OverTime', 500)", month.ToString("MMMM"), month.Year.ToString());
@@ -94,7 +95,9 @@ namespace Payroll.Tests
             var att = Db.Rows("select * from MarkAttendenceLeaveTypeOne").Rows.Cast<DataRow>().Single();
             Assert.Equal("Absent", att["AttendanceLeaveAttendanceDay2"]);
             Assert.Equal(1.0, att["TotalAbsent"]);
-            var sal = Db.Rows("select * from SalarySheetTemplete").Rows.Cast<DataRow>().Single();
+            // The same month of the year before keeps its row.
+            Assert.Equal(18000.0, Db.Rows("select SalaryDetilsEarning1 from SalarySheetTemplete where Year = @p0", month.Year - 1).Rows.Cast<DataRow>().Single()[0]);
+            var sal = Db.Rows("select * from SalarySheetTemplete where Year = @p0", month.Year).Rows.Cast<DataRow>().Single();
             double basic = System.Math.Round(20000.0 / days * (days - 1)), hra = System.Math.Round(8000.0 / days * (days - 1));
             Assert.Equal(basic, sal["SalaryDetilsEarning1"]);
             Assert.Equal(hra, sal["SalaryDetilsEarning2"]);
@@ -127,6 +130,43 @@ namespace Payroll.Tests
             Assert.Equal(7.0, Db.Rows("select AddEmpLeave1Amount from AddEmployee").Rows[0][0]);
             var grid = (DataTable)Ui.Get<DataGridView>(form, "dataGridView2").DataSource;
             Assert.Equal("7", grid.Rows[0]["Balance"]);
+        }
+
+        /// <summary>Gives the month's first working days the codes in turn; returns those days.</summary>
+        static int[] Mark(Form form, params string[] codes)
+        {
+            var days = Enumerable.Range(1, 31).Where(d => Day(form, d).Visible && Day(form, d).Text == "P").Take(codes.Length).ToArray();
+            for (int i = 0; i < days.Length; i++)
+                Day(form, days[i]).Text = codes[i];
+            return days;
+        }
+
+        static object[] Balances()
+        {
+            return Db.Rows("select CountOfClosingBal1, CountOfClosingBal2, CountOfClosingBal3, CountOfClosingBal6 from EmplLeaveCalculation").Rows.Cast<DataRow>().Single().ItemArray;
+        }
+
+        [Fact]
+        public void UpdatingAMonthAgainMovesTheLeaveBalancesByTheChangeOnly()
+        {
+            var month = System.DateTime.Now.AddMonths(-1);
+            SaveMonth(month.Year, month.Month);
+            var form = Open("1", month.Year, month.Month);
+            var days = Mark(form, "CL", "CL", "CL", "CLH", "SL", "SL", "SL", "PL", "PL", "HW", "HW", "HW", "CO");
+            Ui.Click(form, "button2");
+            // CL 5 - 3 - 0.5, SL 3 - 3, PL 2 - 2, and the HW/CO balance 0 + 3 - 1.
+            Assert.Equal(new object[] { 1.5, 0.0, 0.0, 2.0 }, Balances());
+
+            Ui.Click(form, "button2");
+            Assert.Equal(new object[] { 1.5, 0.0, 0.0, 2.0 }, Balances());
+
+            // Two CL, two SL and one PL day fewer come back to the balances; one CO day more
+            // comes off.
+            foreach (int i in new[] { 1, 2, 5, 6, 8 })
+                Day(form, days[i]).Text = "P";
+            Mark(form, "CO");
+            Ui.Click(form, "button2");
+            Assert.Equal(new object[] { 3.5, 2.0, 1.0, 1.0 }, Balances());
         }
 
         [Fact]

@@ -168,19 +168,20 @@ namespace GarviLix._0._0._0
                         CreditedLeaveType6Closing = Convert.ToDouble(dtempcheck.Rows[0]["CountOfClosingBal6"]);
 
                         // These are the previous counts, read back from what the last run wrote:
-                        // Leave1 holds CL, Leave2 SL, Leave3 PL and Leave6 CO. The differing local
-                        // names are the ones the comparisons below rely on.
+                        // Leave1 holds CL, Leave2 SL, Leave3 PL, Leave5 HW and Leave6 CO. The
+                        // differing local names are the ones the comparisons below rely on.
                         LeaveType8Count = Convert.ToDouble(dtempcheck.Rows[0]["Leave1CountOfThatMonth"]);
                         LeaveType3Count = Convert.ToDouble(dtempcheck.Rows[0]["Leave2CountOfThatMonth"]);
                         LeaveType4Count = Convert.ToDouble(dtempcheck.Rows[0]["Leave3CountOfThatMonth"]);
                         LeaveType7Count = Convert.ToDouble(dtempcheck.Rows[0]["Leave6CountOfThatMonth"]);
+                        double SavedHWCount = Convert.ToDouble(dtempcheck.Rows[0]["Leave5CountOfThatMonth"]);
 
-                        // As this branch writes them, these two columns hold the combined totals,
-                        // not the half-day counts alone. They store CL plus half the CLH days, and
-                        // SL plus half the SLH days. For example, 2 CL and 3 CLH days are saved as
-                        // 3.5.
-                        LeaveType5Count = Convert.ToDouble(dtempcheck.Rows[0]["LeaveCLHCountOfThatMonth"]);
-                        LeaveType6Count = Convert.ToDouble(dtempcheck.Rows[0]["LeaveSLHCountOfThatMonth"]);
+                        // As both branches write them, these two columns hold the combined totals:
+                        // CL plus half the CLH days, and SL plus half the SLH days. For example, 2
+                        // CL and 3 CLH days are saved as 3.5. Less the saved full days, they give
+                        // the saved halved half-day counts (1.5 in the example).
+                        LeaveType5Count = Convert.ToDouble(dtempcheck.Rows[0]["LeaveCLHCountOfThatMonth"]) - LeaveType8Count;
+                        LeaveType6Count = Convert.ToDouble(dtempcheck.Rows[0]["LeaveSLHCountOfThatMonth"]) - LeaveType3Count;
 
                         // If there is no attendance row for the month, every current count stays
                         // 0. The steps below then treat the month as having no leave codes.
@@ -1103,7 +1104,7 @@ namespace GarviLix._0._0._0
                         CreditedLeaveType5 = CreditedLeaveType5Closing;
                         CreditedLeaveType6 = CreditedLeaveType6Closing;
 
-                        // T1C and T2C are the previous run's casual and sick totals as saved. T3C
+                        // T1C and T2C are the previous run's casual and sick totals. T3C
                         // and T4C are this run's totals including halved half days. They are saved
                         // for the next run to compare against.
                         double T1C = LeaveType8Count + LeaveType5Count;
@@ -1147,16 +1148,16 @@ namespace GarviLix._0._0._0
                                     else
                                     {
                                         // With fewer CL codes than saved but more than none, the
-                                        // current count is added. For example, saved 3, now 1,
-                                        // balance 5 gives 6.
-                                        A1 = CL;
+                                        // drop is added back. For example, saved 3, now 1,
+                                        // balance 5 gives 7.
+                                        A1 = LeaveType8Count - CL;
                                         CreditedLeaveType1Pre = CreditedLeaveType1Closing + A1;
                                         CreditedLeaveType1Closing = CreditedLeaveType1Pre;
                                     }
                                 }
                             }
-                            // Half-day casual step. It compares the saved combined total (full
-                            // days plus halved half days) with this run's halved CLH count. It
+                            // Half-day casual step. It compares the saved halved CLH count with
+                            // this run's halved CLH count. It
                             // assigns only CreditedLeaveType1Pre and never
                             // CreditedLeaveType1Closing. Whatever it adds or removes therefore
                             // reaches CountOfClosingBal1 and AddEmpLeave1Amount, but not
@@ -1167,8 +1168,8 @@ namespace GarviLix._0._0._0
                             }else
                             {
                                 double A2 = 0;
-                                // With no CLH codes now, the saved combined total is added. For
-                                // example, saved 2.5 with balance 5 gives 7.5.
+                                // With no CLH codes now, the saved halved count is added. For
+                                // example, saved 1.5 with balance 5 gives 6.5.
                                 if (CLH == 0)
                                 {
                                     A2 = LeaveType5Count + CLH;
@@ -1186,9 +1187,9 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        // Otherwise the current halved CLH count is added. For
-                                        // example, saved 3.5, now 1, balance 5 gives 6.
-                                        A2 = CLH;
+                                        // Otherwise the drop is added back. For example, saved
+                                        // 1.5, now 1, balance 5 gives 5.5.
+                                        A2 = LeaveType5Count - CLH;
                                         CreditedLeaveType1Pre = CreditedLeaveType1Closing + A2;
                                     }
                                 }
@@ -1205,7 +1206,7 @@ namespace GarviLix._0._0._0
 
                         // Sick leave follows the same two steps as casual leave. SLP is compared
                         // against the saved SL count, and the halved SLH count against the saved
-                        // combined sick total.
+                        // halved SLH count.
                         if (T2C > 0)
                         {
                             if (LeaveType3Count == SLP)
@@ -1235,9 +1236,9 @@ namespace GarviLix._0._0._0
                                     else
                                     {
                                         // With fewer SL codes than saved but more than none, the
-                                        // current count is added. For example, saved 3, now 1,
-                                        // balance 8 gives 9.
-                                        A1 = SLP;
+                                        // drop is added back. For example, saved 3, now 1,
+                                        // balance 8 gives 10.
+                                        A1 = LeaveType3Count - SLP;
                                         CreditedLeaveType2Pre = CreditedLeaveType2Closing + A1;
                                         CreditedLeaveType2Closing = CreditedLeaveType2Pre;
                                     }
@@ -1266,7 +1267,7 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        A2 = SLH;
+                                        A2 = LeaveType6Count - SLH;
                                         CreditedLeaveType2Pre = CreditedLeaveType2Closing + A2;
                                     }
                                 }
@@ -1290,9 +1291,9 @@ namespace GarviLix._0._0._0
                                 CreditedLeaveType3Pre = CreditedLeaveType3Closing;
                             }else
                             {
-                                // For example, saved 3, now 1, balance 8 gives 8 minus 2, which is
-                                // 6.
-                                double A3 = LeaveType4Count - PLP;
+                                // For example, saved 3, now 1, balance 8 gives 8 plus 2, which is
+                                // 10.
+                                double A3 = PLP - LeaveType4Count;
                                 CreditedLeaveType3Pre = CreditedLeaveType3Closing - A3;
                             }
                         }
@@ -1307,10 +1308,11 @@ namespace GarviLix._0._0._0
                         CreditedLeaveType4Pre = CreditedLeaveType4Closing;
                         CreditedLeaveType5Pre = CreditedLeaveType5Closing;
                         // The type 6 balance rises with HW days and falls with CO days.
-                        // LeaveType7Count is the CO count saved by the previous run.
-                        if (LeaveType7Count > 0)
+                        // LeaveType7Count and SavedHWCount are the CO and HW counts saved by the
+                        // previous run, which the saved balance already holds.
+                        if (LeaveType7Count > 0 || SavedHWCount > 0)
                         {
-                            if (LeaveType1Count == LeaveType7Count)
+                            if (LeaveType1Count == SavedHWCount)
                             {
                                 if (LeaveType2Count == LeaveType7Count)
                                 {
@@ -1318,20 +1320,18 @@ namespace GarviLix._0._0._0
                                 }
                                 else
                                 {
-                                    // HW equals the saved CO count but CO has changed, so saved CO
-                                    // minus current CO plus HW comes off. For example, saved 2, CO
-                                    // 1, HW 2, balance 6 gives 3.
-                                    double A5 = LeaveType7Count - LeaveType2Count;
-                                    A5 = A5 + LeaveType1Count;
+                                    // HW is unchanged but CO has changed, so the rise in CO comes
+                                    // off. For example, saved CO 1, CO 2, balance 6 gives 5.
+                                    double A5 = LeaveType2Count - LeaveType7Count;
                                     CreditedLeaveType6Pre = CreditedLeaveType6Closing - A5;
                                 }
                             }else
                             {
-                                // When HW differs from the saved CO count, the balance is
-                                // recomputed as balance minus CO plus HW. For example, 4 minus 1
-                                // plus 2 gives 5.
-                                double A4 = CreditedLeaveType6Closing - LeaveType2Count;
-                                A4 = A4 + LeaveType1Count;
+                                // When HW has changed, the balance moves by the change in HW less
+                                // the change in CO. For example, saved HW 1 and CO 1, now HW 2
+                                // and CO 1, balance 4 gives 5.
+                                double A4 = CreditedLeaveType6Closing - (LeaveType2Count - LeaveType7Count);
+                                A4 = A4 + (LeaveType1Count - SavedHWCount);
                                 CreditedLeaveType6Pre = A4;
                             }
                         }
@@ -1358,14 +1358,14 @@ namespace GarviLix._0._0._0
                         updateCommand.Parameters.AddWithValue("@CountOfClosingBal6", CreditedLeaveType6Pre);
 
                         // The column meaning must stay fixed: Leave1 is CL, Leave2 is SL, Leave3
-                        // is PL and Leave6 is CO. The previous-count reads at the top of this
-                        // branch read them back in exactly that order. Leave4 and Leave5 are
+                        // is PL, Leave5 is HW and Leave6 is CO. The previous-count reads at the
+                        // top of this branch read them back in exactly that order. Leave4 is
                         // always stored as 0.
                         updateCommand.Parameters.AddWithValue("@Leave1CountOfThatMonth", CL);
                         updateCommand.Parameters.AddWithValue("@Leave2CountOfThatMonth", SLP);
                         updateCommand.Parameters.AddWithValue("@Leave3CountOfThatMonth", PLP);
                         updateCommand.Parameters.AddWithValue("@Leave4CountOfThatMonth", 0);
-                        updateCommand.Parameters.AddWithValue("@Leave5CountOfThatMonth", 0);
+                        updateCommand.Parameters.AddWithValue("@Leave5CountOfThatMonth", LeaveType1Count);
                         updateCommand.Parameters.AddWithValue("@Leave6CountOfThatMonth", LeaveType2Count);
                         updateCommand.Parameters.AddWithValue("@leavesCredetedType1", leavesCredetedType1);
                         updateCommand.Parameters.AddWithValue("@leavesCredetedType2", leavesCredetedType2);
@@ -2570,11 +2570,9 @@ namespace GarviLix._0._0._0
                         double T1 = LeaveTypeCount1 + CLP;
                         double T2 = LeaveTypeCount3 + SLP;
 
-                        // This writes the same month row as the credit-row branch. It does not set
-                        // LeaveCLHCountOfThatMonth or LeaveSLHCountOfThatMonth, so those columns
-                        // keep whatever they held before. A later run of the credit-row branch
-                        // reads them as the saved combined totals.
-                        SQLiteCommand updateCommand = new SQLiteCommand("Update   EmplLeaveCalculation  Set  CountOfClosingBal1=@CountOfClosingBal1,CountOfClosingBal2=@CountOfClosingBal2,CountOfClosingBal3=@CountOfClosingBal3,CountOfClosingBal4=@CountOfClosingBal4,CountOfClosingBal5=@CountOfClosingBal5,CountOfClosingBal6=@CountOfClosingBal6,Leave1CountOfThatMonth=@Leave1CountOfThatMonth,Leave2CountOfThatMonth=@Leave2CountOfThatMonth,Leave3CountOfThatMonth=@Leave3CountOfThatMonth,Leave4CountOfThatMonth=@Leave4CountOfThatMonth,Leave5CountOfThatMonth=@Leave5CountOfThatMonth,Leave6CountOfThatMonth=@Leave6CountOfThatMonth,leavesCredetedType1=@leavesCredetedType1,leavesCredetedType2=@leavesCredetedType2,leavesCredetedType3=@leavesCredetedType3,leavesCredetedType4=@leavesCredetedType4,leavesCredetedType5=@leavesCredetedType5,leavesCredetedType6=@leavesCredetedType6,CountOfOpBal1=@CountOfOpBal1,CountOfOpBal2=@CountOfOpBal2,CountOfOpBal3=@CountOfOpBal3,CountOfOpBal4=@CountOfOpBal4,CountOfOpBal5=@CountOfOpBal5,CountOfOpBal6=@CountOfOpBal6 where EmpId=@EmpId and Month=@Month and Year=@Year", sqlite_conn);
+                        // This writes the same month row as the credit-row branch, including the
+                        // combined totals that a later run of the credit-row branch reads back.
+                        SQLiteCommand updateCommand = new SQLiteCommand("Update   EmplLeaveCalculation  Set  CountOfClosingBal1=@CountOfClosingBal1,CountOfClosingBal2=@CountOfClosingBal2,CountOfClosingBal3=@CountOfClosingBal3,CountOfClosingBal4=@CountOfClosingBal4,CountOfClosingBal5=@CountOfClosingBal5,CountOfClosingBal6=@CountOfClosingBal6,Leave1CountOfThatMonth=@Leave1CountOfThatMonth,Leave2CountOfThatMonth=@Leave2CountOfThatMonth,Leave3CountOfThatMonth=@Leave3CountOfThatMonth,Leave4CountOfThatMonth=@Leave4CountOfThatMonth,Leave5CountOfThatMonth=@Leave5CountOfThatMonth,Leave6CountOfThatMonth=@Leave6CountOfThatMonth,leavesCredetedType1=@leavesCredetedType1,leavesCredetedType2=@leavesCredetedType2,leavesCredetedType3=@leavesCredetedType3,leavesCredetedType4=@leavesCredetedType4,leavesCredetedType5=@leavesCredetedType5,leavesCredetedType6=@leavesCredetedType6,CountOfOpBal1=@CountOfOpBal1,CountOfOpBal2=@CountOfOpBal2,CountOfOpBal3=@CountOfOpBal3,CountOfOpBal4=@CountOfOpBal4,CountOfOpBal5=@CountOfOpBal5,CountOfOpBal6=@CountOfOpBal6,LeaveCLHCountOfThatMonth=@LeaveCLHCountOfThatMonth,LeaveSLHCountOfThatMonth=@LeaveSLHCountOfThatMonth where EmpId=@EmpId and Month=@Month and Year=@Year", sqlite_conn);
                         updateCommand.CommandType = CommandType.Text;
                         updateCommand.Parameters.AddWithValue("@Id", null);
                         updateCommand.Parameters.AddWithValue("@CountOfClosingBal1", CreditedLeaveType1Pre);
@@ -2591,7 +2589,7 @@ namespace GarviLix._0._0._0
                         updateCommand.Parameters.AddWithValue("@Leave2CountOfThatMonth", LeaveTypeCount3);
                         updateCommand.Parameters.AddWithValue("@Leave3CountOfThatMonth", LeaveTypeCount2);
                         updateCommand.Parameters.AddWithValue("@Leave4CountOfThatMonth", 0);
-                        updateCommand.Parameters.AddWithValue("@Leave5CountOfThatMonth", 0);
+                        updateCommand.Parameters.AddWithValue("@Leave5CountOfThatMonth", LeaveTypeCount4);
                         updateCommand.Parameters.AddWithValue("@Leave6CountOfThatMonth", LeaveTypeCount6);
                         updateCommand.Parameters.AddWithValue("@leavesCredetedType1", LeavesCredetedType1);
                         updateCommand.Parameters.AddWithValue("@leavesCredetedType2", LeavesCredetedType2);

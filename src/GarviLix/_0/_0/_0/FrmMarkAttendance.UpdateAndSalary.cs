@@ -180,10 +180,9 @@ namespace GarviLix._0._0._0
 
 
             DataTable dt = new DataTable();
-            // SalaryStructure is joined with no ON condition, so every employee row pairs with
-            // every structure row and only Rows[0] is used; with several structure rows the one
-            // picked depends on row order. The filter uses both month and year.
-            adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss  where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
+            // The salary structure is the one of the employee's category. The filter uses both
+            // month and year.
+            adapt = new SQLiteDataAdapter("select ad.*,md.*,ss.* from AddEmployee ad inner join MarkAttendenceLeaveTypeOne md on ad.AddEmpId=md.AttendenceLeaveEmpId inner join SalaryStructure ss on ss.SalaryStructureEmpCat=ad.AddEmpCatagory where md.AttendanceLeaveMonth=@Month and md.AttendenceLeaveYear=@Year and md.AttendenceLeaveEmpId= @EmpId ", sqlite_conn);
             adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBoxMonth.Text);
             adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBoxYear.Text);
             adapt.SelectCommand.Parameters.AddWithValue("@EmpId", TxtBoxEmpIdAttendence.Text);
@@ -1466,8 +1465,8 @@ namespace GarviLix._0._0._0
 
 
 
-                // Overwrites the existing salary row for the employee code and month; a missing
-                // row is not inserted, and the year is set but is not part of the match.
+                // Overwrites the existing salary row for the employee code, month and year; a
+                // missing row is not inserted.
                 // TotalDedction is assigned twice with the same parameter.
                 SQLiteCommand SalaryDetails = new SQLiteCommand("Update SalarySheetTemplete set SalaryDetilsEarning1=@SalaryDetilsEarning1," +
                     "SalaryDetilsEarning2=@SalaryDetilsEarning2,SalaryDetilsEarning3=@SalaryDetilsEarning3,SalaryDetilsEarning4=@SalaryDetilsEarning4,SalaryDetilsEarning5=@SalaryDetilsEarning5" +
@@ -1478,7 +1477,7 @@ namespace GarviLix._0._0._0
                      ",SalaryDetailsDedction7=@SalaryDetailsDedction7,SalaryDetailsDedction8=@SalaryDetailsDedction8,SalaryDetailsDedction9=@SalaryDetailsDedction9,SalaryDetailsDedction10=@SalaryDetailsDedction10,SalaryDetailsBesic=@SalaryDetailsBesic,SalaryDetailsGross=@SalaryDetailsGross,SalayDetailsNet=@SalayDetailsNet,SalaryDetailsStaus=@SalaryDetailsStaus," +
                     "SalaryDetailsCreatedDate=@SalaryDetailsCreatedDate,TotalDedction=@TotalDedction,Month=@Month,Year=@Year,TotalDedction=@TotalDedction," +
                     "SalaryDetailsPfEmpler=@SalaryDetailsPfEmpler,SalaryDetailsEsicEmpler=@SalaryDetailsEsicEmpler,SalaryDetailsTotalEsic=@SalaryDetailsTotalEsic,SalaryDetailsTotalPf=@SalaryDetailsTotalPf,SalaryDetailsEDLISalry=@SalaryDetailsEDLISalry,SalaryDetailsPensionFund=@SalaryDetailsPensionFund,SalaryDetailsEmpSharePF=@SalaryDetailsEmpSharePF,Status=@Status,SalaryDeatilsEmpWalfare=@SalaryDeatilsEmpWalfare,SalaryDetailsStartDate=@SalaryDetailsStartDate,SalaryDetailsEndDate=@SalaryDetailsEndDate,SalaryDetilsTotalWorkingdays=@SalaryDetilsTotalWorkingdays,SalaryDetailsOtherEarning=@SalaryDetailsOtherEarning,SalaryDetailsOtherDeduction=@SalaryDetailsOtherDeduction,"
-                   + " SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCode and Month=@Month", sqlite_conn);
+                   + " SalaryDetilsPFSalary=@SalaryDetilsPFSalary,SalaryDetilsESICSalary=@SalaryDetilsESICSalary where  SalaryDeatilsEmpCode=@EmpCode and Month=@Month and Year=@Year", sqlite_conn);
                 SalaryDetails.CommandType = CommandType.Text;
                 SalaryDetails.Parameters.AddWithValue("@EmpCode", empId.ToString());
                 // Parameters not named in the SQL, such as @Id and @SalaryDetailsEmpName, are
