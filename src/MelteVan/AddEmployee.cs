@@ -18,21 +18,14 @@ namespace MelteVan
 		public string AddEmpJoiningDate { get; set; }
 		public string AddEmpDept { get; set; }
 		public string AddEmpDesignation { get; set; }
-		/// <summary>
-		/// An int tops out at 2,147,483,647, so any number with ten or more digits, such as
-		/// 9876543210, cannot be stored here.
-		/// </summary>
-		public int AddEmpMobile { get; set; }
-		public int AddEmpAltNo { get; set; }
+		public long AddEmpMobile { get; set; }
+		public long AddEmpAltNo { get; set; }
 		public string AddEmpBranch { get; set; }
 		public string AddEmpEmailAdd { get; set; }
 		public string AddEmpBloodGroup { get; set; }
 		public string AddEmpDisablity { get; set; }
 		public string AddEmpPan { get; set; }
-		/// <summary>
-		/// An int holds at most ten digits, so any longer number cannot be assigned here.
-		/// </summary>
-		public int AddEmpAadhar { get; set; }
+		public long AddEmpAadhar { get; set; }
 		public int AddEmpSal1Amount { get; set; }
 		public int AddEmpSal2Amount { get; set; }
 		public int AddEmpSal3Amount { get; set; }
@@ -88,13 +81,10 @@ namespace MelteVan
 		public int Status { get; set; }
 		public string AddEmpBankName { get; set; }
 		public string AddEmpBranchName { get; set; }
-		/// <summary>
-		/// Limited to the int range, so any account number above 2,147,483,647 cannot be assigned.
-		/// </summary>
-		public int AddEmpAcNumber { get; set; }
+		public long AddEmpAcNumber { get; set; }
 		public string AddEmpIfscNo { get; set; }
 		public int AddEmpPfNo { get; set; }
-		public int AddEmpNoUnNo { get; set; }
+		public long AddEmpNoUnNo { get; set; }
 		public double AddEmpEsicNo { get; set; }
 		public string AddEmpPaymentMode { get; set; }
 		public int AddEmpLeave6Amount { get; set; }
