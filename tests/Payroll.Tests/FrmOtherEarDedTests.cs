@@ -136,6 +136,7 @@ namespace Payroll.Tests
             Ui.Get<DataGridView>(form, "DataGridViewDed").Rows[0].Cells["Select Rows to be deleted"].Value = true;
             Ui.Answering(() => Ui.Click(form, "button3"));
             Assert.Equal(0, Db.Rows("select * from OtherEaringDedction where EmpEarningDedType = 'Deduction'").Rows.Count);
+            Assert.Equal(0.0, Salary()["SalaryDetailsOtherDeduction"]);
         }
 
         [Fact]

@@ -86,6 +86,27 @@ namespace GarviLix._0._0._0.Forms
                     }
 
                 }
+                DataGridViewRow Dldelete1 = new DataGridViewRow();
+                // Checked deduction rows are removed the same way as earnings, before the salary
+                // is recalculated, so the saved pay leaves them out.
+                for (int i = 0; i < DataGridViewDed.Rows.Count; i++)
+                {
+                    Dldelete1 = DataGridViewDed.Rows[i];
+                    if (Convert.ToBoolean(Dldelete1.Cells["Select Rows to be deleted"].Value) == true)
+                    {
+                        Int16 DId1 = Convert.ToInt16(Dldelete1.Cells["Id"].Value);
+                        DeleteRowFromGrid(DId1);
+                        foreach (DataGridViewCell cell in DataGridViewDed.SelectedCells)
+                        {
+                            if (cell.Selected)
+                                DataGridViewDed.Rows.RemoveAt(cell.RowIndex);
+                        }
+                        DataGridViewDed.Refresh();
+                        EaringsEmp();
+                        DedctionEmp();
+
+                    }
+                }
 
 
 
@@ -1191,28 +1212,6 @@ namespace GarviLix._0._0._0.Forms
 
                 lblMsg.Visible = true;
                 lblMsg.Text = "Deleted Successfully";
-                DataGridViewRow Dldelete1 = new DataGridViewRow();
-                // Checked deduction rows are removed the same way as earnings. This happens after
-                // the salary was already recalculated, so these removals are not reflected in the
-                // saved pay.
-                for (int i = 0; i < DataGridViewDed.Rows.Count; i++)
-                {
-                    Dldelete1 = DataGridViewDed.Rows[i];
-                    if (Convert.ToBoolean(Dldelete1.Cells["Select Rows to be deleted"].Value) == true)
-                    {
-                        Int16 DId1 = Convert.ToInt16(Dldelete1.Cells["Id"].Value);
-                        DeleteRowFromGrid(DId1);
-                        foreach (DataGridViewCell cell in DataGridViewDed.SelectedCells)
-                        {
-                            if (cell.Selected)
-                                DataGridViewDed.Rows.RemoveAt(cell.RowIndex);
-                        }
-                        DataGridViewDed.Refresh();
-                        EaringsEmp();
-                        DedctionEmp();
-
-                    }
-                }
                 DataGridViewDed.Refresh();
                 lblMsg.Visible = true;
                 lblMsg.Text = "Deleted Successfully";
