@@ -146,10 +146,19 @@ namespace Payroll.Tests
             return Db.Rows("select CountOfClosingBal1, CountOfClosingBal2, CountOfClosingBal3, CountOfClosingBal6 from EmplLeaveCalculation").Rows.Cast<DataRow>().Single().ItemArray;
         }
 
-        [Fact]
-        public void UpdatingAMonthAgainMovesTheLeaveBalancesByTheChangeOnly()
+        /// <summary>
+        /// With the employee's own credit row (written on the first save), or with only the month
+        /// row that the credit for all employees writes when the employee has no credit row.
+        /// </summary>
+        [Theory, InlineData(false), InlineData(true)]
+        public void UpdatingAMonthAgainMovesTheLeaveBalancesByTheChangeOnly(bool creditedForAllEmployees)
         {
             var month = System.DateTime.Now.AddMonths(-1);
+            if (creditedForAllEmployees)
+                Db.Exec("insert into EmplLeaveCalculation (EmpId, EmpName, Month, Year, CountOfClosingBal1, CountOfClosingBal2, CountOfClosingBal3, CountOfClosingBal4, CountOfClosingBal5, CountOfClosingBal6," +
+                    " Leave1CountOfThatMonth, Leave2CountOfThatMonth, Leave3CountOfThatMonth, Leave4CountOfThatMonth, Leave5CountOfThatMonth, Leave6CountOfThatMonth," +
+                    " CountOfOpBal1, CountOfOpBal2, CountOfOpBal3, CountOfOpBal4, CountOfOpBal5, CountOfOpBal6, LeaveCLHCountOfThatMonth, LeaveSLHCountOfThatMonth)" +
+                    " values (1, 'Asha', @p0, @p1, 5, 3, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 3, 2, 0, 0, 0, 0, 0)", month.ToString("MMMM"), month.Year.ToString());
             SaveMonth(month.Year, month.Month);
             var form = Open("1", month.Year, month.Month);
             var days = Mark(form, "CL", "CL", "CL", "CLH", "SL", "SL", "SL", "PL", "PL", "HW", "HW", "HW", "CO");

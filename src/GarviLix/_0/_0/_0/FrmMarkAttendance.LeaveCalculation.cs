@@ -27,8 +27,8 @@ namespace GarviLix._0._0._0
                     CreditedLeaveType4Opening = 0, CreditedLeaveType5Opening = 0, CreditedLeaveType6Opening = 0;
             // Meaning in the credit-row branch. LeaveType8Count, LeaveType3Count, LeaveType4Count
             // and LeaveType7Count are the CL, SL, PL and CO counts saved by the previous run for
-            // this month. LeaveType5Count and LeaveType6Count are the saved combined casual and
-            // sick totals. CL, SLP, PLP, CLH and SLH are this run's counts of the CL, SL, PL, CLH
+            // this month. LeaveType5Count and LeaveType6Count are the saved halved CLH and SLH
+            // counts. CL, SLP, PLP, CLH and SLH are this run's counts of the CL, SL, PL, CLH
             // and SLH codes. LeaveType1Count counts HW and LeaveType2Count counts CO.
             double CreditedLeaveType1Closing = 0, CreditedLeaveType2Closing = 0, CreditedLeaveType3Closing = 0,
                     CreditedLeaveType4Closing = 0, CreditedLeaveType5Closing = 0, CreditedLeaveType6Closing = 0,
@@ -91,7 +91,7 @@ namespace GarviLix._0._0._0
                     adapt.Fill(leaveCredit);
                     // With a credit row for the month, balances are adjusted against the counts
                     // saved by the last run. Without one, the other branch starts from the
-                    // employee's current amounts and deducts this month's leave in full.
+                    // employee's current amounts and adjusts them the same way.
                     if (leaveCredit != null && leaveCredit.Rows.Count > 0)
                     {
 
@@ -1337,8 +1337,8 @@ namespace GarviLix._0._0._0
                         }
                         else
                         {
-                            // With no saved CO count, the same rule applies: 4 minus 1 plus 2
-                            // gives 5.
+                            // With no saved CO or HW count, all of this month's CO days come off
+                            // and its HW days are added: 4 minus 1 plus 2 gives 5.
                             double A4 = CreditedLeaveType6Closing - LeaveType2Count;
                             A4 = A4 + LeaveType1Count;
                             CreditedLeaveType6Pre = A4;
@@ -1457,24 +1457,31 @@ namespace GarviLix._0._0._0
                         string LeavesCredetedType5 = Convert.ToString(dtcheck.Rows[0]["AddEmpLeave5"]).ToString();
                         string LeavesCredetedType6 = Convert.ToString(dtcheck.Rows[0]["AddEmpLeave6"]).ToString();
                         // The starting amounts come from the employee row, which earlier runs may
-                        // have overwritten with fractional balances. Convert.ToInt32 rounds a
-                        // fractional numeric amount to the nearest whole number, halves to even,
-                        // so 6.5 starts as 6. A NULL amount throws InvalidCastException.
-                        double LeavesCredetedType1Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave1Amount"]);
-                        double LeavesCredetedType2Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave2Amount"]);
-                        double LeavesCredetedType3Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave3Amount"]);
+                        // have overwritten with fractional balances such as 6.5; they are kept as
+                        // they are.
+                        double LeavesCredetedType1Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave1Amount"]);
+                        double LeavesCredetedType2Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave2Amount"]);
+                        double LeavesCredetedType3Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave3Amount"]);
 
-                        double LeavesCredetedType4Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave4Amount"]);
-                        double LeavesCredetedType5Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave5Amount"]);
-                        double LeavesCredetedType6Amount = Convert.ToInt32(dtcheck.Rows[0]["AddEmpLeave6Amount"]);
-                        // The starting balances are the employee's current amounts, after the
-                        // rounding described above.
+                        double LeavesCredetedType4Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave4Amount"]);
+                        double LeavesCredetedType5Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave5Amount"]);
+                        double LeavesCredetedType6Amount = ParseLeaveAmount(dtcheck.Rows[0]["AddEmpLeave6Amount"]);
+                        // The starting balances are the employee's current amounts.
                         CreditedLeaveType1Closing = LeavesCredetedType1Amount;
                         CreditedLeaveType2Closing = LeavesCredetedType2Amount;
                         CreditedLeaveType3Closing = LeavesCredetedType3Amount;
                         CreditedLeaveType4Closing = LeavesCredetedType4Amount;
                         CreditedLeaveType5Closing = LeavesCredetedType5Amount;
                         CreditedLeaveType6Closing = LeavesCredetedType6Amount;
+                        // The counts saved by the previous run of this month, as the other branch
+                        // reads them; the amounts above already hold that run's changes.
+                        CPLP = Convert.ToDouble(dtempcheck.Rows[0]["Leave1CountOfThatMonth"]);
+                        SPLP = Convert.ToDouble(dtempcheck.Rows[0]["Leave2CountOfThatMonth"]);
+                        PPLP = Convert.ToDouble(dtempcheck.Rows[0]["Leave3CountOfThatMonth"]);
+                        LeaveTypeCount7 = Convert.ToDouble(dtempcheck.Rows[0]["Leave6CountOfThatMonth"]);
+                        double SavedHWCount = Convert.ToDouble(dtempcheck.Rows[0]["Leave5CountOfThatMonth"]);
+                        CLHP = Convert.ToDouble(dtempcheck.Rows[0]["LeaveCLHCountOfThatMonth"]) - CPLP;
+                        SLHP = Convert.ToDouble(dtempcheck.Rows[0]["LeaveSLHCountOfThatMonth"]) - SPLP;
 
                         // As in the other branch, a month with no attendance row leaves all counts
                         // at 0, and the balances pass through with no deductions.
@@ -2399,7 +2406,7 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        A1 = LeaveTypeCount1;
+                                        A1 = CPLP - LeaveTypeCount1;
                                         CreditedLeaveType1Pre = CreditedLeaveType1Closing + A1;
                                         CreditedLeaveType1Closing = CreditedLeaveType1Pre;
                                     }
@@ -2428,7 +2435,7 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        A2 = CLP;
+                                        A2 = CLHP - CLP;
                                         CreditedLeaveType1Pre = CreditedLeaveType1Closing + A2;
                                     }
 
@@ -2469,7 +2476,7 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        A1 = LeaveTypeCount3;
+                                        A1 = SPLP - LeaveTypeCount3;
                                         CreditedLeaveType2Pre = CreditedLeaveType2Closing + A1;
                                         CreditedLeaveType2Closing = CreditedLeaveType2Pre;
                                     }
@@ -2498,7 +2505,7 @@ namespace GarviLix._0._0._0
                                     }
                                     else
                                     {
-                                        A2 = SLP;
+                                        A2 = SLHP - SLP;
                                         CreditedLeaveType2Pre = CreditedLeaveType2Closing + A2;
                                     }
 
@@ -2522,7 +2529,7 @@ namespace GarviLix._0._0._0
                             }
                             else
                             {
-                                double A3 = PPLP - LeaveTypeCount2;
+                                double A3 = LeaveTypeCount2 - PPLP;
                                 CreditedLeaveType3Pre = CreditedLeaveType3Closing - A3;
                             }
 
@@ -2537,9 +2544,10 @@ namespace GarviLix._0._0._0
                         // Types 4 and 5 pass through unchanged, as in the other branch.
                         CreditedLeaveType4Pre = CreditedLeaveType4Closing;
                         CreditedLeaveType5Pre = CreditedLeaveType5Closing;
-                        if (LeaveTypeCount7 > 0)
+                        // As in the other branch: with saved counts, the balance moves by the changes.
+                        if (LeaveTypeCount7 > 0 || SavedHWCount > 0)
                         {
-                            if (LeaveTypeCount4 == LeaveTypeCount7)
+                            if (LeaveTypeCount4 == SavedHWCount)
                             {
                                 if (LeaveTypeCount6 == LeaveTypeCount7)
                                 {
@@ -2547,15 +2555,14 @@ namespace GarviLix._0._0._0
                                 }
                                 else
                                 {
-                                    double A5 = LeaveTypeCount7 - LeaveTypeCount6;
-                                    A5 = A5 + LeaveTypeCount4;
+                                    double A5 = LeaveTypeCount6 - LeaveTypeCount7;
                                     CreditedLeaveType6Pre = CreditedLeaveType6Closing - A5;
                                 }
                             }
                             else
                             {
-                                double A4 = CreditedLeaveType6Closing - LeaveTypeCount6;
-                                A4 = A4 + LeaveTypeCount4;
+                                double A4 = CreditedLeaveType6Closing - (LeaveTypeCount6 - LeaveTypeCount7);
+                                A4 = A4 + (LeaveTypeCount4 - SavedHWCount);
                                 CreditedLeaveType6Pre = A4;
                             }
                         }else
