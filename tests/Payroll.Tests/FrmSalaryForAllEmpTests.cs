@@ -54,12 +54,15 @@ namespace Payroll.Tests
             Db.Exec("insert into SalaryStructure (SalaryStructureEmpCat, SalaryStructurePf, SalaryStructurePfEmp, SalaryStructurePfEmpler, SalaryStructureEsic, SalaryStructureEsicEmp, SalaryStructureEsicEmpler, SalaryStructurePT, SalaryStructureTDS) values ('Worker', 12, 12, 13, 0.75, 0.75, 3.25, 200, 0)");
             Attendance(1, "P", 31);
             Attendance(2, "Absent", 30);
+            // A deduction of March the year before is not charged in this March.
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year, EmpPf, EmpEsic, EmpTDS) values ('1', 'Deduction', 'Loan', 500, 'March', '2025', 'No', 'No', 'No')");
             Assert.Equal("Payroll Processed Successfully", Run().Last());
 
             var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
             Assert.Equal(new object[] { 1L, 2L }, sal.Select(r => r["SalaryDeatilsEmpCode"]).ToArray());
             Assert.Equal(new object[] { 20000.0, BasicLessADay }, sal.Select(r => r["SalaryDetilsEarning1"]).ToArray());
             Assert.Equal(new object[] { 28000.0, BasicLessADay + HraLessADay }, sal.Select(r => r["SalaryDetailsGross"]).ToArray());
+            Assert.Equal(new object[] { 0.0, 0.0 }, sal.Select(r => r["TotalDedction"]).ToArray());
             var ytd = Rows("YTDSdbt", "EmpCode");
             Assert.Equal(new object[] { 1L, 2L }, ytd.Select(r => r["EmpCode"]).ToArray());
             Assert.Equal(new object[] { 28000.0, BasicLessADay + HraLessADay }, ytd.Select(r => r["YTDGrossPay"]).ToArray());

@@ -2450,10 +2450,10 @@ namespace GarviLix._0._0._0.Forms
                             }
 
                             DataTable dt2 = new DataTable();
-                            // This query filters by month only, so rows for the same month in any
-                            // year are included.
-                            adapt = new SQLiteDataAdapter("select EmpPf, EmpEsic, EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and Month=@Month ", sqlite_conn);
+                            // The employee's rows of the chosen month and year.
+                            adapt = new SQLiteDataAdapter("select EmpPf, EmpEsic, EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and Month=@Month and Year=@Year ", sqlite_conn);
                             adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
+                            adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
                             adapt.Fill(dt2);
                             if (dt2 != null && dt2.Rows.Count > 0)
                             {
@@ -2577,9 +2577,10 @@ namespace GarviLix._0._0._0.Forms
 
                             int TotalTimeDedSeven = 0;
                             DataTable dt6 = new DataTable();
-                            // This query also filters by month only, with no year.
-                            adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount,EmpTDS from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and   Month=@Month and EmpEarningDedType='Deduction'", sqlite_conn);
+                            // The deduction rows of the chosen month and year.
+                            adapt = new SQLiteDataAdapter("select EarninDedHeading,EarningDedAmount,EmpTDS from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and   Month=@Month and EmpEarningDedType='Deduction' and Year=@Year", sqlite_conn);
                             adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
+                            adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
                             adapt.Fill(dt6);
                             if (dt6 != null && dt6.Rows.Count > 0)
                             {
