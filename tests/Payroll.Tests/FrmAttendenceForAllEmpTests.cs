@@ -79,6 +79,8 @@ namespace Payroll.Tests
         public void ImportingAMonthWritesEachEmployeesDaysAndCreditsTheirLeave()
         {
             TwoEmployees();
+            // Ravi's month carries a credit of one CL, which his balance keeps for the next month.
+            Db.Exec("insert into EmpLeaveCreadited (EmpId, Month, Year, LeaveType1, LeaveTypeValue1) values (2, 'March', '2026', 'CL', '1')");
             Assert.Equal(new[] { "Attendance Imported Successfully" }, Click("btnUpload"));
 
             var asha = Attendance(1);
@@ -92,7 +94,8 @@ namespace Payroll.Tests
             Assert.Equal(1.0, Attendance(2)["TotalWorkingDay"]);
 
             var leave = Db.Rows("select EmpId, CountOfOpBal1, CountOfClosingBal1, CountOfClosingBal2, CountOfClosingBal3 from EmplLeaveCalculation where Month = 'March' and Year = 2026 order by EmpId").Rows.Cast<DataRow>();
-            Assert.Equal(new[] { "1,5,5,3,2", "2,5,5,3,2" }, leave.Select(r => string.Join(",", r.ItemArray)).ToArray());
+            Assert.Equal(new[] { "1,5,5,3,2", "2,5,6,3,2" }, leave.Select(r => string.Join(",", r.ItemArray)).ToArray());
+            Assert.Equal(6.0, Db.Rows("select AddEmpLeave1Amount from AddEmployee where AddEmpId = 2").Rows[0][0]);
         }
 
         [Fact]

@@ -255,8 +255,7 @@ namespace GarviLix._0._0._0.Forms
                             LeaveType6 = Convert.ToString(dt.Rows[i]["AddEmpLeave6"]).ToString();
 
                             // The opening balance comes from the amounts held on the employee
-                            // record. This path does not write those amounts back, so AddEmployee
-                            // keeps the pre-credit figures.
+                            // record; the closing balance is written back to it below.
                             LeaveLockup1 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave1Amount"]);
                             LeaveLockup2 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave2Amount"]);
                             LeaveLockup3 = FrmMarkAttendance.ParseLeaveAmount(dt.Rows[i]["AddEmpLeave3Amount"]);
@@ -348,6 +347,18 @@ namespace GarviLix._0._0._0.Forms
                             sqlite_cmd.Parameters.AddWithValue("@LeaveSLHCountOfThatMonth", 0);
 
                             sqlite_cmd.ExecuteNonQuery();
+
+                            // As in the path without a credit, the employee keeps the closing
+                            // balance, so the next month starts from it.
+                            SQLiteCommand sqlite_cmdAddEmp = new SQLiteCommand("Update   AddEmployee  Set  AddEmpLeave1Amount=@AddEmpLeave1Amount,AddEmpLeave2Amount=@AddEmpLeave2Amount,AddEmpLeave3Amount=@AddEmpLeave3Amount,AddEmpLeave4Amount=@AddEmpLeave4Amount,AddEmpLeave5Amount=@AddEmpLeave5Amount,AddEmpLeave6Amount=@AddEmpLeave6Amount where AddEmpId=@AddEmpId", sqlite_conn2, myTrans);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave1Amount", LeaveType1CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave2Amount", LeaveType2CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave3Amount", LeaveType3CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave4Amount", LeaveType4CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave5Amount", LeaveType5CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpLeave6Amount", LeaveType6CB);
+                            sqlite_cmdAddEmp.Parameters.AddWithValue("@AddEmpId", EmpId);
+                            sqlite_cmdAddEmp.ExecuteNonQuery();
                             LeaveLockup1 = 0;
                             LeaveLockup2 = 0;
                             LeaveLockup3 = 0;
