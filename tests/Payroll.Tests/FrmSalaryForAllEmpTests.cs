@@ -22,17 +22,22 @@ namespace Payroll.Tests
             Ui.CloseAll();
         }
 
-        static void Attendance(int emp, string day1, int workingDays)
+        static void Attendance(int emp, string day1, int workingDays, string year = "2026")
         {
             Db.Exec("delete from MarkAttendenceLeaveTypeOne where AttendenceLeaveEmpId = @p0", emp);
-            Db.Exec("insert into MarkAttendenceLeaveTypeOne (AttendenceLeaveEmpId, AttendanceLeaveMonth, AttendenceLeaveYear, AttendanceLeaveTotalDay, AttendanceLeaveAttendanceDay1, CountWeekOff, CountOfHoliday, TotalAbsent, TotalWorkingDay) values (@p0, 'March', '2026', 31, @p1, 0, 0, 31 - @p2, @p2)", emp, day1, workingDays);
+            Db.Exec("insert into MarkAttendenceLeaveTypeOne (AttendenceLeaveEmpId, AttendanceLeaveMonth, AttendenceLeaveYear, AttendanceLeaveTotalDay, AttendanceLeaveAttendanceDay1, CountWeekOff, CountOfHoliday, TotalAbsent, TotalWorkingDay) values (@p0, 'March', @p3, 31, @p1, 0, 0, 31 - @p2, @p2)", emp, day1, workingDays, year);
         }
 
         static System.Collections.Generic.List<string> Run(params string[] answers)
         {
+            return Run(2026, answers);
+        }
+
+        static System.Collections.Generic.List<string> Run(int year, params string[] answers)
+        {
             var form = new FrmSalaryForAllEmp();
             form.Show();
-            Ui.Get<ComboBox>(form, "comboBox2").SelectedItem = 2026;
+            Ui.Get<ComboBox>(form, "comboBox2").SelectedItem = year;
             Ui.Get<ComboBox>(form, "comboBox1").Text = "March";
             var boxes = Ui.Answering(() => Ui.Click(form, "button1"), answers);
             boxes.Add(Ui.Get<Label>(form, "lblmsg").Text);
@@ -66,6 +71,25 @@ namespace Payroll.Tests
             var ytd = Rows("YTDSdbt", "EmpCode");
             Assert.Equal(new object[] { 1L, 2L }, ytd.Select(r => r["EmpCode"]).ToArray());
             Assert.Equal(new object[] { 28000.0, BasicLessADay + HraLessADay }, ytd.Select(r => r["YTDGrossPay"]).ToArray());
+        }
+
+        [Fact]
+        public void FirstRunOfAnEarlierYearChargesAsARunAgainDoes()
+        {
+            // Asha: a fixed PF of 1000, ESIC, and two earnings that count for both. Ravi: a woman
+            // with a gross under 10000, professional tax and a loan.
+            Db.Exec("update AddEmployee set AddEmpProvidentFund = 'Yes', fixpf = '1000', AddEmpESIC = 'Yes' where AddEmpId = 1");
+            Db.Exec("update AddEmployee set AddEmpGender = 'Female', AddEmpProfessionalTax = 'Yes', AddEmpSal1Amount = 6000, AddEmpSal2Amount = 2000 where AddEmpId = 2");
+            Attendance(1, "P", 31, "2025");
+            Attendance(2, "P", 31, "2025");
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year, EmpPf, EmpEsic, EmpTDS) values ('1', 'Earning', 'Bonus', 1000, 'March', '2025', 'Yes', 'Yes', 'No'), ('1', 'Earning', 'Arrears', 500, 'March', '2025', 'Yes', 'Yes', 'No'), ('2', 'Deduction', 'Loan', 500, 'March', '2025', 'No', 'No', 'No')");
+            Assert.Equal("Payroll Processed Successfully", Run(2025).Last());
+
+            var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
+            Assert.Equal(new object[] { "01/03/2025", "31/03/2025" }, new[] { "SalaryDetailsStartDate", "SalaryDetailsEndDate" }.Select(c => sal[0][c]).ToArray());
+            Assert.Equal(1000.0, sal[0]["SalaryDetailsDedction1"]);
+            Assert.Equal(29500.0, sal[0]["SalaryDetilsESICSalary"]);
+            Assert.Equal(new object[] { 8000.0, 0.0, 500.0 }, new[] { "SalaryDetailsGross", "SalaryDetailsDedction3", "TotalDedction" }.Select(c => sal[1][c]).ToArray());
         }
 
         [Fact]

@@ -510,9 +510,8 @@ namespace GarviLix._0._0._0.Forms
                             {
                                 HalfDayCount++;
                             }
-                            // AddEmpSal1Amount and TotalDays are both int, so the daily rate drops
-                            // its fraction before it is stored. For example, 25000 / 31 gives 806,
-                            // not 806.45.
+                            // TotalDays is a double, so the daily rate keeps its fraction. For
+                            // example, 25000 / 31 gives 806.45.
                             OneDaySal = AddEmpSal1Amount / TotalDays;
                             // Two half days make one deducted day. For example, 4 half days deduct
                             // 2 days.
@@ -531,7 +530,7 @@ namespace GarviLix._0._0._0.Forms
                             {
                                 // For monthly pay, the daily rate times days paid is rounded with
                                 // Math.Round, which rounds halves to the nearest even number. For
-                                // example, 806 × 27 gives 21762.
+                                // example, 806.45 × 27 gives 21774.
                                 TotalBasic = Math.Round(OneDaySal * presentday);
                             }
                             // OneDaySal is reused for each component in turn. Its value is only
@@ -1456,15 +1455,14 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (TDSSum >= 25001)
                                         {
-                                            // Both branches assign 300, so the February test has
-                                            // no effect on the Odisha amount.
-                                            if (comboBox1.SelectedText == "February")
+                                            // 200 a month, and 300 in February.
+                                            if (comboBox1.Text == "February")
                                             {
                                                 ptax = Convert.ToDouble(300);
                                             }
                                             else
                                             {
-                                                ptax = Convert.ToDouble(300);
+                                                ptax = Convert.ToDouble(200);
                                             }
                                         }
                                     }
@@ -1520,8 +1518,8 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (TDSSum >= 15001)
                                         {
-                                            // Tripura's top band is 2496.
-                                            ptax = Convert.ToDouble(2496);
+                                            // Tripura's top band is 208 a month (2496 a year).
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -1588,9 +1586,9 @@ namespace GarviLix._0._0._0.Forms
 
                             // SelectedValue must convert to a month number from 1 to 12, or the
                             // DateTime constructors throw ArgumentOutOfRangeException. The period
-                            // bounds use the current year, not the year in comboBox2.
+                            // bounds use the year in comboBox2.
                             int mili = Convert.ToInt32(comboBox1.SelectedValue);
-                            int year = DateTime.Now.Year;
+                            int year = Y1;
                             int text = DateTime.DaysInMonth(year, mili);
                             DateTime fday = new DateTime(year, mili, 1);
                             DateTime lday = new DateTime(year, mili, DateTime.DaysInMonth(year, mili));
@@ -2449,9 +2447,11 @@ namespace GarviLix._0._0._0.Forms
 
                             }
 
+                            int EsicOtherEarning = 0;
+                            int PfOtherEarning = 0;
                             DataTable dt2 = new DataTable();
                             // The employee's rows of the chosen month and year.
-                            adapt = new SQLiteDataAdapter("select EmpPf, EmpEsic, EarninDedHeading,EarningDedAmount from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and Month=@Month and Year=@Year ", sqlite_conn);
+                            adapt = new SQLiteDataAdapter("select EmpPf, EmpEsic, EarninDedHeading,EarningDedAmount,EmpEarningDedType from OtherEaringDedction where EmployeeId='" + countEmp.ToString() + "' and Month=@Month and Year=@Year ", sqlite_conn);
                             adapt.SelectCommand.Parameters.AddWithValue("@Month", comboBox1.Text);
                             adapt.SelectCommand.Parameters.AddWithValue("@Year", comboBox2.Text);
                             adapt.Fill(dt2);
@@ -2466,19 +2466,26 @@ namespace GarviLix._0._0._0.Forms
                                     if (TimehHead == "Yes")
                                     {
                                         // The threshold here is strictly below 15000, so a basic
-                                        // of exactly 15000 takes the narrow wage. Only the current
-                                        // row's amount is added, so the last PF-flagged row
-                                        // decides the result. The fixpf override is not reapplied
-                                        // here.
+                                        // of exactly 15000 takes the narrow wage. As in a run
+                                        // again, the PF-flagged rows so far are added and the
+                                        // fixpf override is applied.
+                                        PfOtherEarning = PfOtherEarning + TimeHeadAmt;
                                         if (TotalBasic < 15000)
                                         {
                                             TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv)
                                                 + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(AddEmpSal6Amount) + Convert.ToInt32(AddEmpSal7Amount)
                                                 + Convert.ToInt32(AddEmpSal8Amount) + Convert.ToInt32(AddEmpSal9Amount) + Convert.ToInt32(AddEmpSal10Amount)
-                                                - Convert.ToInt32(ShortTimeAmount) + Convert.ToInt32(TimeHeadAmt);
+                                                - Convert.ToInt32(ShortTimeAmount) + Convert.ToInt32(PfOtherEarning);
 
                                             Pf = Math.Round((TotalStaticPf * CmpPfEmpPer) / 100); //------Employee PF Sharing----------
                                             TotalAmountEMPLR = Math.Round(TotalStaticPf * CmpPfEmplerPer / 100); //----Employer PF sharing----
+
+                                            string STr = fixpf.getPF(countEmp.ToString());
+                                            if (STr != "")
+                                            {
+                                                Pf = Convert.ToDouble(STr);
+                                                TotalAmountEMPLR = Convert.ToDouble(STr);
+                                            }
 
 
                                             if (PensionBtn == "No")
@@ -2514,10 +2521,17 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (TotalBasic >= 15000)
                                         {
-                                            TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(TimeHeadAmt)
+                                            TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(PfOtherEarning)
                                                 - Convert.ToInt32(ShortTimeAmount);
                                             Pf = Math.Round((TotalStaticPf * CmpPfEmpPer) / 100); //------Employee PF Sharing----------
                                             TotalAmountEMPLR = Math.Round(TotalStaticPf * CmpPfEmplerPer / 100); //----Employer PF sharing----
+
+                                            string STr = fixpf.getPF(countEmp.ToString());
+                                            if (STr != "")
+                                            {
+                                                Pf = Convert.ToDouble(STr);
+                                                TotalAmountEMPLR = Convert.ToDouble(STr);
+                                            }
 
 
                                             if (PensionBtn == "No")
@@ -2549,20 +2563,22 @@ namespace GarviLix._0._0._0.Forms
                                         iESichCalculationOn = Convert.ToInt32(TotalBasic) + Convert.ToInt32(AddEmpSal5Amount) - Convert.ToInt32(ShortTimeAmount) + TimeHeadAmt;
 
                                     }
-                                    // Every row's amount is added to other earnings, regardless of
-                                    // its earning or deduction type.
-                                    TotalOtherEarning = TotalOtherEarning + (TimeHeadAmt);
+                                    // Only rows typed "Earning" reach the other-earnings total.
+                                    if (Convert.ToString(dt2.Rows[od]["EmpEarningDedType"]) == "Earning")
+                                    {
+                                        TotalOtherEarning = TotalOtherEarning + (TimeHeadAmt);
+                                    }
                                     {
                                         if (EsicBtn == "Yes")
                                         {
                                             if (TimeHeadem == "Yes")
                                             {
-
+                                                EsicOtherEarning = EsicOtherEarning + TimeHeadAmt;
                                                 TotalStaticESIC = Convert.ToInt32(TotalBasic) +
                                                     Convert.ToInt32(TotalHra) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv)
                                                     + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(AddEmpSal6Amount) + Convert.ToInt32(AddEmpSal7Amount)
                                                     + Convert.ToInt32(AddEmpSal8Amount) + Convert.ToInt32(AddEmpSal9Amount) + Convert.ToInt32(AddEmpSal10Amount)
-                                                    + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount) + Convert.ToInt32(TimeHeadAmt);
+                                                    + Convert.ToInt32(OvertTimeAmount) - Convert.ToInt32(ShortTimeAmount) + Convert.ToInt32(EsicOtherEarning);
 
                                                 Esic = Math.Round(TotalStaticESIC * CmpEsicEmpPer / 100);
 
@@ -2638,12 +2654,12 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         if (WalfarBtn == "Female" || WalfarBtn == "FEMALE")
                                         {
-                                            // In Maharashtra on the first run, women pay 175 up to
-                                            // 7500 and 200 otherwise. From 10000 upward it is 300
-                                            // in February and 200 in other months.
-                                            if (TDSSum - ShortTimeAmount <= 7500)
+                                            // In Maharashtra on the first run, women pay nothing
+                                            // below 10000. From 10000 upward it is 300 in February
+                                            // and 200 in other months.
+                                            if (TDSSum - ShortTimeAmount <= 10000)
                                             {
-                                                ptax = Convert.ToDouble(175);
+                                                ptax = Convert.ToDouble(0);
                                             }
                                             else
                                             {
@@ -3017,13 +3033,13 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (TDSSum >= 25001)
                                         {
-                                            if (comboBox1.SelectedText == "February")
+                                            if (comboBox1.Text == "February")
                                             {
                                                 ptax = Convert.ToDouble(300);
                                             }
                                             else
                                             {
-                                                ptax = Convert.ToDouble(300);
+                                                ptax = Convert.ToDouble(200);
                                             }
                                         }
                                     }
@@ -3080,7 +3096,7 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (TDSSum >= 15001)
                                         {
-                                            ptax = Convert.ToDouble(2496);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -3131,7 +3147,7 @@ namespace GarviLix._0._0._0.Forms
                                 FinYear = Year2 + "-" + Year4;
 
                             int mili = Convert.ToInt32(comboBox1.SelectedValue);
-                            int year = DateTime.Now.Year;
+                            int year = Y1;
                             int text = DateTime.DaysInMonth(year, mili);
                             DateTime fday = new DateTime(year, mili, 1);
                             DateTime lday = new DateTime(year, mili, DateTime.DaysInMonth(year, mili));
