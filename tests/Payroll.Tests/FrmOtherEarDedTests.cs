@@ -96,18 +96,25 @@ namespace Payroll.Tests
         public void UpdatingAnEntryChangesItsAmountAndTheSalaryRow()
         {
             TheYearBefore();
+            // A PF member who is out of the pension scheme.
+            Db.Exec("update AddEmployee set AddEmpProvidentFund = 'Yes', AddEmpPension = 'NO'");
             Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year) values ('1', 'Earning', 'Bonus', 700, 'March', '2025')");
             var form = Open();
             Enter(form, "Earning", "Bonus", "1500");
             Ui.Answering(() => Ui.Click(form, "button2"));
             Ui.CellContentClick(form, "DataGridViewEarnig", 1, 0);
             Assert.Equal("Bonus", Ui.Get<ComboBox>(form, "comboBoxSalOtherEarnDed").Text);
+            Ui.Get<TextBox>(form, "TxtSal1Amount").Text = "2000.5";
+            Ui.Click(form, "btnUpdate");
+            Assert.Equal("Please Enter A Amount", Ui.Get<Label>(form, "lblMsg").Text);
             Ui.Get<TextBox>(form, "TxtSal1Amount").Text = "2000";
             Ui.Answering(() => Ui.Click(form, "btnUpdate"));
 
             Assert.Equal(new object[] { 700.0, 2000.0 }, Db.Rows("select EarningDedAmount from OtherEaringDedction order by Year").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.Equal(2000.0, Salary()["SalaryDetailsOtherEarning"]);
             Assert.Equal(20000.0, Salary()["SalaryDetilsEarning1"]);
+            Assert.Equal(2400.0, Salary()["SalaryDetailsDedction1"]);
+            Assert.Equal(0.0, Salary()["SalaryDetailsPensionFund"]);
             AssertTheYearBeforeKept();
         }
 
@@ -144,10 +151,13 @@ namespace Payroll.Tests
         {
             TheYearBefore();
             Db.Exec("insert into EarMSdbt (numbers, status1) values (1, 'Active'), (2, 'Inactive')");
+            // An earning of the month; the employee is not a PF member, so it brings no PF.
+            Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year) values ('1', 'Earning', 'Bonus', 1000, 'March', '2026')");
             var form = new FrmOtherEarDed();
             form.Show();
             Ui.Get<TextBox>(form, "TxtEmpID").Text = "1";
             Ui.Click(form, "btnSearchTime");
+            Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
             Ui.Get<ComboBox>(form, "CmBxYear").SelectedItem = 2026;
             Ui.Get<ComboBox>(form, "CmBxMonth").Text = "March";
             Ui.Get<ComboBox>(form, "ComBoxType").SelectedItem = "OverTime";
@@ -157,20 +167,22 @@ namespace Payroll.Tests
             string amount = Ui.Get<TextBox>(form, "TxtAmount").Text;
             Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
 
-            var row = Db.Rows("select TimeHeading, TimeHours, TimeAmount from OtherEaringDedction").Rows.Cast<DataRow>().Single();
+            var row = Db.Rows("select TimeHeading, TimeHours, TimeAmount from OtherEaringDedction where TimeHeading is not null").Rows.Cast<DataRow>().Single();
             // Only the active component (basic 20000) counts: 20000 / 31 days = 645 a day, over 8
             // working hours, for 4 hours at double rate.
             Assert.Equal("645", amount);
             Assert.Equal(new object[] { "OverTime", 4L, 645.0 }, row.ItemArray);
-            Assert.Equal(28645.0, Salary()["SalaryDetailsGross"]);
+            Assert.Equal(29645.0, Salary()["SalaryDetailsGross"]);
+            Assert.Equal(0.0, Salary()["SalaryDetailsDedction1"]);
 
             // A short-time entry in the same session recalculates with the month's overtime once.
-            Ui.Get<TextBox>(form, "TxtEmpIdOtherEarnDed").Text = "1";
             Ui.Get<ComboBox>(form, "ComBoxType").SelectedItem = "ShortTime";
+            Ui.Get<TextBox>(form, "TxtHours").Text = "1.5";
+            Assert.Equal("90", Ui.Get<Label>(form, "lblMin").Text);
             Ui.Get<TextBox>(form, "TxtHours").Text = "2";
             Ui.Answering(() => Ui.Click(form, "btnAddEntry"));
-            Assert.Equal(2, Db.Rows("select * from OtherEaringDedction").Rows.Count);
-            Assert.Equal(28645.0, Salary()["SalaryDetailsGross"]);
+            Assert.Equal(3, Db.Rows("select * from OtherEaringDedction").Rows.Count);
+            Assert.Equal(29645.0, Salary()["SalaryDetailsGross"]);
 
             // Editing an entry (offered when it is added again) rebuilds only this year's row.
             Ui.Get<TextBox>(form, "TxtHours").Text = "1";
@@ -178,6 +190,7 @@ namespace Payroll.Tests
             double before = (double)Salary()["TotalDedction"];
             Ui.Answering(() => Ui.Click(form, "button12"));
             Assert.True((double)Salary()["TotalDedction"] < before);
+            Assert.Equal(0.0, Salary()["SalaryDetailsDedction1"]);
             AssertTheYearBeforeKept();
         }
 
@@ -185,10 +198,13 @@ namespace Payroll.Tests
         public void SaveRefusesADuplicateHeadingAndAnEmptyAmount()
         {
             var form = Open();
-            Enter(form, "Earning", "Bonus", "");
-            Ui.Click(form, "button2");
-            Assert.Equal("Please Enter A Amount", Ui.Get<Label>(form, "lblMsg").Text);
-            Assert.Equal(0, Db.Rows("select * from OtherEaringDedction").Rows.Count);
+            foreach (var amount in new[] { "", "1500.50" })
+            {
+                Enter(form, "Earning", "Bonus", amount);
+                Ui.Click(form, "button2");
+                Assert.Equal("Please Enter A Amount", Ui.Get<Label>(form, "lblMsg").Text);
+                Assert.Equal(0, Db.Rows("select * from OtherEaringDedction").Rows.Count);
+            }
 
             Enter(form, "Earning", "Bonus", "1500");
             Ui.Answering(() => Ui.Click(form, "button2"));
@@ -196,6 +212,23 @@ namespace Payroll.Tests
             Ui.Answering(() => Ui.Click(form, "button2"));
             Assert.Equal("Record Already Exist", Ui.Get<Label>(form, "lblMsg").Text);
             Assert.Equal(1500.0, Db.Rows("select EarningDedAmount from OtherEaringDedction").Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        /// <summary>
+        /// A woman's March professional tax, on a gross of her basic and HRA plus a 1000 bonus.
+        /// </summary>
+        [Theory]
+        [InlineData("Maharashtra", 6000, 2000, 0.0)]
+        [InlineData("Tripura", 20000, 8000, 208.0)]
+        [InlineData("Odisha", 20000, 8000, 200.0)]
+        public void SavingChargesTheMonthsProfessionalTaxOfTheState(string state, int basic, int hra, double ptax)
+        {
+            Db.Exec("update CMSdbt set CMSCoState = @p0", state);
+            Db.Exec("update AddEmployee set AddEmpGender = 'Female', AddEmpProfessionalTax = 'Yes', AddEmpSal1Amount = @p0, AddEmpSal2Amount = @p1", basic, hra);
+            var form = Open();
+            Enter(form, "Earning", "Bonus", "1000");
+            Ui.Answering(() => Ui.Click(form, "button2"));
+            Assert.Equal(ptax, Salary()["SalaryDetailsDedction3"]);
         }
     }
 }

@@ -876,12 +876,12 @@ namespace GarviLix._0._0._0
                         // successful pass, so earnings add up across the rows of this month.
                         TotalOtherEarning += EranignDedAmt;
 
-                        // An arrears-basic earning is added into the PF wage and PF is
+                        // An arrears-basic earning is added into a PF member's wage and PF is
                         // recalculated; the EDLI wage becomes 15000 plus the arrears regardless of
                         // basic. The pension computed earlier is not recalculated.
                         if (EarningDedHeading == "Arrears Basic")
                         {
-                            if (TotalBasic < 15000)
+                            if (TotalBasic < 15000 && addEmpPrviDentFund == "Yes")
                             {
                                 TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(sal5Amount) + Convert.ToInt32(sal6Amount) + Convert.ToInt32(sal7Amount) + Convert.ToInt32(sal8Amount) + Convert.ToInt32(sal9Amount) + Convert.ToInt32(sal10Amount) + Convert.ToInt32(EranignDedAmt) - Convert.ToInt32(ShortTimeAmount);
                                 Pf = Math.Round((TotalStaticPf * SalPFemp) / 100);
@@ -889,10 +889,10 @@ namespace GarviLix._0._0._0
                             }
                             EDLI_Sal = 15000 + EranignDedAmt;
                         }
-                        // When basic is 15000 or more, every earning row recomputes the PF wage
+                        // For a PF member with basic of 15000 or more, every earning row recomputes the PF wage
                         // from basic plus the running total of other earnings plus component 5,
                         // so after the last row it covers every earning.
-                        if (TotalBasic >= 15000)
+                        if (TotalBasic >= 15000 && addEmpPrviDentFund == "Yes")
                         {
                             TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(sal5Amount) - Convert.ToInt32(ShortTimeAmount);
                             Pf = Math.Round((TotalStaticPf * SalPFemp) / 100);
@@ -998,12 +998,10 @@ namespace GarviLix._0._0._0
                             }
                             if (adEmpGender == "Female" || adEmpGender == "FEMALE")
                             {
-                                // Gross from 7501 to 10000 pays 175 and above 10000 pays 200; the
-                                // February and non-February checks below then overwrite ptax for a
-                                // gross of 10000 or more. At 7500 or below, ptax keeps its value.
-                                if (GrossSal > 7500 && GrossSal <= 10000)
+                                // Nothing below 10000; from 10000, 200, or 300 in February.
+                                if (GrossSal <= 10000)
                                 {
-                                    ptax = Convert.ToDouble(175);
+                                    ptax = Convert.ToDouble(0);
                                 }
                                 else if (GrossSal > 10000)
                                 {
@@ -1352,15 +1350,14 @@ namespace GarviLix._0._0._0
                             }
                             else if (GrossSal >= 25001)
                             {
-                                // Both branches give 300, so the month does not change the Odisha
-                                // amount.
-                                if (comboBox1.SelectedText == "February")
+                                // 200 a month, and 300 in February.
+                                if (comboBox1.Text == "February")
                                 {
                                     ptax = Convert.ToDouble(300);
                                 }
                                 else
                                 {
-                                    ptax = Convert.ToDouble(300);
+                                    ptax = Convert.ToDouble(200);
                                 }
 
                             }
@@ -1411,7 +1408,7 @@ namespace GarviLix._0._0._0
                             }
                             else if (GrossSal >= 15001)
                             {
-                                ptax = Convert.ToDouble(2496);
+                                ptax = Convert.ToDouble(208);
                             }
                         }
                         else if (State == "Puducherry")

@@ -493,7 +493,7 @@ namespace GarviLix._0._0._0.Forms
                                     {
                                         // This branch uses a strict "< 15000" test, while the
                                         // earlier provident fund block uses "<= 15000".
-                                        if (TotalBasic < 15000)
+                                        if (TotalBasic < 15000 && EmpPf == "Yes")
                                         {
                                             TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SalaryStructureAmt5) + Convert.ToInt32(SalaryStructureAmt6) + Convert.ToInt32(SalaryStructureAmt7) + Convert.ToInt32(SalaryStructureAmt8) + Convert.ToInt32(SalaryStructureAmt9) + Convert.ToInt32(SalaryStructureAmt10) + Convert.ToInt32(Amount) - Convert.ToInt32(ShortTimeAmount);
                                             Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
@@ -504,12 +504,12 @@ namespace GarviLix._0._0._0.Forms
                                         // in the provident fund block.
                                         EDLI_Sal = 15000 + Amount;
                                     }
-                                    // This test is outside the "Arrears Basic" check, so for a
-                                    // basic of 15000 or more every earning row recomputes the
+                                    // This test is outside the "Arrears Basic" check, so for a PF
+                                    // member with basic of 15000 or more every earning row recomputes the
                                     // provident fund wage from basic plus the running total of
                                     // other earnings plus component 5. After the last row read it
                                     // covers every earning.
-                                    if (TotalBasic >= 15000)
+                                    if (TotalBasic >= 15000 && EmpPf == "Yes")
                                     {
                                         TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
                                         Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
@@ -591,15 +591,13 @@ namespace GarviLix._0._0._0.Forms
                                                 }
                                             }
                                         }
-                                        // For a female employee, gross from 7501 to 10000 pays
-                                        // 175 and above 10000 pays 200, and then gross of 10000 or
-                                        // more is set to 200, or to 300 in February. At 7500 or
-                                        // below, ptax keeps its current value.
+                                        // A female employee pays nothing below 10000; from 10000
+                                        // she pays 200, or 300 in February.
                                         if (Gender == "Female" || Gender == "FEMALE")
                                         {
-                                            if (GrossAmt > 7500 && GrossAmt <= 10000)
+                                            if (GrossAmt <= 10000)
                                             {
-                                                ptax = Convert.ToDouble(175);
+                                                ptax = Convert.ToDouble(0);
                                             }
                                             else if (GrossAmt > 10000)
                                             {
@@ -955,16 +953,14 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (GrossAmt >= 25001)
                                         {
-                                            // This compares SelectedText rather than Text; both
-                                            // branches assign 300, so the result is the same
-                                            // either way.
-                                            if (CmBxMonth.SelectedText == "February")
+                                            // 200 a month, and 300 in February.
+                                            if (CmBxMonth.Text == "February")
                                             {
                                                 ptax = Convert.ToDouble(300);
                                             }
                                             else
                                             {
-                                                ptax = Convert.ToDouble(300);
+                                                ptax = Convert.ToDouble(200);
                                             }
                                         }
                                     }
@@ -1014,8 +1010,8 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                         else if (GrossAmt >= 15001)
                                         {
-                                            // Gross of 15001 or more is taxed 2496 for this state.
-                                            ptax = Convert.ToDouble(2496);
+                                            // Gross of 15001 or more is taxed 208 a month (2496 a year).
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else if (State == "Puducherry")
@@ -1585,7 +1581,7 @@ namespace GarviLix._0._0._0.Forms
                                 {
                                     // This branch uses "<= 15000" for the arrears recalculation,
                                     // while the other branch uses "< 15000".
-                                    if (TotalBasic <= 15000)
+                                    if (TotalBasic <= 15000 && EmpPf == "Yes")
                                     {
                                         TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(SalaryStructureAmt5) + Convert.ToInt32(SalaryStructureAmt6) + Convert.ToInt32(SalaryStructureAmt7) + Convert.ToInt32(SalaryStructureAmt8) + Convert.ToInt32(SalaryStructureAmt9) + Convert.ToInt32(SalaryStructureAmt10) + Convert.ToInt32(Amount) - Convert.ToInt32(ShortTimeAmount);
                                         Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
@@ -1593,7 +1589,7 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     EDLI_Sal = 15000 + Amount;
                                 }
-                                if (TotalBasic >= 15000)
+                                if (TotalBasic >= 15000 && EmpPf == "Yes")
                                 {
                                     TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(SalaryStructureAmt5) - Convert.ToInt32(ShortTimeAmount);
                                     Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
@@ -1652,9 +1648,9 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (GrossAmt > 7500 && GrossAmt <= 10000)
+                                        if (GrossAmt <= 10000)
                                         {
-                                            ptax = Convert.ToDouble(175);
+                                            ptax = Convert.ToDouble(0);
                                         }
                                         else if (GrossAmt > 10000)
                                         {
@@ -1999,13 +1995,13 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     else if (GrossAmt >= 25001)
                                     {
-                                        if (CmBxMonth.SelectedText == "February")
+                                        if (CmBxMonth.Text == "February")
                                         {
                                             ptax = Convert.ToDouble(300);
                                         }
                                         else
                                         {
-                                            ptax = Convert.ToDouble(300);
+                                            ptax = Convert.ToDouble(200);
                                         }
                                     }
                                 }
@@ -2055,7 +2051,7 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     else if (GrossAmt >= 15001)
                                     {
-                                        ptax = Convert.ToDouble(2496);
+                                        ptax = Convert.ToDouble(208);
                                     }
                                 }
                                 else if (State == "Puducherry")

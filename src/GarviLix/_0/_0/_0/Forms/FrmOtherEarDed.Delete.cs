@@ -813,12 +813,11 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                     }
                                 }
-                                // Maharashtra, female: gross above 7500 and up to 10000 pays 175,
-                                // above 10000 pays 200. The February and non-February checks then
-                                // override it to 300 or 200 at a gross of 10000 or more.
+                                // Maharashtra, female: nothing below 10000; from 10000, 200, or
+                                // 300 in February.
                                 if (Gender == "Female" || Gender == "FEMALE") {
-                                    if (TotalBasicHraConvMed > 7500 && TotalBasicHraConvMed <= 10000) {
-                                        ptax = Convert.ToDouble(175);
+                                    if (TotalBasicHraConvMed <= 10000) {
+                                        ptax = Convert.ToDouble(0);
                                     } else if (TotalBasicHraConvMed > 10000) {
                                         ptax = Convert.ToDouble(200);
                                     }
@@ -1010,12 +1009,11 @@ namespace GarviLix._0._0._0.Forms
                                 if (TotalBasicHraConvMed > 13305 && TotalBasicHraConvMed <= 25000) {
                                     ptax = Convert.ToDouble(125);
                                 } else if (TotalBasicHraConvMed >= 25001) {
-                                    // This test reads SelectedText, unlike the other month checks,
-                                    // which use Text.
-                                    if (comboBoxMonth.SelectedText == "February") {
+                                    // 200 a month, and 300 in February.
+                                    if (comboBoxMonth.Text == "February") {
                                         ptax = Convert.ToDouble(300);
                                     } else {
-                                        ptax = Convert.ToDouble(300);
+                                        ptax = Convert.ToDouble(200);
                                     }
                                 }
                             } else if (State == "Sikkim") {
@@ -1042,7 +1040,7 @@ namespace GarviLix._0._0._0.Forms
                                 } else if (TotalBasicHraConvMed > 12001 && TotalBasicHraConvMed <= 15000) {
                                     ptax = Convert.ToDouble(190);
                                 } else if (TotalBasicHraConvMed >= 15001) {
-                                    ptax = Convert.ToDouble(2496);
+                                    ptax = Convert.ToDouble(208);
                                 }
                             } else if (State == "Puducherry") {
                                 if (TotalBasicHraConvMed > 16667 && TotalBasicHraConvMed <= 33333) {

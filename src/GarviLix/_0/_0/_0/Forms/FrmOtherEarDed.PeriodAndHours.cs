@@ -364,11 +364,10 @@ namespace GarviLix._0._0._0.Forms
                         }
                         else
                         {
-                            int hrsMinDub;
-                            // Short time accepts whole hours only. Unlike the overtime branch,
-                            // which parses a double, a value such as "1.5" makes Convert.ToInt32
-                            // throw here.
-                            hrsMinDub = Convert.ToInt32(TxtHours.Text);
+                            double hrsMinDub;
+                            // Hours are parsed as a double, as in the overtime branch, so "1.5"
+                            // is 90 minutes.
+                            hrsMinDub = Convert.ToDouble(TxtHours.Text);
 
                             lblMin.Text = Convert.ToInt32(hrsMinDub * 60).ToString();
                             int getHrsMin = Convert.ToInt32(lblMin.Text);

@@ -17,9 +17,9 @@ namespace GarviLix._0._0._0.Forms
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-                      // The checks run in order and only the first empty field is reported;
-                      // nothing is read from or written to the database until every field has a
-                      // value.
+                      // The checks run in order and only the first empty field (or an amount
+                      // that is not a whole number) is reported; nothing is read from or written
+                      // to the database until every field has a value.
                       if (TxtEmpIdOtherEarnDed.Text == "")
                     {
                         lblMsg.Visible = true;
@@ -42,7 +42,7 @@ namespace GarviLix._0._0._0.Forms
                         comboBoxSalOtherEarnDed.Focus();
                         lblMsg.Visible = false;
                     }
-              else if (TxtSal1Amount.Text == "")
+              else if (!int.TryParse(TxtSal1Amount.Text, out _))
                      {
                         lblMsg.Visible = true;
                         lblMsg.Text = "Please Enter A Amount";
@@ -662,10 +662,8 @@ namespace GarviLix._0._0._0.Forms
                                    HalfDayCount = HalfDayCount + 1;
                                }
 
-                               // BasicSal and TotalDays are both int, so the division drops the
-                               // remainder before it becomes a double. For example, 10000 / 30
-                               // gives 333, and with 28 working days 333 * 28 = 9324 after
-                               // rounding. TotalDays of 0 throws DivideByZeroException here.
+                               // TotalDays is a double, so the daily rate keeps its fraction. For
+                               // example, 10000 / 30 * 28 gives 9333 after rounding.
                                OneDaySal = BasicSal / TotalDays;
                                double LopDay = HalfDayCount / 2;
                                // Working days = days in the month minus full unpaid days minus
@@ -951,15 +949,13 @@ namespace GarviLix._0._0._0.Forms
                                                }
 
                                            }
-                                           // For women 7500 to 10000 gives 175 and above 10000
-                                           // gives 200. The February or other-month test then
-                                           // overrides that with 300 or 200 once gross reaches
-                                           // 10000.
+                                           // Women pay nothing below 10000; from 10000 they pay
+                                           // 200, or 300 in February.
                                            if (Gender == "Female" || Gender == "FEMALE")
                                            {
-                                               if (Gross > 7500 && Gross <= 10000)
+                                               if (Gross <= 10000)
                                                {
-                                                   ptax = Convert.ToDouble(175);
+                                                   ptax = Convert.ToDouble(0);
 
                                                }
                                                else if (Gross > 10000)
@@ -1387,16 +1383,14 @@ namespace GarviLix._0._0._0.Forms
 
                                                else if (Gross >= 25001)
                                                {
-                                                   // SelectedText is the highlighted text in the
-                                                   // combo's edit box, not the chosen item. Both
-                                                   // branches give 300 either way.
-                                                   if (comboBoxMonth.SelectedText == "February")
+                                                   // 200 a month, and 300 in February.
+                                                   if (comboBoxMonth.Text == "February")
                                                    {
                                                        ptax = Convert.ToDouble(300);
                                                    }
                                                    else
                                                    {
-                                                       ptax = Convert.ToDouble(300);
+                                                       ptax = Convert.ToDouble(200);
                                                    }
                                                }
                                            }
@@ -1452,7 +1446,7 @@ namespace GarviLix._0._0._0.Forms
 
                                                else if (Gross >= 15001)
                                                {
-                                                   ptax = Convert.ToDouble(2496);
+                                                   ptax = Convert.ToDouble(208);
                                                }
 
                                            }
@@ -2376,9 +2370,9 @@ namespace GarviLix._0._0._0.Forms
                            }
 
 
-                           // Gross in this branch has no overtime added, although overtime is
-                           // still written to earning slot 10 and counted in the ESIC base.
-                           Double Gross = TotalBasic + TotalHra + TotalConv + Medical + SplAmt1 + SplAmt2 + SplAmt3 + SplAmt4 + SplAmt5 + SplAmt6 +  TotalOtherEarning;
+                           // As in the other branch, gross adds overtime and short time is a
+                           // deduction.
+                           Double Gross = TotalBasic + TotalHra + TotalConv + Medical + SplAmt1 + SplAmt2 + SplAmt3 + SplAmt4 + SplAmt5 + SplAmt6 +  TotalOtherEarning + OvertTimeAmount;
 
                            if (ProfTax == "Yes")
                            {
@@ -2417,9 +2411,9 @@ namespace GarviLix._0._0._0.Forms
                                        }
                                        if (Gender == "Female" || Gender == "FEMALE")
                                        {
-                                           if (Gross > 7500 && Gross <= 10000)
+                                           if (Gross <= 10000)
                                            {
-                                               ptax = Convert.ToDouble(175);
+                                               ptax = Convert.ToDouble(0);
 
                                            }
                                            else if (Gross > 10000)
@@ -2842,13 +2836,13 @@ namespace GarviLix._0._0._0.Forms
 
                                        else if (Gross >= 25001)
                                        {
-                                           if (comboBoxMonth.SelectedText == "February")
+                                           if (comboBoxMonth.Text == "February")
                                            {
                                                ptax = Convert.ToDouble(300);
                                            }
                                            else
                                            {
-                                               ptax = Convert.ToDouble(300);
+                                               ptax = Convert.ToDouble(200);
                                            }
                                        }
                                    }
@@ -2904,7 +2898,7 @@ namespace GarviLix._0._0._0.Forms
 
                                        else if (Gross >= 15001)
                                        {
-                                           ptax = Convert.ToDouble(2496);
+                                           ptax = Convert.ToDouble(208);
                                        }
 
                                    }
@@ -2944,9 +2938,7 @@ namespace GarviLix._0._0._0.Forms
                                TDSAmount = Math.Round((Double)(Gross * SalStructureTDS) / 100);
                            }
 
-                           // The total deduction in this branch leaves short time out, even though
-                           // short time is still written to deduction slot 10.
-                           Double TotalDeduction = Pf + Esic + ptax + DedAmt1 + DedAmt2 + DedAmt3 + DedAmt4 + TotalOtherDed + EmpWalfareAmt + TDSAmount;
+                           Double TotalDeduction = Pf + Esic + ptax + DedAmt1 + DedAmt2 + DedAmt3 + DedAmt4 + TotalOtherDed + EmpWalfareAmt + TDSAmount + ShortTimeAmount;
                            Double NetSal = Gross - TotalDeduction;
 
                            int selectedYear = Convert.ToInt32(comboBoxYear.Text);

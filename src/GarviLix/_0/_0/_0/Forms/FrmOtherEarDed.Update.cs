@@ -41,7 +41,7 @@ namespace GarviLix._0._0._0.Forms
                 comboBoxSalOtherEarnDed.Focus();
             }
 
-            else if (TxtSal1Amount.Text == "")
+            else if (!int.TryParse(TxtSal1Amount.Text, out _))
             {
                 lblMsg.Visible = true;
                 lblMsg.Text = "Please Enter A Amount";
@@ -900,9 +900,9 @@ namespace GarviLix._0._0._0.Forms
                             {
                                 EDLI_Sal = TotalBasic;
                             }
-                            // Pension is skipped only when the flag is exactly "NO". If it is
-                            // skipped, Pension_Fund keeps the value from the first pass, or zero
-                            // after the reset, and the employer share is taken from that value.
+                            // Pension is skipped only when the flag is exactly "NO"; then it is
+                            // zero, and the employer share is the whole employer PF.
+                            Pension_Fund = 0;
                             if (EmpPension != "NO")
                             {
                                 Pension_Fund = Math.Round((TotalStaticPf * 8.33 / 100));
@@ -944,9 +944,8 @@ namespace GarviLix._0._0._0.Forms
                                 ptax = 0;
                             }else{
                                 // For Maharashtra, men pay 175 for gross above 7500 up to 10000,
-                                // and above 10000 they pay 200, or 300 in February. Women end at
-                                // 300 in February or 200 in other months when gross is 10000 or
-                                // more; below that, as for men, 7501 to 10000 pays 175.
+                                // and above 10000 they pay 200, or 300 in February. Women pay
+                                // nothing below 10000; from 10000, 200, or 300 in February.
                                 if (State == "Maharashtra")
                                 {
                                     if (Gender == "Male" || Gender == "MALE")
@@ -969,9 +968,9 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (TotalEarning > 7500 && TotalEarning <= 10000)
+                                        if (TotalEarning <= 10000)
                                         {
-                                            ptax = System.Convert.ToDouble(175);
+                                            ptax = System.Convert.ToDouble(0);
                                         }
                                         else if (TotalEarning > 10000)
                                         {
@@ -1276,14 +1275,12 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (State == "Odisha" && TotalEarning >= 25001)
                                 {
-                                    // SelectedText is the highlighted part of the combo's edit
-                                    // box, not the chosen month. Both branches set 300, so the
-                                    // result does not depend on it.
-                                    if (comboBoxMonth.SelectedText=="February")
+                                    // 200 a month, and 300 in February.
+                                    if (comboBoxMonth.Text == "February")
 	                                {
 		                                 ptax = System.Convert.ToDouble(300);
 	                                }else{
-                                          ptax = System.Convert.ToDouble(300);
+                                          ptax = System.Convert.ToDouble(200);
 	                                }
                                    
                                 }
@@ -1325,7 +1322,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (State == "Tripura" && TotalEarning >= 15001)
                                 {
-                                    ptax = System.Convert.ToDouble(2496);
+                                    ptax = System.Convert.ToDouble(208);
                                 }
                                 else if (State == "Puducherry" && TotalEarning > 16667 && TotalEarning <= 33333)
                                 {

@@ -819,12 +819,12 @@ namespace GarviLix._0._0._0.Forms
                             // TotalOtherEarning is a field that adds up across rows. It is cleared
                             // only after the sheet row is written.
                             TotalOtherEarning += EarningDedAmount;
-                            // An "Arrears Basic" row adds its amount to the PF base when basic is
-                            // below 15000. Its EDLI salary becomes 15000 plus the arrears,
+                            // An "Arrears Basic" row adds its amount to a PF member's base when
+                            // basic is below 15000. Its EDLI salary becomes 15000 plus the arrears,
                             // whatever the basic.
                             if(EarninDedHeading== "Arrears Basic")
                             {
-                                if (TotalBasic < 15000)
+                                if (TotalBasic < 15000 && AddEmpProvidentFund == "Yes")
                                 {
                                     TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(Medical) + Convert.ToInt32(TotalConv) + Convert.ToInt32(AddEmpSal5Amount) + Convert.ToInt32(AddEmpSal6Amount) + Convert.ToInt32(AddEmpSal7Amount) + Convert.ToInt32(AddEmpSal8Amount) + Convert.ToInt32(AddEmpSal9Amount)
                                         + Convert.ToInt32(AddEmpSal10Amount) + Convert.ToInt32(EarningDedAmount) - Convert.ToInt32(ShortTimeAmount);
@@ -835,10 +835,10 @@ namespace GarviLix._0._0._0.Forms
 
                                 EDLI_Sal = 15000 + EarningDedAmount;
                             }
-                            // When basic is 15000 or more, every earning row recomputes the PF
+                            // For a PF member with basic of 15000 or more, every earning row recomputes the PF
                             // base from basic plus the running total of other earnings, so after
                             // the last row it covers every earning.
-                            if (TotalBasic >= 15000)
+                            if (TotalBasic >= 15000 && AddEmpProvidentFund == "Yes")
                             {
                                 TotalStaticPf = Convert.ToInt32(TotalBasic) + Convert.ToInt32(TotalOtherEarning) + Convert.ToInt32(AddEmpSal5Amount) - Convert.ToInt32(ShortTimeAmount);
                                 Pf = Math.Round((TotalStaticPf * SalaryStructurePfEmp) / 100);
@@ -934,13 +934,12 @@ namespace GarviLix._0._0._0.Forms
 
                                 if (AddEmpGender == "Female" || AddEmpGender == "FEMALE")
                                 {
-                                    // For women gross from 7501 to 10000 gives 175 and above 10000
-                                    // gives 200. The February check then sets 300, or 200
-                                    // otherwise, from 10000 upward.
-                                    if (EarnCalculation > 7500 && EarnCalculation <= 10000)
+                                    // Women pay nothing below 10000; from 10000 they pay 200,
+                                    // or 300 in February.
+                                    if (EarnCalculation <= 10000)
                                     {
 
-                                        ptax = Convert.ToDouble(175);
+                                        ptax = Convert.ToDouble(0);
                                     }
                                     else if (EarnCalculation > 10000)
                                     {
@@ -1320,16 +1319,15 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (EarnCalculation >= 25001)
                                 {
-                                    // Odisha reads SelectedText rather than Text. Both branches
-                                    // give 300.
-                                    if (comboBoxMonth.SelectedText == "February")
+                                    // 200 a month, and 300 in February.
+                                    if (comboBoxMonth.Text == "February")
                                     {
                                         ptax = Convert.ToDouble(300);
 
                                     }
                                     else
                                     {
-                                        ptax = Convert.ToDouble(300);
+                                        ptax = Convert.ToDouble(200);
                                     }
                                 }
                             }
@@ -1385,7 +1383,7 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (EarnCalculation >= 15001)
                                 {
-                                    ptax = Convert.ToDouble(2496);
+                                    ptax = Convert.ToDouble(208);
                                 }
                             }
                             else { }
