@@ -218,9 +218,11 @@ namespace Payroll.Tests
         /// A woman's March professional tax, on a gross of her basic and HRA plus a 1000 bonus.
         /// </summary>
         [Theory]
-        [InlineData("Maharashtra", 6000, 2000, 0.0)]
+        [InlineData("Maharashtra", 12000, 3000, 0.0)]
         [InlineData("Tripura", 20000, 8000, 208.0)]
         [InlineData("Odisha", 20000, 8000, 200.0)]
+        [InlineData("Jharkhand", 20000, 8000, 100.0)]
+        [InlineData("Manipur", 20000, 8000, 208.0)]
         public void SavingChargesTheMonthsProfessionalTaxOfTheState(string state, int basic, int hra, double ptax)
         {
             Db.Exec("update CMSdbt set CMSCoState = @p0", state);

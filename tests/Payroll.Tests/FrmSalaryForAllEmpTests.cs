@@ -77,9 +77,9 @@ namespace Payroll.Tests
         public void FirstRunOfAnEarlierYearChargesAsARunAgainDoes()
         {
             // Asha: a fixed PF of 1000, ESIC, and two earnings that count for both. Ravi: a woman
-            // with a gross under 10000, professional tax and a loan.
+            // with a gross under 25000, professional tax and a loan.
             Db.Exec("update AddEmployee set AddEmpProvidentFund = 'Yes', fixpf = '1000', AddEmpESIC = 'Yes' where AddEmpId = 1");
-            Db.Exec("update AddEmployee set AddEmpGender = 'Female', AddEmpProfessionalTax = 'Yes', AddEmpSal1Amount = 6000, AddEmpSal2Amount = 2000 where AddEmpId = 2");
+            Db.Exec("update AddEmployee set AddEmpGender = 'Female', AddEmpProfessionalTax = 'Yes', AddEmpSal1Amount = 12000, AddEmpSal2Amount = 3000 where AddEmpId = 2");
             Attendance(1, "P", 31, "2025");
             Attendance(2, "P", 31, "2025");
             Db.Exec("insert into OtherEaringDedction (EmployeeId, EmpEarningDedType, EarninDedHeading, EarningDedAmount, Month, Year, EmpPf, EmpEsic, EmpTDS) values ('1', 'Earning', 'Bonus', 1000, 'March', '2025', 'Yes', 'Yes', 'No'), ('1', 'Earning', 'Arrears', 500, 'March', '2025', 'Yes', 'Yes', 'No'), ('2', 'Deduction', 'Loan', 500, 'March', '2025', 'No', 'No', 'No')");
@@ -89,12 +89,15 @@ namespace Payroll.Tests
             Assert.Equal(new object[] { "01/03/2025", "31/03/2025" }, new[] { "SalaryDetailsStartDate", "SalaryDetailsEndDate" }.Select(c => sal[0][c]).ToArray());
             Assert.Equal(1000.0, sal[0]["SalaryDetailsDedction1"]);
             Assert.Equal(29500.0, sal[0]["SalaryDetilsESICSalary"]);
-            Assert.Equal(new object[] { 8000.0, 0.0, 500.0 }, new[] { "SalaryDetailsGross", "SalaryDetailsDedction3", "TotalDedction" }.Select(c => sal[1][c]).ToArray());
+            Assert.Equal(new object[] { 15000.0, 0.0, 500.0 }, new[] { "SalaryDetailsGross", "SalaryDetailsDedction3", "TotalDedction" }.Select(c => sal[1][c]).ToArray());
         }
 
         [Fact]
         public void RunningAMonthAgainAfterYesReplacesItsRows()
         {
+            // In Bihar, Ravi's 28000 a month is 336000 a year: 1000 a year, 83 a month.
+            Db.Exec("update CMSdbt set CMSCoState = 'Bihar'");
+            Db.Exec("update AddEmployee set AddEmpProfessionalTax = 'Yes' where AddEmpId = 2");
             Attendance(1, "P", 31);
             Attendance(2, "P", 31);
             Run();
@@ -106,7 +109,8 @@ namespace Payroll.Tests
 
             var sal = Rows("SalarySheetTemplete", "SalaryDeatilsEmpCode");
             Assert.Equal(new object[] { BasicLessADay, 20000.0 }, sal.Select(r => r["SalaryDetilsEarning1"]).ToArray());
-            Assert.Equal(new object[] { 0.0, 300.0 }, sal.Select(r => r["TotalDedction"]).ToArray());
+            Assert.Equal(new object[] { 0.0, 83.0 }, sal.Select(r => r["SalaryDetailsDedction3"]).ToArray());
+            Assert.Equal(new object[] { 0.0, 383.0 }, sal.Select(r => r["TotalDedction"]).ToArray());
             var ytd = Rows("YTDSdbt", "EmpCode");
             Assert.Equal(new object[] { BasicLessADay + HraLessADay, 28000.0 }, ytd.Select(r => r["YTDGrossPay"]).ToArray());
         }

@@ -998,18 +998,18 @@ namespace GarviLix._0._0._0
                             }
                             if (adEmpGender == "Female" || adEmpGender == "FEMALE")
                             {
-                                // Nothing below 10000; from 10000, 200, or 300 in February.
-                                if (GrossSal <= 10000)
+                                // Nothing up to 25000; above that, 200, or 300 in February.
+                                if (GrossSal <= 25000)
                                 {
                                     ptax = Convert.ToDouble(0);
                                 }
-                                else if (GrossSal > 10000)
+                                else if (GrossSal > 25000)
                                 {
                                     ptax = Convert.ToDouble(200);
                                 }
                                 if (comboBox1.Text == "February")
                                 {
-                                    if (GrossSal >= 10000)
+                                    if (GrossSal > 25000)
                                     {
                                         ptax = Convert.ToDouble(300);
                                     }
@@ -1017,7 +1017,7 @@ namespace GarviLix._0._0._0
                                 }
                                 else
                                 {
-                                    if (GrossSal >= 10000)
+                                    if (GrossSal > 25000)
                                     {
                                         ptax = Convert.ToDouble(200);
                                     }
@@ -1084,17 +1084,17 @@ namespace GarviLix._0._0._0
                         }
                         else if (State == "Bihar")
                         {
-                            if (GrossSal > 300001 && GrossSal <= 500000)
+                            if (GrossSal * 12 > 300001 && GrossSal * 12 <= 500000)
                             {
-                                ptax = Convert.ToDouble(1000);
+                                ptax = Convert.ToDouble(83);
                             }
-                            else if (GrossSal > 500001 && GrossSal <= 1000000)
+                            else if (GrossSal * 12 > 500001 && GrossSal * 12 <= 1000000)
                             {
-                                ptax = Convert.ToDouble(2000);
+                                ptax = Convert.ToDouble(166);
                             }
-                            else if (GrossSal > 1000001)
+                            else if (GrossSal * 12 > 1000001)
                             {
-                                ptax = Convert.ToDouble(2500);
+                                ptax = Convert.ToDouble(208);
                             }
                         }
                         else if (State == "Chhattisgarh")
@@ -1118,21 +1118,21 @@ namespace GarviLix._0._0._0
                         }
                         else if (State == "Jharkhand")
                         {
-                            if (GrossSal > 300001 && GrossSal <= 500000)
+                            if (GrossSal * 12 > 300001 && GrossSal * 12 <= 500000)
                             {
-                                ptax = Convert.ToDouble(1200);
+                                ptax = Convert.ToDouble(100);
                             }
-                            else if (GrossSal > 500001 && GrossSal <= 800000)
+                            else if (GrossSal * 12 > 500001 && GrossSal * 12 <= 800000)
                             {
-                                ptax = Convert.ToDouble(1800);
+                                ptax = Convert.ToDouble(150);
                             }
-                            else if (GrossSal > 800001 && GrossSal <= 1000000)
+                            else if (GrossSal * 12 > 800001 && GrossSal * 12 <= 1000000)
                             {
-                                ptax = Convert.ToDouble(2100);
+                                ptax = Convert.ToDouble(175);
                             }
-                            else if (GrossSal >= 1000001)
+                            else if (GrossSal * 12 >= 1000001)
                             {
-                                ptax = Convert.ToDouble(2500);
+                                ptax = Convert.ToDouble(208);
                             }
                         }
                         else if (State == "Karnataka")
@@ -1206,21 +1206,21 @@ namespace GarviLix._0._0._0
                         }
                         else if (State == "Manipur")
                         {
-                            if (GrossSal > 50001 && GrossSal <= 75000)
+                            if (GrossSal * 12 > 50001 && GrossSal * 12 <= 75000)
                             {
-                                ptax = Convert.ToDouble(1200);
+                                ptax = Convert.ToDouble(100);
                             }
-                            else if (GrossSal > 75001 && GrossSal <= 100000)
+                            else if (GrossSal * 12 > 75001 && GrossSal * 12 <= 100000)
                             {
-                                ptax = Convert.ToDouble(2000);
+                                ptax = Convert.ToDouble(166);
                             }
-                            else if (GrossSal > 100001 && GrossSal <= 125000)
+                            else if (GrossSal * 12 > 100001 && GrossSal * 12 <= 125000)
                             {
-                                ptax = Convert.ToDouble(2400);
+                                ptax = Convert.ToDouble(200);
                             }
-                            else if (GrossSal >= 125001)
+                            else if (GrossSal * 12 >= 125001)
                             {
-                                ptax = Convert.ToDouble(2500);
+                                ptax = Convert.ToDouble(208);
                             }
                         }
                         // Plain if, not else-if: when State is an earlier state this still

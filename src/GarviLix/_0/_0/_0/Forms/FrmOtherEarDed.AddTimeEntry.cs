@@ -591,28 +591,28 @@ namespace GarviLix._0._0._0.Forms
                                                 }
                                             }
                                         }
-                                        // A female employee pays nothing below 10000; from 10000
+                                        // A female employee pays nothing up to 25000; above that
                                         // she pays 200, or 300 in February.
                                         if (Gender == "Female" || Gender == "FEMALE")
                                         {
-                                            if (GrossAmt <= 10000)
+                                            if (GrossAmt <= 25000)
                                             {
                                                 ptax = Convert.ToDouble(0);
                                             }
-                                            else if (GrossAmt > 10000)
+                                            else if (GrossAmt > 25000)
                                             {
                                                 ptax = Convert.ToDouble(200);
                                             }
                                             if (CmBxMonth.Text == "February")
                                             {
-                                                if (GrossAmt >= 10000)
+                                                if (GrossAmt > 25000)
                                                 {
                                                     ptax = Convert.ToDouble(300);
                                                 }
                                             }
                                             else
                                             {
-                                                if (GrossAmt >= 10000)
+                                                if (GrossAmt > 25000)
                                                 {
                                                     ptax = Convert.ToDouble(200);
                                                 }
@@ -684,20 +684,20 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     else if (State == "Bihar")
                                     {
-                                        // The Bihar and Jharkhand slabs start above 300000, so a
-                                        // monthly gross below that leaves ptax at its current
-                                        // value.
-                                        if (GrossAmt > 300001 && GrossAmt <= 500000)
+                                        // The Bihar and Jharkhand slabs are yearly: twelve months of
+                                        // this gross are compared, and a twelfth of the yearly
+                                        // tax is charged.
+                                        if (GrossAmt * 12 > 300001 && GrossAmt * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1000);
+                                            ptax = Convert.ToDouble(83);
                                         }
-                                        else if (GrossAmt > 500001 && GrossAmt <= 1000000)
+                                        else if (GrossAmt * 12 > 500001 && GrossAmt * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (GrossAmt > 1000001)
+                                        else if (GrossAmt * 12 > 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else if (State == "Chhattisgarh")
@@ -721,21 +721,21 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     else if (State == "Jharkhand")
                                     {
-                                        if (GrossAmt > 300001 && GrossAmt <= 500000)
+                                        if (GrossAmt * 12 > 300001 && GrossAmt * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (GrossAmt > 500001 && GrossAmt <= 800000)
+                                        else if (GrossAmt * 12 > 500001 && GrossAmt * 12 <= 800000)
                                         {
-                                            ptax = Convert.ToDouble(1800);
+                                            ptax = Convert.ToDouble(150);
                                         }
-                                        else if (GrossAmt > 800001 && GrossAmt <= 1000000)
+                                        else if (GrossAmt * 12 > 800001 && GrossAmt * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2100);
+                                            ptax = Convert.ToDouble(175);
                                         }
-                                        else if (GrossAmt >= 1000001)
+                                        else if (GrossAmt * 12 >= 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else if (State == "Karnataka")
@@ -809,21 +809,21 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     else if (State == "Manipur")
                                     {
-                                        if (GrossAmt > 50001 && GrossAmt <= 75000)
+                                        if (GrossAmt * 12 > 50001 && GrossAmt * 12 <= 75000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (GrossAmt > 75001 && GrossAmt <= 100000)
+                                        else if (GrossAmt * 12 > 75001 && GrossAmt * 12 <= 100000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (GrossAmt > 100001 && GrossAmt <= 125000)
+                                        else if (GrossAmt * 12 > 100001 && GrossAmt * 12 <= 125000)
                                         {
-                                            ptax = Convert.ToDouble(2400);
+                                            ptax = Convert.ToDouble(200);
                                         }
-                                        else if (GrossAmt >= 125001)
+                                        else if (GrossAmt * 12 >= 125001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else if (State == "Meghalaya")
@@ -1648,24 +1648,24 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (GrossAmt <= 10000)
+                                        if (GrossAmt <= 25000)
                                         {
                                             ptax = Convert.ToDouble(0);
                                         }
-                                        else if (GrossAmt > 10000)
+                                        else if (GrossAmt > 25000)
                                         {
                                             ptax = Convert.ToDouble(200);
                                         }
                                         if (CmBxMonth.Text == "February")
                                         {
-                                            if (GrossAmt >= 10000)
+                                            if (GrossAmt > 25000)
                                             {
                                                 ptax = Convert.ToDouble(300);
                                             }
                                         }
                                         else
                                         {
-                                            if (GrossAmt >= 10000)
+                                            if (GrossAmt > 25000)
                                             {
                                                 ptax = Convert.ToDouble(200);
                                             }
@@ -1731,17 +1731,17 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (State == "Bihar")
                                 {
-                                    if (GrossAmt > 300001 && GrossAmt <= 500000)
+                                    if (GrossAmt * 12 > 300001 && GrossAmt * 12 <= 500000)
                                     {
-                                        ptax = Convert.ToDouble(1000);
+                                        ptax = Convert.ToDouble(83);
                                     }
-                                    else if (GrossAmt > 500001 && GrossAmt <= 1000000)
+                                    else if (GrossAmt * 12 > 500001 && GrossAmt * 12 <= 1000000)
                                     {
-                                        ptax = Convert.ToDouble(2000);
+                                        ptax = Convert.ToDouble(166);
                                     }
-                                    else if (GrossAmt > 1000001)
+                                    else if (GrossAmt * 12 > 1000001)
                                     {
-                                        ptax = Convert.ToDouble(2500);
+                                        ptax = Convert.ToDouble(208);
                                     }
                                 }
                                 else if (State == "Chhattisgarh")
@@ -1765,21 +1765,21 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (State == "Jharkhand")
                                 {
-                                    if (GrossAmt > 300001 && GrossAmt <= 500000)
+                                    if (GrossAmt * 12 > 300001 && GrossAmt * 12 <= 500000)
                                     {
-                                        ptax = Convert.ToDouble(1200);
+                                        ptax = Convert.ToDouble(100);
                                     }
-                                    else if (GrossAmt > 500001 && GrossAmt <= 800000)
+                                    else if (GrossAmt * 12 > 500001 && GrossAmt * 12 <= 800000)
                                     {
-                                        ptax = Convert.ToDouble(1800);
+                                        ptax = Convert.ToDouble(150);
                                     }
-                                    else if (GrossAmt > 800001 && GrossAmt <= 1000000)
+                                    else if (GrossAmt * 12 > 800001 && GrossAmt * 12 <= 1000000)
                                     {
-                                        ptax = Convert.ToDouble(2100);
+                                        ptax = Convert.ToDouble(175);
                                     }
-                                    else if (GrossAmt >= 1000001)
+                                    else if (GrossAmt * 12 >= 1000001)
                                     {
-                                        ptax = Convert.ToDouble(2500);
+                                        ptax = Convert.ToDouble(208);
                                     }
                                 }
                                 else if (State == "Karnataka")
@@ -1853,21 +1853,21 @@ namespace GarviLix._0._0._0.Forms
                                 }
                                 else if (State == "Manipur")
                                 {
-                                    if (GrossAmt > 50001 && GrossAmt <= 75000)
+                                    if (GrossAmt * 12 > 50001 && GrossAmt * 12 <= 75000)
                                     {
-                                        ptax = Convert.ToDouble(1200);
+                                        ptax = Convert.ToDouble(100);
                                     }
-                                    else if (GrossAmt > 75001 && GrossAmt <= 100000)
+                                    else if (GrossAmt * 12 > 75001 && GrossAmt * 12 <= 100000)
                                     {
-                                        ptax = Convert.ToDouble(2000);
+                                        ptax = Convert.ToDouble(166);
                                     }
-                                    else if (GrossAmt > 100001 && GrossAmt <= 125000)
+                                    else if (GrossAmt * 12 > 100001 && GrossAmt * 12 <= 125000)
                                     {
-                                        ptax = Convert.ToDouble(2400);
+                                        ptax = Convert.ToDouble(200);
                                     }
-                                    else if (GrossAmt >= 125001)
+                                    else if (GrossAmt * 12 >= 125001)
                                     {
-                                        ptax = Convert.ToDouble(2500);
+                                        ptax = Convert.ToDouble(208);
                                     }
                                 }
                                 else if (State == "Meghalaya")

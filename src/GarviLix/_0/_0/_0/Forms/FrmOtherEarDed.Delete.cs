@@ -813,20 +813,20 @@ namespace GarviLix._0._0._0.Forms
                                         }
                                     }
                                 }
-                                // Maharashtra, female: nothing below 10000; from 10000, 200, or
+                                // Maharashtra, female: nothing up to 25000; above that, 200, or
                                 // 300 in February.
                                 if (Gender == "Female" || Gender == "FEMALE") {
-                                    if (TotalBasicHraConvMed <= 10000) {
+                                    if (TotalBasicHraConvMed <= 25000) {
                                         ptax = Convert.ToDouble(0);
-                                    } else if (TotalBasicHraConvMed > 10000) {
+                                    } else if (TotalBasicHraConvMed > 25000) {
                                         ptax = Convert.ToDouble(200);
                                     }
                                     if (comboBoxMonth.Text == "February") {
-                                        if (TotalBasicHraConvMed >= 10000) {
+                                        if (TotalBasicHraConvMed > 25000) {
                                             ptax = Convert.ToDouble(300);
                                         }
                                     } else {
-                                        if (TotalBasicHraConvMed >= 10000) {
+                                        if (TotalBasicHraConvMed > 25000) {
                                             ptax = Convert.ToDouble(200);
                                         }
                                     }
@@ -863,14 +863,14 @@ namespace GarviLix._0._0._0.Forms
                                     ptax = Convert.ToDouble(208);
                                 }
                             } else if (State == "Bihar") {
-                                // The Bihar and Jharkhand slabs start above 300000, so an ordinary
-                                // monthly gross leaves ptax unchanged.
-                                if (TotalBasicHraConvMed > 300001 && TotalBasicHraConvMed <= 500000) {
-                                    ptax = Convert.ToDouble(1000);
-                                } else if (TotalBasicHraConvMed > 500001 && TotalBasicHraConvMed <= 1000000) {
-                                    ptax = Convert.ToDouble(2000);
-                                } else if (TotalBasicHraConvMed > 1000001) {
-                                    ptax = Convert.ToDouble(2500);
+                                // The Bihar and Jharkhand slabs are yearly: twelve months of this
+                                // gross are compared, and a twelfth of the tax charged.
+                                if (TotalBasicHraConvMed * 12 > 300001 && TotalBasicHraConvMed * 12 <= 500000) {
+                                    ptax = Convert.ToDouble(83);
+                                } else if (TotalBasicHraConvMed * 12 > 500001 && TotalBasicHraConvMed * 12 <= 1000000) {
+                                    ptax = Convert.ToDouble(166);
+                                } else if (TotalBasicHraConvMed * 12 > 1000001) {
+                                    ptax = Convert.ToDouble(208);
                                 }
                             } else if (State == "Chhattisgarh") {
                                 if (TotalBasicHraConvMed > 12501 && TotalBasicHraConvMed <= 16667) {
@@ -883,14 +883,14 @@ namespace GarviLix._0._0._0.Forms
                                     ptax = Convert.ToDouble(200);
                                 }
                             } else if (State == "Jharkhand") {
-                                if (TotalBasicHraConvMed > 300001 && TotalBasicHraConvMed <= 500000) {
-                                    ptax = Convert.ToDouble(1200);
-                                } else if (TotalBasicHraConvMed > 500001 && TotalBasicHraConvMed <= 800000) {
-                                    ptax = Convert.ToDouble(1800);
-                                } else if (TotalBasicHraConvMed > 800001 && TotalBasicHraConvMed <= 1000000) {
-                                    ptax = Convert.ToDouble(2100);
-                                } else if (TotalBasicHraConvMed >= 1000001) {
-                                    ptax = Convert.ToDouble(2500);
+                                if (TotalBasicHraConvMed * 12 > 300001 && TotalBasicHraConvMed * 12 <= 500000) {
+                                    ptax = Convert.ToDouble(100);
+                                } else if (TotalBasicHraConvMed * 12 > 500001 && TotalBasicHraConvMed * 12 <= 800000) {
+                                    ptax = Convert.ToDouble(150);
+                                } else if (TotalBasicHraConvMed * 12 > 800001 && TotalBasicHraConvMed * 12 <= 1000000) {
+                                    ptax = Convert.ToDouble(175);
+                                } else if (TotalBasicHraConvMed * 12 >= 1000001) {
+                                    ptax = Convert.ToDouble(208);
                                 }
                             } else if (State == "Karnataka") {
                                 if (TotalBasicHraConvMed > 10000 && TotalBasicHraConvMed <= 14999) {
@@ -929,14 +929,14 @@ namespace GarviLix._0._0._0.Forms
                                     ptax = Convert.ToDouble(175);
                                 }
                             } else if (State == "Manipur") {
-                                if (TotalBasicHraConvMed > 50001 && TotalBasicHraConvMed <= 75000) {
-                                    ptax = Convert.ToDouble(1200);
-                                } else if (TotalBasicHraConvMed > 75001 && TotalBasicHraConvMed <= 100000) {
-                                    ptax = Convert.ToDouble(2000);
-                                } else if (TotalBasicHraConvMed > 100001 && TotalBasicHraConvMed <= 125000) {
-                                    ptax = Convert.ToDouble(2400);
-                                } else if (TotalBasicHraConvMed >= 125001) {
-                                    ptax = Convert.ToDouble(2500);
+                                if (TotalBasicHraConvMed * 12 > 50001 && TotalBasicHraConvMed * 12 <= 75000) {
+                                    ptax = Convert.ToDouble(100);
+                                } else if (TotalBasicHraConvMed * 12 > 75001 && TotalBasicHraConvMed * 12 <= 100000) {
+                                    ptax = Convert.ToDouble(166);
+                                } else if (TotalBasicHraConvMed * 12 > 100001 && TotalBasicHraConvMed * 12 <= 125000) {
+                                    ptax = Convert.ToDouble(200);
+                                } else if (TotalBasicHraConvMed * 12 >= 125001) {
+                                    ptax = Convert.ToDouble(208);
                                 }
                             }
                             // Meghalaya and Mizoram use separate if statements rather than

@@ -949,22 +949,22 @@ namespace GarviLix._0._0._0.Forms
                                                }
 
                                            }
-                                           // Women pay nothing below 10000; from 10000 they pay
+                                           // Women pay nothing up to 25000; above that they pay
                                            // 200, or 300 in February.
                                            if (Gender == "Female" || Gender == "FEMALE")
                                            {
-                                               if (Gross <= 10000)
+                                               if (Gross <= 25000)
                                                {
                                                    ptax = Convert.ToDouble(0);
 
                                                }
-                                               else if (Gross > 10000)
+                                               else if (Gross > 25000)
                                                {
                                                    ptax = Convert.ToDouble(200);
                                                }
                                                if (comboBoxMonth.Text == "February")
                                                {
-                                                   if (Gross >= 10000)
+                                                   if (Gross > 25000)
                                                    {
                                                        ptax = Convert.ToDouble(300);
                                                    }
@@ -972,7 +972,7 @@ namespace GarviLix._0._0._0.Forms
                                                }
                                                else
                                                {
-                                                   if (Gross >= 10000)
+                                                   if (Gross > 25000)
                                                    {
                                                        ptax = Convert.ToDouble(200);
                                                    }
@@ -1052,19 +1052,19 @@ namespace GarviLix._0._0._0.Forms
                                        }
                                        else if (State == "Bihar")
                                        {
-                                           // The Bihar and Jharkhand slabs start above 300000, so
-                                           // ordinary monthly gross leaves ptax unchanged there.
-                                           if (Gross > 300001 && Gross <= 500000)
+                                           // The Bihar and Jharkhand slabs are yearly: twelve months of
+                                           // this gross are compared, and a twelfth of the tax charged.
+                                           if (Gross * 12 > 300001 && Gross * 12 <= 500000)
                                            {
-                                               ptax = Convert.ToDouble(1000);
+                                               ptax = Convert.ToDouble(83);
                                            }
-                                           else if (Gross > 500001 && Gross <= 1000000)
+                                           else if (Gross * 12 > 500001 && Gross * 12 <= 1000000)
                                            {
-                                               ptax = Convert.ToDouble(2000);
+                                               ptax = Convert.ToDouble(166);
                                            }
-                                           else if (Gross > 1000001)
+                                           else if (Gross * 12 > 1000001)
                                            {
-                                               ptax = Convert.ToDouble(2500);
+                                               ptax = Convert.ToDouble(208);
                                            }
                                        }
 
@@ -1097,24 +1097,24 @@ namespace GarviLix._0._0._0.Forms
                                        else if (State == "Jharkhand")
                                        {
 
-                                           if (Gross > 300001 && Gross <= 500000)
+                                           if (Gross * 12 > 300001 && Gross * 12 <= 500000)
                                            {
-                                               ptax = Convert.ToDouble(1200);
+                                               ptax = Convert.ToDouble(100);
                                            }
 
-                                           else if (Gross > 500001 && Gross <= 800000)
+                                           else if (Gross * 12 > 500001 && Gross * 12 <= 800000)
                                            {
-                                               ptax = Convert.ToDouble(1800);
+                                               ptax = Convert.ToDouble(150);
                                            }
 
-                                           else if (Gross > 800001 && Gross <= 1000000)
+                                           else if (Gross * 12 > 800001 && Gross * 12 <= 1000000)
                                            {
-                                               ptax = Convert.ToDouble(2100);
+                                               ptax = Convert.ToDouble(175);
                                            }
 
-                                           else if (Gross >= 1000001)
+                                           else if (Gross * 12 >= 1000001)
                                            {
-                                               ptax = Convert.ToDouble(2500);
+                                               ptax = Convert.ToDouble(208);
                                            }
                                        }
 
@@ -1215,24 +1215,24 @@ namespace GarviLix._0._0._0.Forms
                                        }
                                        else if (State == "Manipur")
                                        {
-                                           if (Gross > 50001 && Gross <= 75000)
+                                           if (Gross * 12 > 50001 && Gross * 12 <= 75000)
                                            {
-                                               ptax = Convert.ToDouble(1200);
+                                               ptax = Convert.ToDouble(100);
                                            }
 
-                                           else if (Gross > 75001 && Gross <= 100000)
+                                           else if (Gross * 12 > 75001 && Gross * 12 <= 100000)
                                            {
-                                               ptax = Convert.ToDouble(2000);
+                                               ptax = Convert.ToDouble(166);
                                            }
 
-                                           else if (Gross > 100001 && Gross <= 125000)
+                                           else if (Gross * 12 > 100001 && Gross * 12 <= 125000)
                                            {
-                                               ptax = Convert.ToDouble(2400);
+                                               ptax = Convert.ToDouble(200);
                                            }
 
-                                           else if (Gross >= 125001)
+                                           else if (Gross * 12 >= 125001)
                                            {
-                                               ptax = Convert.ToDouble(2500);
+                                               ptax = Convert.ToDouble(208);
                                            }
                                        }
 
@@ -2411,18 +2411,18 @@ namespace GarviLix._0._0._0.Forms
                                        }
                                        if (Gender == "Female" || Gender == "FEMALE")
                                        {
-                                           if (Gross <= 10000)
+                                           if (Gross <= 25000)
                                            {
                                                ptax = Convert.ToDouble(0);
 
                                            }
-                                           else if (Gross > 10000)
+                                           else if (Gross > 25000)
                                            {
                                                ptax = Convert.ToDouble(200);
                                            }
                                            if (comboBoxMonth.Text == "February")
                                            {
-                                               if (Gross >= 10000)
+                                               if (Gross > 25000)
                                                {
                                                    ptax = Convert.ToDouble(300);
                                                }
@@ -2430,7 +2430,7 @@ namespace GarviLix._0._0._0.Forms
                                            }
                                            else
                                            {
-                                               if (Gross >= 10000)
+                                               if (Gross > 25000)
                                                {
                                                    ptax = Convert.ToDouble(200);
                                                }
@@ -2510,17 +2510,17 @@ namespace GarviLix._0._0._0.Forms
                                    }
                                    else if (State == "Bihar")
                                    {
-                                       if (Gross > 300001 && Gross <= 500000)
+                                       if (Gross * 12 > 300001 && Gross * 12 <= 500000)
                                        {
-                                           ptax = Convert.ToDouble(1000);
+                                           ptax = Convert.ToDouble(83);
                                        }
-                                       else if (Gross > 500001 && Gross <= 1000000)
+                                       else if (Gross * 12 > 500001 && Gross * 12 <= 1000000)
                                        {
-                                           ptax = Convert.ToDouble(2000);
+                                           ptax = Convert.ToDouble(166);
                                        }
-                                       else if (Gross > 1000001)
+                                       else if (Gross * 12 > 1000001)
                                        {
-                                           ptax = Convert.ToDouble(2500);
+                                           ptax = Convert.ToDouble(208);
                                        }
                                    }
 
@@ -2553,24 +2553,24 @@ namespace GarviLix._0._0._0.Forms
                                    else if (State == "Jharkhand")
                                    {
 
-                                       if (Gross > 300001 && Gross <= 500000)
+                                       if (Gross * 12 > 300001 && Gross * 12 <= 500000)
                                        {
-                                           ptax = Convert.ToDouble(1200);
+                                           ptax = Convert.ToDouble(100);
                                        }
 
-                                       else if (Gross > 500001 && Gross <= 800000)
+                                       else if (Gross * 12 > 500001 && Gross * 12 <= 800000)
                                        {
-                                           ptax = Convert.ToDouble(1800);
+                                           ptax = Convert.ToDouble(150);
                                        }
 
-                                       else if (Gross > 800001 && Gross <= 1000000)
+                                       else if (Gross * 12 > 800001 && Gross * 12 <= 1000000)
                                        {
-                                           ptax = Convert.ToDouble(2100);
+                                           ptax = Convert.ToDouble(175);
                                        }
 
-                                       else if (Gross >= 1000001)
+                                       else if (Gross * 12 >= 1000001)
                                        {
-                                           ptax = Convert.ToDouble(2500);
+                                           ptax = Convert.ToDouble(208);
                                        }
                                    }
 
@@ -2671,24 +2671,24 @@ namespace GarviLix._0._0._0.Forms
                                    }
                                    else if (State == "Manipur")
                                    {
-                                       if (Gross > 50001 && Gross <= 75000)
+                                       if (Gross * 12 > 50001 && Gross * 12 <= 75000)
                                        {
-                                           ptax = Convert.ToDouble(1200);
+                                           ptax = Convert.ToDouble(100);
                                        }
 
-                                       else if (Gross > 75001 && Gross <= 100000)
+                                       else if (Gross * 12 > 75001 && Gross * 12 <= 100000)
                                        {
-                                           ptax = Convert.ToDouble(2000);
+                                           ptax = Convert.ToDouble(166);
                                        }
 
-                                       else if (Gross > 100001 && Gross <= 125000)
+                                       else if (Gross * 12 > 100001 && Gross * 12 <= 125000)
                                        {
-                                           ptax = Convert.ToDouble(2400);
+                                           ptax = Convert.ToDouble(200);
                                        }
 
-                                       else if (Gross >= 125001)
+                                       else if (Gross * 12 >= 125001)
                                        {
-                                           ptax = Convert.ToDouble(2500);
+                                           ptax = Convert.ToDouble(208);
                                        }
                                    }
 

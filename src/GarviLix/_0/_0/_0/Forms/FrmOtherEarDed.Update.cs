@@ -945,7 +945,7 @@ namespace GarviLix._0._0._0.Forms
                             }else{
                                 // For Maharashtra, men pay 175 for gross above 7500 up to 10000,
                                 // and above 10000 they pay 200, or 300 in February. Women pay
-                                // nothing below 10000; from 10000, 200, or 300 in February.
+                                // nothing up to 25000; above that, 200, or 300 in February.
                                 if (State == "Maharashtra")
                                 {
                                     if (Gender == "Male" || Gender == "MALE")
@@ -968,24 +968,24 @@ namespace GarviLix._0._0._0.Forms
                                     }
                                     if (Gender == "Female" || Gender == "FEMALE")
                                     {
-                                        if (TotalEarning <= 10000)
+                                        if (TotalEarning <= 25000)
                                         {
                                             ptax = System.Convert.ToDouble(0);
                                         }
-                                        else if (TotalEarning > 10000)
+                                        else if (TotalEarning > 25000)
                                         {
                                             ptax = System.Convert.ToDouble(200);
                                         }
                                         if (comboBoxMonth.Text == "February")
                                         {
-                                            if (TotalEarning >= 10000)
+                                            if (TotalEarning > 25000)
                                             {
                                                 ptax = System.Convert.ToDouble(300);
                                             }
                                         }
                                         else
                                         {
-                                            if (TotalEarning >= 10000)
+                                            if (TotalEarning > 25000)
                                             {
                                                 ptax = System.Convert.ToDouble(200);
                                             }
@@ -1037,17 +1037,17 @@ namespace GarviLix._0._0._0.Forms
                                 {
                                     ptax = System.Convert.ToDouble(208);
                                 }
-                                else if (State == "Bihar" && TotalEarning > 300001 && TotalEarning <= 500000)
+                                else if (State == "Bihar" && TotalEarning * 12 > 300001 && TotalEarning * 12 <= 500000)
                                 {
-                                    ptax = System.Convert.ToDouble(1000);
+                                    ptax = System.Convert.ToDouble(83);
                                 }
-                                else if (State == "Bihar" && TotalEarning > 500001 && TotalEarning <= 1000000)
+                                else if (State == "Bihar" && TotalEarning * 12 > 500001 && TotalEarning * 12 <= 1000000)
                                 {
-                                    ptax = System.Convert.ToDouble(2000);
+                                    ptax = System.Convert.ToDouble(166);
                                 }
-                                else if (State == "Bihar" && TotalEarning > 1000001)
+                                else if (State == "Bihar" && TotalEarning * 12 > 1000001)
                                 {
-                                    ptax = System.Convert.ToDouble(2500);
+                                    ptax = System.Convert.ToDouble(208);
                                 }
                                 else if (State == "Chhattisgarh" && TotalEarning > 12501 && TotalEarning <= 16667)
                                 {
@@ -1065,21 +1065,21 @@ namespace GarviLix._0._0._0.Forms
                                 {
                                     ptax = System.Convert.ToDouble(200);
                                 }
-                                else if (State == "Jharkhand" && TotalEarning > 300001 && TotalEarning <= 500000)
+                                else if (State == "Jharkhand" && TotalEarning * 12 > 300001 && TotalEarning * 12 <= 500000)
                                 {
-                                    ptax = System.Convert.ToDouble(1200);
+                                    ptax = System.Convert.ToDouble(100);
                                 }
-                                else if (State == "Jharkhand" && TotalEarning > 500001 && TotalEarning <= 800000)
+                                else if (State == "Jharkhand" && TotalEarning * 12 > 500001 && TotalEarning * 12 <= 800000)
                                 {
-                                    ptax = System.Convert.ToDouble(1800);
+                                    ptax = System.Convert.ToDouble(150);
                                 }
-                                else if (State == "Jharkhand" && TotalEarning > 800001 && TotalEarning <= 1000000)
+                                else if (State == "Jharkhand" && TotalEarning * 12 > 800001 && TotalEarning * 12 <= 1000000)
                                 {
-                                    ptax = System.Convert.ToDouble(2100);
+                                    ptax = System.Convert.ToDouble(175);
                                 }
-                                else if (State == "Jharkhand" && TotalEarning >= 1000001)
+                                else if (State == "Jharkhand" && TotalEarning * 12 >= 1000001)
                                 {
-                                    ptax = System.Convert.ToDouble(2500);
+                                    ptax = System.Convert.ToDouble(208);
                                 }
                                 else if (State == "Karnataka" && TotalEarning > 10000 && TotalEarning <= 14999)
                                 {
@@ -1141,21 +1141,21 @@ namespace GarviLix._0._0._0.Forms
                                 {
                                     ptax = System.Convert.ToDouble(175);
                                 }
-                                else if (State == "Manipur" && TotalEarning > 50001 && TotalEarning <= 75000)
+                                else if (State == "Manipur" && TotalEarning * 12 > 50001 && TotalEarning * 12 <= 75000)
                                 {
-                                    ptax = System.Convert.ToDouble(1200);
+                                    ptax = System.Convert.ToDouble(100);
                                 }
-                                else if (State == "Manipur" && TotalEarning > 75001 && TotalEarning <= 100000)
+                                else if (State == "Manipur" && TotalEarning * 12 > 75001 && TotalEarning * 12 <= 100000)
                                 {
-                                    ptax = System.Convert.ToDouble(2000);
+                                    ptax = System.Convert.ToDouble(166);
                                 }
-                                else if (State == "Manipur" && TotalEarning > 100001 && TotalEarning <= 125000)
+                                else if (State == "Manipur" && TotalEarning * 12 > 100001 && TotalEarning * 12 <= 125000)
                                 {
-                                    ptax = System.Convert.ToDouble(2400);
+                                    ptax = System.Convert.ToDouble(200);
                                 }
-                                else if (State == "Manipur" && TotalEarning >= 125001)
+                                else if (State == "Manipur" && TotalEarning * 12 >= 125001)
                                 {
-                                    ptax = System.Convert.ToDouble(2500);
+                                    ptax = System.Convert.ToDouble(208);
                                 }
                                 else if (State == "Meghalaya" && TotalEarning > 4167 && TotalEarning <= 6250)
                                 {

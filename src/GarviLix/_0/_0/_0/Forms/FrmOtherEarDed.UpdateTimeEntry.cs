@@ -934,28 +934,28 @@ namespace GarviLix._0._0._0.Forms
 
                                 if (AddEmpGender == "Female" || AddEmpGender == "FEMALE")
                                 {
-                                    // Women pay nothing below 10000; from 10000 they pay 200,
+                                    // Women pay nothing up to 25000; above that they pay 200,
                                     // or 300 in February.
-                                    if (EarnCalculation <= 10000)
+                                    if (EarnCalculation <= 25000)
                                     {
 
                                         ptax = Convert.ToDouble(0);
                                     }
-                                    else if (EarnCalculation > 10000)
+                                    else if (EarnCalculation > 25000)
                                     {
                                         ptax = Convert.ToDouble(200);
                                     }
 
                                     if (comboBoxMonth.Text == "February")
                                     {
-                                        if (EarnCalculation >= 10000)
+                                        if (EarnCalculation > 25000)
                                         {
                                             ptax = Convert.ToDouble(300);
                                         }
                                     }
                                     else
                                     {
-                                        if (EarnCalculation >= 10000)
+                                        if (EarnCalculation > 25000)
                                         {
                                             ptax = Convert.ToDouble(200);
                                         }
@@ -1030,21 +1030,21 @@ namespace GarviLix._0._0._0.Forms
                             }
                             else { }
 
-                            // Bihar, Jharkhand and Manipur bands start at six-figure or large
-                            // five-figure amounts, compared against this single month's gross.
+                            // Bihar, Jharkhand and Manipur bands are yearly: twelve months of
+                            // this gross are compared, and a twelfth of the tax charged.
                             if (State == "Bihar")
                             {
-                                if (EarnCalculation > 300001 && EarnCalculation <= 500000)
+                                if (EarnCalculation * 12 > 300001 && EarnCalculation * 12 <= 500000)
                                 {
-                                    ptax = Convert.ToDouble(1000);
+                                    ptax = Convert.ToDouble(83);
                                 }
-                                else if (EarnCalculation > 500001 && EarnCalculation <= 1000000)
+                                else if (EarnCalculation * 12 > 500001 && EarnCalculation * 12 <= 1000000)
                                 {
-                                    ptax = Convert.ToDouble(2000);
+                                    ptax = Convert.ToDouble(166);
                                 }
-                                else if (EarnCalculation > 1000001)
+                                else if (EarnCalculation * 12 > 1000001)
                                 {
-                                    ptax = Convert.ToDouble(2500);
+                                    ptax = Convert.ToDouble(208);
                                 }
                             }
                             else { }
@@ -1072,21 +1072,21 @@ namespace GarviLix._0._0._0.Forms
 
                             if (State == "Jharkhand")
                             {
-                                if (EarnCalculation > 300001 && EarnCalculation <= 500000)
+                                if (EarnCalculation * 12 > 300001 && EarnCalculation * 12 <= 500000)
                                 {
-                                    ptax = Convert.ToDouble(1200);
+                                    ptax = Convert.ToDouble(100);
                                 }
-                                else if (EarnCalculation > 500001 && EarnCalculation <= 800000)
+                                else if (EarnCalculation * 12 > 500001 && EarnCalculation * 12 <= 800000)
                                 {
-                                    ptax = Convert.ToDouble(1800);
+                                    ptax = Convert.ToDouble(150);
                                 }
-                                else if (EarnCalculation > 800001 && EarnCalculation <= 1000000)
+                                else if (EarnCalculation * 12 > 800001 && EarnCalculation * 12 <= 1000000)
                                 {
-                                    ptax = Convert.ToDouble(2100);
+                                    ptax = Convert.ToDouble(175);
                                 }
-                                else if (EarnCalculation >= 1000001)
+                                else if (EarnCalculation * 12 >= 1000001)
                                 {
-                                    ptax = Convert.ToDouble(2500);
+                                    ptax = Convert.ToDouble(208);
                                 }
                             }
                             else { }
@@ -1168,21 +1168,21 @@ namespace GarviLix._0._0._0.Forms
 
                             if (State == "Manipur")
                             {
-                                if (EarnCalculation > 50001 && EarnCalculation <= 75000)
+                                if (EarnCalculation * 12 > 50001 && EarnCalculation * 12 <= 75000)
                                 {
-                                    ptax = Convert.ToDouble(1200);
+                                    ptax = Convert.ToDouble(100);
                                 }
-                                else if (EarnCalculation > 75001 && EarnCalculation <= 100000)
+                                else if (EarnCalculation * 12 > 75001 && EarnCalculation * 12 <= 100000)
                                 {
-                                    ptax = Convert.ToDouble(2000);
+                                    ptax = Convert.ToDouble(166);
                                 }
-                                else if (EarnCalculation > 100001 && EarnCalculation <= 125000)
+                                else if (EarnCalculation * 12 > 100001 && EarnCalculation * 12 <= 125000)
                                 {
-                                    ptax = Convert.ToDouble(2400);
+                                    ptax = Convert.ToDouble(200);
                                 }
-                                else if (EarnCalculation >= 125001)
+                                else if (EarnCalculation * 12 >= 125001)
                                 {
-                                    ptax = Convert.ToDouble(2500);
+                                    ptax = Convert.ToDouble(208);
                                 }
                             }
                             else { }

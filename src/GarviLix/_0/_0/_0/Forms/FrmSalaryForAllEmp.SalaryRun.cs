@@ -1165,19 +1165,19 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Bihar")
                                     {
 
-                                        // The Bihar and Jharkhand bands use yearly-scale figures,
-                                        // but they are compared with this month's gross.
-                                        if (TDSSum > 300001 && TDSSum <= 500000)
+                                        // The Bihar and Jharkhand bands are yearly: twelve months of
+                                        // this gross are compared, and a twelfth of the tax charged.
+                                        if (TDSSum * 12 > 300001 && TDSSum * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1000);
+                                            ptax = Convert.ToDouble(83);
                                         }
-                                        else if (TDSSum > 500001 && TDSSum <= 1000000)
+                                        else if (TDSSum * 12 > 500001 && TDSSum * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (TDSSum > 1000001)
+                                        else if (TDSSum * 12 > 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -1205,21 +1205,21 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Jharkhand")
                                     {
 
-                                        if (TDSSum > 300001 && TDSSum <= 500000)
+                                        if (TDSSum * 12 > 300001 && TDSSum * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (TDSSum > 500001 && TDSSum <= 800000)
+                                        else if (TDSSum * 12 > 500001 && TDSSum * 12 <= 800000)
                                         {
-                                            ptax = Convert.ToDouble(1800);
+                                            ptax = Convert.ToDouble(150);
                                         }
-                                        else if (TDSSum > 800001 && TDSSum <= 1000000)
+                                        else if (TDSSum * 12 > 800001 && TDSSum * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2100);
+                                            ptax = Convert.ToDouble(175);
                                         }
-                                        else if (TDSSum >= 1000001)
+                                        else if (TDSSum * 12 >= 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -1302,21 +1302,21 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Manipur")
                                     {
 
-                                        if (TDSSum > 50001 && TDSSum <= 75000)
+                                        if (TDSSum * 12 > 50001 && TDSSum * 12 <= 75000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (TDSSum > 75001 && TDSSum <= 100000)
+                                        else if (TDSSum * 12 > 75001 && TDSSum * 12 <= 100000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (TDSSum > 100001 && TDSSum <= 125000)
+                                        else if (TDSSum * 12 > 100001 && TDSSum * 12 <= 125000)
                                         {
-                                            ptax = Convert.ToDouble(2400);
+                                            ptax = Convert.ToDouble(200);
                                         }
-                                        else if (TDSSum >= 125001)
+                                        else if (TDSSum * 12 >= 125001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     // Meghalaya and Mizoram start a fresh if, not an else-if. They
@@ -2655,9 +2655,9 @@ namespace GarviLix._0._0._0.Forms
                                         if (WalfarBtn == "Female" || WalfarBtn == "FEMALE")
                                         {
                                             // In Maharashtra on the first run, women pay nothing
-                                            // below 10000. From 10000 upward it is 300 in February
+                                            // up to 25000. Above that it is 300 in February
                                             // and 200 in other months.
-                                            if (TDSSum - ShortTimeAmount <= 10000)
+                                            if (TDSSum - ShortTimeAmount <= 25000)
                                             {
                                                 ptax = Convert.ToDouble(0);
                                             }
@@ -2667,14 +2667,14 @@ namespace GarviLix._0._0._0.Forms
                                             }
                                             if (comboBox1.Text == "February")
                                             {
-                                                if (TDSSum - ShortTimeAmount >= 10000)
+                                                if (TDSSum - ShortTimeAmount > 25000)
                                                 {
                                                     ptax = Convert.ToDouble(300);
                                                 }
                                             }
                                             else
                                             {
-                                                if (TDSSum - ShortTimeAmount >= 10000)
+                                                if (TDSSum - ShortTimeAmount > 25000)
                                                 {
                                                     ptax = Convert.ToDouble(200);
                                                 }
@@ -2750,17 +2750,17 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Bihar")
                                     {
 
-                                        if (TDSSum > 300001 && TDSSum <= 500000)
+                                        if (TDSSum * 12 > 300001 && TDSSum * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1000);
+                                            ptax = Convert.ToDouble(83);
                                         }
-                                        else if (TDSSum > 500001 && TDSSum <= 1000000)
+                                        else if (TDSSum * 12 > 500001 && TDSSum * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (TDSSum > 1000001)
+                                        else if (TDSSum * 12 > 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -2788,21 +2788,21 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Jharkhand")
                                     {
 
-                                        if (TDSSum > 300001 && TDSSum <= 500000)
+                                        if (TDSSum * 12 > 300001 && TDSSum * 12 <= 500000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (TDSSum > 500001 && TDSSum <= 800000)
+                                        else if (TDSSum * 12 > 500001 && TDSSum * 12 <= 800000)
                                         {
-                                            ptax = Convert.ToDouble(1800);
+                                            ptax = Convert.ToDouble(150);
                                         }
-                                        else if (TDSSum > 800001 && TDSSum <= 1000000)
+                                        else if (TDSSum * 12 > 800001 && TDSSum * 12 <= 1000000)
                                         {
-                                            ptax = Convert.ToDouble(2100);
+                                            ptax = Convert.ToDouble(175);
                                         }
-                                        else if (TDSSum >= 1000001)
+                                        else if (TDSSum * 12 >= 1000001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     else
@@ -2885,21 +2885,21 @@ namespace GarviLix._0._0._0.Forms
                                     if (State == "Manipur")
                                     {
 
-                                        if (TDSSum > 50001 && TDSSum <= 75000)
+                                        if (TDSSum * 12 > 50001 && TDSSum * 12 <= 75000)
                                         {
-                                            ptax = Convert.ToDouble(1200);
+                                            ptax = Convert.ToDouble(100);
                                         }
-                                        else if (TDSSum > 75001 && TDSSum <= 100000)
+                                        else if (TDSSum * 12 > 75001 && TDSSum * 12 <= 100000)
                                         {
-                                            ptax = Convert.ToDouble(2000);
+                                            ptax = Convert.ToDouble(166);
                                         }
-                                        else if (TDSSum > 100001 && TDSSum <= 125000)
+                                        else if (TDSSum * 12 > 100001 && TDSSum * 12 <= 125000)
                                         {
-                                            ptax = Convert.ToDouble(2400);
+                                            ptax = Convert.ToDouble(200);
                                         }
-                                        else if (TDSSum >= 125001)
+                                        else if (TDSSum * 12 >= 125001)
                                         {
-                                            ptax = Convert.ToDouble(2500);
+                                            ptax = Convert.ToDouble(208);
                                         }
                                     }
                                     if (State == "Meghalaya")
